@@ -1,0 +1,4 @@
+namespace Id.Core.LicenseCrypt
+{
+    public delegate void ContinueHandler(object sender, AllowedLicenseArg e);
+}

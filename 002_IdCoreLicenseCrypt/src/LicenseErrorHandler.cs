@@ -1,0 +1,4 @@
+namespace Id.Core.LicenseCrypt
+{
+    public delegate void LicenseErrorHandler(object sender, LicenseError e);
+}

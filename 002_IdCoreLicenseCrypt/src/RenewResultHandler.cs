@@ -1,0 +1,4 @@
+namespace Id.Core.LicenseCrypt
+{
+    public delegate void RenewResultHandler(object sender, RenewResultArg e);
+}

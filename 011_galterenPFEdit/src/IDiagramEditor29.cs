@@ -1,0 +1,1168 @@
+namespace galterenPFEdit {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// COM import of a hidden dual interface. Member order matters: for early-bound calls the
+    /// runtime dispatches by vtable slot, so the declaration order must match the type library
+    /// exactly. Adding, removing or reordering a member shifts every later slot and calls the wrong
+    /// native method without any error. The DispIds only matter for late-bound IDispatch calls.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [Guid("DBCDFB67-35C2-47E3-A65E-26933B260949")]
+    [ComConversionLoss()]
+    public interface IDiagramEditor29 {
+        /// <summary>
+        /// Every member is an InternalCall with no managed body, so all behaviour lives in the
+        /// native editor. The comments here describe only the marshalling contract.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809430)]
+        void UpdateZoom([In, Out] ref short izoom);
+        
+        /// <summary>
+        /// Both arguments are optional VARIANTs passed by reference. If omitted, the interop layer
+        /// sends them as missing (Type.Missing), not as null.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809441)]
+        void RefreshNodes([In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object FromList, [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object Click);
+        
+        /// <summary>
+        /// A VBA.Collection is one-based, so its first item is at index 1, not 0.
+        /// </summary>
+        [DispId(1745027110)]
+        VBA.Collection Directions {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027110)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(1745027109)]
+        string TextDirections {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027109)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809442)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetTextDirections();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809443)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        VBA.Collection GetObjDirections();
+        
+        [DispId(1745027108)]
+        object PFNodes {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027108)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809446)]
+        void ViewHelp();
+        
+        /// <summary>
+        /// Split get and set pairs are declared as SpecialName methods rather than C# properties.
+        /// The type library gives the setter a by-reference argument, which a C# property cannot
+        /// express. The getter and setter share one DispId, so they are told apart only by the
+        /// invoke kind.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027107)]
+        void set_SplitterLeft([In, Out] ref float value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027107)]
+        float get_SplitterLeft();
+        
+        /// <summary>
+        /// This keeps the same ref-setter pattern as set_SplitterLeft; the value may come back
+        /// changed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027106)]
+        void set_SplitterTop([In, Out] ref float value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027106)]
+        float get_SplitterTop();
+        
+        [DispId(1745027105)]
+        bool TaskCheck {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027105)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027105)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745027104)]
+        bool TaskExpand {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027104)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027104)]
+            [param: In]
+            set;
+        }
+        
+        /// <summary>
+        /// The XML is passed as a by-reference BSTR, so the callee may replace the caller's string.
+        /// Pass a variable you do not mind being changed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809461)]
+        void SetXMLContent([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sXml);
+        
+        /// <summary>
+        /// This is a by-reference variant of SetXMLContent with its own DispId. The difference in
+        /// behaviour is not visible here, so the two must not be swapped.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809462)]
+        void SetXMLContent1([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sXml);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809463)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLContent();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809464)]
+        void Copy();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809465)]
+        bool CanCopy();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809467)]
+        bool Grid();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809468)]
+        void Delete();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809469)]
+        void Undo();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809470)]
+        void Redo();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809471)]
+        void Paste();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809473)]
+        bool SnapToGrid();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809474)]
+        void PrintPreview();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809475)]
+        void PrintDiagram();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809478)]
+        void FileNew();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809479)]
+        void FileSave();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809480)]
+        void FileSaveAs();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809481)]
+        void FileOpen();
+        
+        /// <summary>
+        /// The bool is marshalled as a by-reference VARIANT_BOOL. True travels as -1 and false as
+        /// 0, so native code should test for non-zero and not for 1.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027103)]
+        void set_ShowDirection([In, Out] ref bool value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027103)]
+        bool get_ShowDirection();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027102)]
+        void set_Submit([In, Out] ref bool value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027102)]
+        bool get_Submit();
+        
+        [DispId(1745027101)]
+        string SchemePath {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027101)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027101)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809487)]
+        void SelectAll();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027100)]
+        void set_ShowToolbar([In, Out] ref bool value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027100)]
+        bool get_ShowToolbar();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027099)]
+        void set_ShowStatusbar([In, Out] ref bool value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027099)]
+        bool get_ShowStatusbar();
+        
+        [DispId(1745027098)]
+        bool CanRedo {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027098)]
+            get;
+        }
+        
+        [DispId(1745027097)]
+        bool CanUndo {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027097)]
+            get;
+        }
+        
+        [DispId(1745027096)]
+        bool CanPaste {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027096)]
+            get;
+        }
+        
+        /// <summary>
+        /// SelNodes and Nodes come back as VARIANTs, not typed collections. The managed caller gets
+        /// an object and must inspect its runtime type, such as an array or a COM object, before
+        /// using it.
+        /// </summary>
+        [DispId(1745027095)]
+        object SelNodes {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027095)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+        
+        [DispId(1745027094)]
+        object Nodes {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027094)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+        
+        /// <summary>
+        /// Zoom is read-only here; change it through UpdateZoom, ZoomIn or ZoomOut. It is a 16-bit
+        /// short, so the range is -32768 to 32767.
+        /// </summary>
+        [DispId(1745027093)]
+        short Zoom {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027093)]
+            get;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027092)]
+        bool get_ShowGrid();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027092)]
+        void set_ShowGrid([In, Out] ref bool value);
+        
+        [DispId(1745027091)]
+        bool Snap {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027091)]
+            get;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027090)]
+        void set_ButtonGrid([In, Out] ref bool value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027090)]
+        bool get_ButtonGrid();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027089)]
+        void set_ButtonZoom([In, Out] ref bool value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027089)]
+        bool get_ButtonZoom();
+        
+        /// <summary>
+        /// This is the save-changes prompt pattern. Cancel is a 16-bit in/out flag the editor can
+        /// set, following the VB convention where non-zero means cancel. sf and OnlySaveMode can
+        /// also be rewritten, so read all three back after the call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809488)]
+        void FileSaveChanges([In, Out] ref short Cancel, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string sf, [In, Out] ref bool OnlySaveMode);
+        
+        [DispId(1745027088)]
+        string FileName {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027088)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027088)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809490)]
+        void SetNotesContent([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sText);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809491)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetNotesContent();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809492)]
+        void ZoomIn();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809493)]
+        void ZoomOut();
+        
+        /// <summary>
+        /// This method takes its string by value, not by reference, unlike most setters here. The
+        /// editor cannot change the caller's variable.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809494)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        VBA.Collection FormulateTypes([In, MarshalAs(UnmanagedType.BStr)] string data);
+        
+        /// <summary>
+        /// The setter and get_FomulateType share DispId 1745027087 even though they are declared
+        /// far apart. Their vtable slots still follow declaration order, so neither may be moved to
+        /// sit next to the other. The spelling "Fomulate" must stay as it is.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027087)]
+        void set_FomulateType([In, Out, MarshalAs(UnmanagedType.BStr)] ref string value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809497)]
+        void CopyPictureAll();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809498)]
+        void CopyPictureSel();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809499)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetPicture();
+        
+        [DispId(1745027086)]
+        bool ShowFileButtons {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027086)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027086)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745027085)]
+        string Title {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027085)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027085)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1745027084)]
+        string ID {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027084)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027084)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1745027083)]
+        bool ShowSendPic {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745027082)]
+        bool ShowCopyPic {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027082)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027082)]
+            [param: In]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809506)]
+        bool Selected();
+        
+        [DispId(1745027081)]
+        bool ShowNotes {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027081)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027081)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745027080)]
+        bool AutoHelp {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027080)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745027079)]
+        string FileDirections {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027079)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        /// <summary>
+        /// Both arguments are by-reference BSTRs, so fname can come back changed after conversion.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809525)]
+        void Convert([In, Out, MarshalAs(UnmanagedType.BStr)] ref string fname, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string version);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809529)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetOldStyleContent();
+        
+        [DispId(1745027078)]
+        bool ListAutoNumber {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027078)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027078)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745027077)]
+        short WindowStatus {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027077)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027077)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745027076)]
+        bool IsChanged {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027076)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027076)]
+            [param: In]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809531)]
+        void ImportTo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sName);
+        
+        /// <summary>
+        /// This returns a 32-bit status, while ExportFrom returns nothing. Both take the name by
+        /// reference.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809532)]
+        int ExportFrom1([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809533)]
+        void ExportFrom([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809535)]
+        void Clear();
+        
+        [DispId(1745027075)]
+        bool AutoCheckAll {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027075)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027075)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745027074)]
+        string DirectionsFile {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027074)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027074)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809537)]
+        void Cut();
+        
+        [DispId(1745027073)]
+        bool OnTop {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027073)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027073)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745027072)]
+        string UrlPath {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027072)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027072)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1745027266)]
+        bool ShowSaveAsButton {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027266)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027266)]
+            [param: In]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809615)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string FileOpenEx();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809734)]
+        bool ChooseFormulateType([In, MarshalAs(UnmanagedType.BStr)] string sID, [In, MarshalAs(UnmanagedType.BStr)] string sText);
+        
+        /// <summary>
+        /// bUnSelected is an optional by-reference VARIANT. Leaving it out sends a missing value
+        /// rather than false.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809808)]
+        void CopyEx([In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object bUnSelected);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809883)]
+        void LoadFile([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sFile);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810003)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetFormulateName();
+        
+        /// <summary>
+        /// The getter for this property is declared much later, as get_CharSet, and shares DispId
+        /// 1745027732 with it. Its vtable slot is fixed by that later position.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027732)]
+        void set_CharSet([In, Out] ref int value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810131)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ColorToHTML([In] int Color);
+        
+        [DispId(1745027860)]
+        bool ShowOnTopButton {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027860)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027860)]
+            [param: In]
+            set;
+        }
+        
+        /// <summary>
+        /// The optional short defaults to 1 through DefaultParameterValue. Callers that leave it
+        /// out get 1, not 0.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810261)]
+        void CreateFunction([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sText, [In, Out, Optional, DefaultParameterValue((short)1)] ref short itype);
+        
+        /// <summary>
+        /// The position arguments default to 0 and the type defaults to 1. All four are by
+        /// reference and may be written back.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810390)]
+        void CreateFunctionEx([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sText, [In, Out, Optional, DefaultParameterValue((short)1)] ref short itype, [In, Out, Optional, DefaultParameterValue(0)] ref int lLeft, [In, Out, Optional, DefaultParameterValue(0)] ref int lTop);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810471)]
+        void ClearPreview();
+        
+        [DispId(1745028119)]
+        bool ShowPreviewButton {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028119)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028119)]
+            [param: In]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745028200)]
+        void set_ShowDirNum([In, Out] ref bool value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745028200)]
+        bool get_ShowDirNum();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810629)]
+        void SubmitStart();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810630)]
+        void SubmitStop();
+        
+        [DispId(1745028201)]
+        bool ShowProgress {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028201)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028201)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745028359)]
+        bool ShowNavigate {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028359)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028359)]
+            [param: In]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745028362)]
+        void set_Localization([In, Out, MarshalAs(UnmanagedType.BStr)] ref string value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810793)]
+        void InitMSG();
+        
+        /// <summary>
+        /// This is write-only: there is no getter, so the collection that was set cannot be read
+        /// back here. Messages is a separate read-only collection.
+        /// </summary>
+        [DispId(1745028361)]
+        VBA.Collection LocalizationEx {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028361)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [DispId(1745028360)]
+        VBA.Collection Messages {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028360)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810794)]
+        void SetUpDefLang();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810893)]
+        void SaveOptions();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810904)]
+        void RefreshAll();
+        
+        [DispId(1745028524)]
+        VBA.Collection DgrItems {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028524)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028524)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810956)]
+        void UpdateDiagram([In, MarshalAs(UnmanagedType.BStr)] string Item);
+        
+        [DispId(1745028523)]
+        int NodeMaxPicSize {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028523)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028523)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745028685)]
+        string HelpUrl {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028685)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811066)]
+        void CreateScheme();
+        
+        /// <summary>
+        /// This pairs with set_CharSet declared earlier; see the note there about slot order.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027732)]
+        int get_CharSet();
+        
+        [DispId(1745028797)]
+        string FileNameShort {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028797)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [DispId(1745028796)]
+        tbAppearance ToolBarAppearance {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028796)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028796)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745028795)]
+        bool SaveTitle {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028795)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028795)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745028798)]
+        bool HelpStatus {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028798)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028798)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745028799)]
+        string SubmitButtonText {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028799)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        /// obj is marshalled as a VARIANT by value. A COM object passed here is handed to the
+        /// editor as an interface pointer inside the VARIANT.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811229)]
+        void SetParentObject([In, MarshalAs(UnmanagedType.Struct)] object obj);
+        
+        [DispId(1745028958)]
+        bool NoSaveReg {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028958)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028958)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745028959)]
+        bool WizardMode {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028959)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028959)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745028960)]
+        bool ShowWizardButton {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028960)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028960)]
+            [param: In]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811398)]
+        void Undocumented([In] short par);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811565)]
+        void ShowCompriseLink([In] bool value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811733)]
+        void ShowNextButton([In] bool value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811905)]
+        void Patch([In] int lCode, [In, MarshalAs(UnmanagedType.BStr)] string param);
+        
+        [DispId(1745029635)]
+        bool ShowIdeaButton {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029635)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029635)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745029634)]
+        VBA.Collection Ideas {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029634)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [DispId(1745029636)]
+        bool ShowSubmitAllbutton {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029636)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029636)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745029637)]
+        bool ShowButtonEx1 {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029637)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029637)]
+            [param: In]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812040)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string FileOpenEx1();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812127)]
+        void SetSelFunction([In] short value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812142)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetMainFunctionText();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812143)]
+        short GetMainFunctionIndex();
+        
+        /// <summary>
+        /// This pairs with set_FomulateType; both share one DispId.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1745027087)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_FomulateType();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812210)]
+        void SetSelFunctionMode();
+        
+        [DispId(1745029769)]
+        string StartDirection {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029769)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029769)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812299)]
+        void SetSelFunctionEx([In] short value, [In] short ndType);
+        
+        /// <summary>
+        /// This returns a struct by value across COM. NODEINFO's managed layout must match the
+        /// native record field for field, or the returned data is corrupted.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812301)]
+        NODEINFO GetMainFunctionInfo();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812319)]
+        short GetMainFunctionIndexEx([In] short ndType);
+        
+        /// <summary>
+        /// This is a write-only property with no getter, so its current state cannot be queried
+        /// through this interface.
+        /// </summary>
+        [DispId(1745030048)]
+        bool InvertDiagram {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030048)]
+            [param: In]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812459)]
+        bool TrySaveFile();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812460)]
+        bool TrySaveFileAs();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812599)]
+        bool TryNewFile();
+        
+        /// <summary>
+        /// bOpenFileDialog is sent as a VARIANT, not a bool. A managed bool is marshalled as
+        /// VARIANT_BOOL inside it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812600)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string FileOpenEx3([In, MarshalAs(UnmanagedType.BStr)] string sfilename, [In, MarshalAs(UnmanagedType.Struct)] object bOpenFileDialog);
+        
+        [DispId(1745030330)]
+        bool ShowContradiction {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030330)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030330)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745030329)]
+        bool ShowContrButton {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030329)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030329)]
+            [param: In]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812801)]
+        void SetFunctionFormLocation([In] int l, [In] int t);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812914)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXmlDirections();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813048)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLContent1();
+        
+        [DispId(1745030777)]
+        bool ShowZoomButton {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030777)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030777)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745030778)]
+        bool ShowDirectionButton {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030778)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030778)]
+            [param: In]
+            set;
+        }
+        
+        /// <summary>
+        /// This is a by-value variant of SetXMLContent; sXml is not written back.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813183)]
+        void SetXMLContent2([In, MarshalAs(UnmanagedType.BStr)] string sXml);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813296)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXmlDirections1();
+    }
+}

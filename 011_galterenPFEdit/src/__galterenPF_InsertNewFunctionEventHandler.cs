@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace galterenPFEdit
+{
+    /// <summary>
+    /// Hidden from COM; matches InsertNewFunction with no arguments.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __galterenPF_InsertNewFunctionEventHandler();
+}
