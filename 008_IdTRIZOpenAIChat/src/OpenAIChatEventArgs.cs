@@ -131,6 +131,15 @@ namespace Id.TRIZ.OpenAIChat {
             }
         }
 
+        public string AITop {
+            get {
+                return this.aitop;
+            }
+            set {
+                this.aitop = value;
+            }
+        }
+
         /// <summary>
         /// Held as text, so a non-numeric token limit is accepted here.
         /// </summary>
