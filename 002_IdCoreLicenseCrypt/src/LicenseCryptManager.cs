@@ -52,6 +52,7 @@ namespace Id.Core.LicenseCrypt
     /// <param name="productId">Идентификатор продукта</param>
     public LicenseCryptManager(string productId)
     {
+      this.productId = productId;
       this.tempLicFile = Path.GetTempPath() + "~" + productId.ToLower() + ".tmp";
       this.IntLicenseForm();
       this.InitLogRecord();
@@ -91,31 +92,31 @@ namespace Id.Core.LicenseCrypt
 
     private string BuildMailBody()
     {
-      // Fields are separated by %0d%0A, the URL-encoded CRLF used in mail links.
+      // Fields are separated by CRLF; MailClientOpener escapes the body for the mail link.
       return string.Concat(new string[16]
       {
-        "** Product **%0d%0AName:",
+        "** Product **\r\nName:",
         this.eMailProductName,
-        "%0d%0AID:",
+        "\r\nID:",
         this.eMailProductId,
-        "%0d%0A%0d%0A** User **%0d%0AID:",
+        "\r\n\r\n** User **\r\nID:",
         this.Base64Encode(Environment.MachineName),
         ":",
         this.appLicense.ID,
-        "%0d%0AName: ",
+        "\r\nName: ",
         this.frmLic.txtMailName.Text,
-        "%0d%0APhone:",
+        "\r\nPhone:",
         this.frmLic.txtMailPhone.Text,
-        "%0d%0ACompany:",
+        "\r\nCompany:",
         this.frmLic.txtMailCompany.Text,
-        "%0d%0ALicense:",
+        "\r\nLicense:",
         this.splitLines(this.appLicense.LicenseCode, 40)
       });
     }
 
     /// <summary>
     /// Splits into lines of at most n characters, breaking at the last space in each chunk. Each
-    /// line is prefixed with a URL-encoded CRLF for the mail body. A chunk with no space, or only
+    /// line is prefixed with a CRLF for the mail body. A chunk with no space, or only
     /// one at index 0, is taken whole. For example, 100 characters with no spaces and n = 40 give
     /// lines of 40, 40 and 20. The result starts with a line break, and the space at each break
     /// begins the next line.
@@ -132,7 +133,7 @@ namespace Id.Core.LicenseCrypt
         val2 = str1.LastIndexOf(" ");
         int num = val2 > 0 ? val2 : str1.Length;
         str1 = str1.Substring(0, num);
-        str2 = str2 + "%0d%0A" + str1;
+        str2 = str2 + "\r\n" + str1;
       }
       return str2;
     }
@@ -177,9 +178,8 @@ namespace Id.Core.LicenseCrypt
       this.appLicense.LicenseCode = code;
       if (!this.appLicense.ActivationsAreFloating)
       {
-        // The ProductID field is compared as stored while the local ID is uppercased, so a field
-        // holding lowercase letters never matches.
-        if (this.productId.ToUpper() != this.GetProductId())
+        // The ProductID field and the local ID are compared uppercased.
+        if (this.productId.ToUpper() != this.GetProductId()?.ToUpper())
         {
           this.OnRenewResult(Resources.errNotProductId, Resources.errNotProductId, false, 3000, license);
           return false;
@@ -324,7 +324,7 @@ namespace Id.Core.LicenseCrypt
     {
       bool flag = false;
       if (this.appLicense.GetUserDataFieldValue("Validate", "#") != null)
-        flag = Convert.ToBoolean(this.appLicense.GetUserDataFieldValue("Validate", "#"));
+        bool.TryParse(this.appLicense.GetUserDataFieldValue("Validate", "#"), out flag);
       return flag;
     }
 
@@ -912,10 +912,10 @@ namespace Id.Core.LicenseCrypt
         else
         {
           // Each check below may report a problem and clear isValid.
+          this.isValid = true;
           this.CheckProductId();
           this.CheckVM(web);
           this.CheckServerName(web);
-          this.isValid = true;
           this.OnServiceConnected("");
           this.UpdateLicenseInfo();
           this.OnContinue(this.isValid, web);
@@ -1629,7 +1629,7 @@ namespace Id.Core.LicenseCrypt
       if (this.licInfo.ServiceFloating)
         str = str + Resources.infFloatingEnabled + " ";
       if (this.licInfo.ServiceLimitMachines > 0)
-        str = str + Resources.infLimitMachines + this.licInfo.ServiceLimitMachines.ToString();
+        str = str + Resources.infLimitMachines + this.licInfo.ServiceLimitMachines.ToString() + " ";
       if (this.licInfo.ServiceFloatingLeasePeriod > 0)
         str = str + Resources.infFloatingLeasePeriod + this.licInfo.ServiceFloatingLeasePeriod.ToString() + " ";
       if (this.licInfo.DateExpires != "")

@@ -30,10 +30,10 @@ namespace Id.Core.LicenseCrypt {
         private string GetDefaulClient()
         {
 
-            // The "none" default is returned when the key has no default value, and Show compares
-            // against that exact text.
+            // The "none" default is returned when the key has no default value, and null when the key
+            // is missing; Show compares against that exact text.
             object o = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Clients\\Mail", "", "none");      
-            return o.ToString();
+            return (o ?? "none").ToString();
         }
         //call this method to open the client
         internal void Show()

@@ -396,8 +396,6 @@ namespace Id.Core.LicenseCrypt
 
         private void btnLicOpen_Click(object sender, EventArgs e)
         {
-            btnUnlock.Enabled = false;
-
             // Display OpenFileDialog by calling ShowDialog method 
             DialogResult result = selectFileDialog.ShowDialog();
 
