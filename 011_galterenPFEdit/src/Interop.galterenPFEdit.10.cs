@@ -24,7 +24,7 @@ namespace galterenPFEdit
         /// because a wider type changes the native signature.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809430)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void UpdateZoom([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short izoom);
         
         /// <summary>
@@ -33,7 +33,7 @@ namespace galterenPFEdit
         /// Read the locals again after the call, because the callee may write back into them.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809441)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RefreshNodes([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute] ref object FromList, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute] ref object Click);
         
         /// <summary>
@@ -47,7 +47,7 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -60,7 +60,7 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -70,7 +70,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809442)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetTextDirections();
         
         /// <summary>
@@ -79,7 +79,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809443)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         VBA.Collection GetObjDirections();
         
         /// <summary>
@@ -91,7 +91,7 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -100,7 +100,7 @@ namespace galterenPFEdit
         /// only as a COMException.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809446)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ViewHelp();
         
         /// <summary>
@@ -110,7 +110,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_SplitterLeft([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float p0);
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         float get_SplitterLeft();
         
         /// <summary>
@@ -128,7 +128,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_SplitterTop([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float p0);
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         float get_SplitterTop();
         
         /// <summary>
@@ -148,12 +148,12 @@ namespace galterenPFEdit
         bool TaskCheck
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -164,12 +164,12 @@ namespace galterenPFEdit
         bool TaskExpand
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -179,7 +179,7 @@ namespace galterenPFEdit
         /// distinct members with their own DispIds, not overloads.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809461)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetXMLContent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sXml);
         
         /// <summary>
@@ -187,7 +187,7 @@ namespace galterenPFEdit
         /// the similar name, do not merge it with the other setters.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809462)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetXMLContent1([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sXml);
         
         /// <summary>
@@ -196,14 +196,14 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809463)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetXMLContent();
         
         /// <summary>
         /// Use CanCopy to check first when the host wants to avoid a call that has nothing to copy.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809464)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Copy();
         
         /// <summary>
@@ -211,7 +211,7 @@ namespace galterenPFEdit
         /// Late-bound callers must invoke it rather than get it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809465)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool CanCopy();
         
         /// <summary>
@@ -219,7 +219,7 @@ namespace galterenPFEdit
         /// separate member, so do not treat the two as aliases.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809467)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Grid();
         
         /// <summary>
@@ -227,7 +227,7 @@ namespace galterenPFEdit
         /// be affected.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809468)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Delete();
         
         /// <summary>
@@ -235,21 +235,21 @@ namespace galterenPFEdit
         /// object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809469)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Undo();
         
         /// <summary>
         /// Use CanRedo to check first, in the same way as Undo.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809470)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Redo();
         
         /// <summary>
         /// Use CanPaste to check first.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809471)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Paste();
         
         /// <summary>
@@ -257,18 +257,18 @@ namespace galterenPFEdit
         /// different DispId.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809473)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool SnapToGrid();
         
         /// <summary>
         /// This takes no arguments. Any dialog or window it opens belongs to the native side.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809474)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PrintPreview();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809475)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PrintDiagram();
         
         /// <summary>
@@ -276,28 +276,28 @@ namespace galterenPFEdit
         /// DispIds and slots.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809478)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FileNew();
         
         /// <summary>
         /// FileSave_1 is the form that returns bool. This one gives the caller no success flag.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809479)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FileSave();
         
         /// <summary>
         /// FileSaveAs_1 is the form that returns bool.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809480)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FileSaveAs();
         
         /// <summary>
         /// FileOpenEx, FileOpenEx1 and FileOpenEx3 are the forms that return a BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809481)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FileOpen();
         
         /// <summary>
@@ -306,7 +306,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_ShowDirection([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_ShowDirection();
         
         /// <summary>
@@ -323,7 +323,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_Submit([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_Submit();
         
         /// <summary>
@@ -342,13 +342,13 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -356,7 +356,7 @@ namespace galterenPFEdit
         /// This affects what Delete, Copy and Cut act on afterwards.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809487)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SelectAll();
         
         /// <summary>
@@ -364,7 +364,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_ShowToolbar([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_ShowToolbar();
         
         /// <summary>
@@ -380,7 +380,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_ShowStatusbar([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
 
         /// <summary>
@@ -388,7 +388,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_ShowStatusbar();
         
         /// <summary>
@@ -398,7 +398,7 @@ namespace galterenPFEdit
         bool CanRedo
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -409,7 +409,7 @@ namespace galterenPFEdit
         bool CanUndo
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -420,7 +420,7 @@ namespace galterenPFEdit
         bool CanPaste
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -433,7 +433,7 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -446,7 +446,7 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -457,7 +457,7 @@ namespace galterenPFEdit
         short Zoom
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -467,7 +467,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027092)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_ShowGrid();
 
         /// <summary>
@@ -475,7 +475,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027092)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_ShowGrid([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
         
         /// <summary>
@@ -485,7 +485,7 @@ namespace galterenPFEdit
         bool Snap
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027091)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -494,7 +494,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027090)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_ButtonGrid([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027090)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_ButtonGrid();
         
         /// <summary>
@@ -511,7 +511,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027089)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_ButtonZoom([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
 
         /// <summary>
@@ -519,7 +519,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027089)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_ButtonZoom();
         
         /// <summary>
@@ -528,7 +528,7 @@ namespace galterenPFEdit
         /// literals. Cancel is a short, not a bool, so keep that width.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809488)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FileSaveChanges([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Cancel, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sf, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool OnlySaveMode);
         
         /// <summary>
@@ -539,13 +539,13 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -553,7 +553,7 @@ namespace galterenPFEdit
         /// This is a ByRef BSTR, so pass a string variable. GetNotesContent reads the text back.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809490)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetNotesContent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sText);
         
         /// <summary>
@@ -561,15 +561,15 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809491)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetNotesContent();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809492)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ZoomIn();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809493)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ZoomOut();
         
         /// <summary>
@@ -578,7 +578,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809494)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         VBA.Collection FormulateTypes([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string data);
         
         /// <summary>
@@ -588,18 +588,18 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_FomulateType([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
         /// <summary>
         /// CopyPictureSel is the form that copies only the selection.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809497)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CopyPictureAll();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809498)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CopyPictureSel();
         
         /// <summary>
@@ -608,7 +608,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809499)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         object GetPicture();
         
         /// <summary>
@@ -618,12 +618,12 @@ namespace galterenPFEdit
         bool ShowFileButtons
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -635,13 +635,13 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -653,13 +653,13 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -667,12 +667,12 @@ namespace galterenPFEdit
         bool ShowSendPic
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -680,12 +680,12 @@ namespace galterenPFEdit
         bool ShowCopyPic
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -694,19 +694,19 @@ namespace galterenPFEdit
         /// it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809506)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Selected();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
         bool ShowNotes
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -718,7 +718,7 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -731,7 +731,7 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -740,12 +740,12 @@ namespace galterenPFEdit
         /// variables and read them again afterwards.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809525)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Convert([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string fname, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string version);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809529)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetOldStyleContent();
         
         /// <summary>
@@ -755,12 +755,12 @@ namespace galterenPFEdit
         bool ListAutoNumber
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -771,12 +771,12 @@ namespace galterenPFEdit
         short WindowStatus
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -788,12 +788,12 @@ namespace galterenPFEdit
         bool IsChanged
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -801,7 +801,7 @@ namespace galterenPFEdit
         /// This is a ByRef BSTR, so pass a string variable.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809531)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ImportTo([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sName);
         
         /// <summary>
@@ -809,30 +809,30 @@ namespace galterenPFEdit
         /// void. Both take a ByRef BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809532)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int ExportFrom1([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sName);
         
         /// <summary>
         /// This void form sits next to ExportFrom1.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809533)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ExportFrom([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sName);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809535)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Clear();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
         bool AutoCheckAll
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -844,18 +844,18 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809537)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Cut();
         
         /// <summary>
@@ -865,12 +865,12 @@ namespace galterenPFEdit
         bool OnTop
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -879,13 +879,13 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -897,12 +897,12 @@ namespace galterenPFEdit
         bool ShowSaveAsButton
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027266)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027266)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -911,14 +911,14 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809615)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string FileOpenEx();
         
         /// <summary>
         /// Both strings are passed by value, and the method returns bool.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809734)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool ChooseFormulateType([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sID, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sText);
         
         /// <summary>
@@ -926,19 +926,19 @@ namespace galterenPFEdit
         /// object set to Type.Missing.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809808)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CopyEx([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute] ref object bUnSelected);
         
         /// <summary>
         /// This is a ByRef BSTR, so pass a string variable.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809883)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void LoadFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sFile);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810003)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetFormulateName();
         
         /// <summary>
@@ -947,7 +947,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027732)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_CharSet([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
         
         /// <summary>
@@ -955,19 +955,19 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810131)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string ColorToHTML([System.Runtime.InteropServices.InAttribute()] int Color);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027860)]
         bool ShowOnTopButton
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745027860)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745027860)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -977,7 +977,7 @@ namespace galterenPFEdit
         /// variable set to 1 to get the default.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810261)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CreateFunction([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sText, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute((System.Int16)1)] ref short itype);
         
         /// <summary>
@@ -986,23 +986,23 @@ namespace galterenPFEdit
         /// them.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810390)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CreateFunctionEx([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sText, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute((System.Int16)1)] ref short itype, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(0)] ref int lLeft, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute] [System.Runtime.InteropServices.DefaultParameterValueAttribute(0)] ref int lTop);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810471)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ClearPreview();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028119)]
         bool ShowPreviewButton
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028119)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028119)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1011,7 +1011,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745028200)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_ShowDirNum([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
 
         /// <summary>
@@ -1019,7 +1019,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745028200)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_ShowDirNum();
         
         /// <summary>
@@ -1027,23 +1027,23 @@ namespace galterenPFEdit
         /// is left to the native side.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810629)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SubmitStart();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810630)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SubmitStop();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028201)]
         bool ShowProgress
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028201)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028201)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1051,12 +1051,12 @@ namespace galterenPFEdit
         bool ShowNavigate
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028359)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028359)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1065,11 +1065,11 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745028362)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_Localization([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810793)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void InitMSG();
         
         /// <summary>
@@ -1082,7 +1082,7 @@ namespace galterenPFEdit
             [System.Runtime.InteropServices.DispIdAttribute(1745028361)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1094,20 +1094,20 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028360)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810794)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetUpDefLang();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810893)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SaveOptions();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810904)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RefreshAll();
         
         /// <summary>
@@ -1118,13 +1118,13 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028524)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028524)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1132,7 +1132,7 @@ namespace galterenPFEdit
         /// The item is passed by value as a BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810956)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void UpdateDiagram([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Item);
         
         /// <summary>
@@ -1142,12 +1142,12 @@ namespace galterenPFEdit
         int NodeMaxPicSize
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028523)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028523)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1156,7 +1156,7 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028685)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -1164,7 +1164,7 @@ namespace galterenPFEdit
         /// This takes no arguments.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610811066)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CreateScheme();
         
         /// <summary>
@@ -1173,7 +1173,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027732)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int get_CharSet();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028797)]
@@ -1181,7 +1181,7 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028797)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -1192,12 +1192,12 @@ namespace galterenPFEdit
         tbAppearance ToolBarAppearance
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028796)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028796)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1205,12 +1205,12 @@ namespace galterenPFEdit
         bool SaveTitle
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028795)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028795)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1218,12 +1218,12 @@ namespace galterenPFEdit
         bool HelpStatus
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028798)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028798)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1236,7 +1236,7 @@ namespace galterenPFEdit
             [System.Runtime.InteropServices.DispIdAttribute(1745028799)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1244,7 +1244,7 @@ namespace galterenPFEdit
         /// The object is marshaled as a VARIANT, so any COM-visible value, or null, can be passed.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610811229)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetParentObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object obj);
         
         /// <summary>
@@ -1254,12 +1254,12 @@ namespace galterenPFEdit
         bool NoSaveReg
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028958)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028958)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1270,12 +1270,12 @@ namespace galterenPFEdit
         bool WizardMode
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028959)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028959)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1283,12 +1283,12 @@ namespace galterenPFEdit
         bool ShowWizardButton
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745028960)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745028960)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1297,15 +1297,15 @@ namespace galterenPFEdit
         /// interface.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610811398)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Undocumented([System.Runtime.InteropServices.InAttribute()] short par);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610811565)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ShowCompriseLink([System.Runtime.InteropServices.InAttribute()] bool value);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610811733)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ShowNextButton([System.Runtime.InteropServices.InAttribute()] bool value);
         
         /// <summary>
@@ -1313,19 +1313,19 @@ namespace galterenPFEdit
         /// interface.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610811905)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Patch([System.Runtime.InteropServices.InAttribute()] int lCode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string param);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745029635)]
         bool ShowIdeaButton
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745029635)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745029635)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1338,7 +1338,7 @@ namespace galterenPFEdit
             [System.Runtime.InteropServices.DispIdAttribute(1745029634)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1346,12 +1346,12 @@ namespace galterenPFEdit
         bool ShowSubmitAllbutton
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745029636)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745029636)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1359,34 +1359,34 @@ namespace galterenPFEdit
         bool ShowButtonEx1
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745029637)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745029637)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610812040)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string FileOpenEx1();
         
         /// <summary>
         /// The short is passed by value. Compare SetSelFunctionEx, which adds a node type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610812127)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetSelFunction([System.Runtime.InteropServices.InAttribute()] short value);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610812142)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetMainFunctionText();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610812143)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetMainFunctionIndex();
         
         /// <summary>
@@ -1396,11 +1396,11 @@ namespace galterenPFEdit
         [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string get_FomulateType();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610812210)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetSelFunctionMode();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745029769)]
@@ -1408,13 +1408,13 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745029769)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745029769)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1422,7 +1422,7 @@ namespace galterenPFEdit
         /// Both shorts are passed by value.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610812299)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetSelFunctionEx([System.Runtime.InteropServices.InAttribute()] short value, [System.Runtime.InteropServices.InAttribute()] short ndType);
         
         /// <summary>
@@ -1430,14 +1430,14 @@ namespace galterenPFEdit
         /// exactly.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610812301)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         NODEINFO GetMainFunctionInfo();
         
         /// <summary>
         /// ndType is passed by value, and the method returns a short index.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610812319)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short GetMainFunctionIndexEx([System.Runtime.InteropServices.InAttribute()] short ndType);
         
         /// <summary>
@@ -1448,7 +1448,7 @@ namespace galterenPFEdit
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745030048)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1456,21 +1456,21 @@ namespace galterenPFEdit
         /// This returns bool, unlike the void FileSave, and has a separate DispId and slot.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610812459)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool FileSave_1();
         
         /// <summary>
         /// This returns bool, unlike the void FileSaveAs.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610812460)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool FileSaveAs_1();
         
         /// <summary>
         /// This returns bool, unlike the void FileNew.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610812599)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool FileNew_1();
         
         /// <summary>
@@ -1479,19 +1479,19 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610812600)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string FileOpenEx3([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sfilename, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object bOpenFileDialog);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745030330)]
         bool ShowContradiction
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745030330)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745030330)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1499,12 +1499,12 @@ namespace galterenPFEdit
         bool ShowContrButton
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745030329)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745030329)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1512,29 +1512,29 @@ namespace galterenPFEdit
         /// Both coordinates are passed by value as ints.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610812801)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetFunctionFormLocation([System.Runtime.InteropServices.InAttribute()] int l, [System.Runtime.InteropServices.InAttribute()] int t);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610812914)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetXmlDirections();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610813048)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetXMLContent1();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745030777)]
         bool ShowZoomButton
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745030777)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745030777)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1542,12 +1542,12 @@ namespace galterenPFEdit
         bool ShowDirectionButton
         {
             [System.Runtime.InteropServices.DispIdAttribute(1745030778)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(1745030778)]
             [param: System.Runtime.InteropServices.InAttribute()]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
@@ -1556,7 +1556,7 @@ namespace galterenPFEdit
         /// BSTR. A literal can be passed here.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610813183)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetXMLContent2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string sXml);
         
         /// <summary>
@@ -1564,7 +1564,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610813296)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string GetXmlDirections1();
     }
 }

@@ -25,7 +25,7 @@ namespace galterenPFEdit
         /// exceed 32767.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809430)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void UpdateZoom([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref System.Int16 izoom);
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace galterenPFEdit
         /// the editor may write back into either variable.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809441)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void RefreshNodes([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object FromList, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Click);
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace galterenPFEdit
         /// with 3 items is Item(1) and the last is Item(3).
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027110)]
-        VBA.Collection Directions { [System.Runtime.InteropServices.DispId(1745027110)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        VBA.Collection Directions { [System.Runtime.InteropServices.DispId(1745027110)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get; }
 
@@ -52,7 +52,7 @@ namespace galterenPFEdit
         /// property.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027109)]
-        string TextDirections { [System.Runtime.InteropServices.DispId(1745027109)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        string TextDirections { [System.Runtime.InteropServices.DispId(1745027109)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get; }
 
@@ -62,7 +62,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809442)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string GetTextDirections();
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809443)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         VBA.Collection GetObjDirections();
 
         /// <summary>
@@ -78,12 +78,12 @@ namespace galterenPFEdit
         /// dynamic or InvokeMember. It has no typed interface here.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027108)]
-        object PFNodes { [System.Runtime.InteropServices.DispId(1745027108)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        object PFNodes { [System.Runtime.InteropServices.DispId(1745027108)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get; }
 
         [System.Runtime.InteropServices.DispId(1610809446)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void ViewHelp();
 
         /// <summary>
@@ -93,11 +93,11 @@ namespace galterenPFEdit
         /// because each half occupies its own slot.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027107)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_SplitterLeft([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref System.Single p0);
 
         [System.Runtime.InteropServices.DispId(1745027107)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         System.Single get_SplitterLeft();
 
         /// <summary>
@@ -105,11 +105,11 @@ namespace galterenPFEdit
         /// back by the editor.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027106)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_SplitterTop([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref System.Single p0);
 
         [System.Runtime.InteropServices.DispId(1745027106)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         System.Single get_SplitterTop();
 
         /// <summary>
@@ -117,13 +117,13 @@ namespace galterenPFEdit
         /// travels into the editor.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027105)]
-        bool TaskCheck { [System.Runtime.InteropServices.DispId(1745027105)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027105)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool TaskCheck { [System.Runtime.InteropServices.DispId(1745027105)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027105)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745027104)]
-        bool TaskExpand { [System.Runtime.InteropServices.DispId(1745027104)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027104)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool TaskExpand { [System.Runtime.InteropServices.DispId(1745027104)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027104)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace galterenPFEdit
         /// unchanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809461)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetXMLContent([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sXml);
 
         /// <summary>
@@ -140,16 +140,16 @@ namespace galterenPFEdit
         /// entry points on the native object even though their signatures match.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809462)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetXMLContent1([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sXml);
 
         [System.Runtime.InteropServices.DispId(1610809463)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string GetXMLContent();
 
         [System.Runtime.InteropServices.DispId(1610809464)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Copy();
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace galterenPFEdit
         /// get-only properties. It must be called with parentheses.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809465)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool CanCopy();
 
         /// <summary>
@@ -165,51 +165,51 @@ namespace galterenPFEdit
         /// separate from the ShowGrid property and the Snap property.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809467)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool Grid();
 
         [System.Runtime.InteropServices.DispId(1610809468)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Delete();
 
         [System.Runtime.InteropServices.DispId(1610809469)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Undo();
 
         [System.Runtime.InteropServices.DispId(1610809470)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Redo();
 
         [System.Runtime.InteropServices.DispId(1610809471)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Paste();
 
         [System.Runtime.InteropServices.DispId(1610809473)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool SnapToGrid();
 
         [System.Runtime.InteropServices.DispId(1610809474)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void PrintPreview();
 
         [System.Runtime.InteropServices.DispId(1610809475)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void PrintDiagram();
 
         [System.Runtime.InteropServices.DispId(1610809478)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void FileNew();
 
         [System.Runtime.InteropServices.DispId(1610809479)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void FileSave();
 
         [System.Runtime.InteropServices.DispId(1610809480)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void FileSaveAs();
 
         [System.Runtime.InteropServices.DispId(1610809481)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void FileOpen();
 
         /// <summary>
@@ -217,11 +217,11 @@ namespace galterenPFEdit
         /// bool can be changed by the editor during the call.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027103)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_ShowDirection([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027103)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool get_ShowDirection();
 
         /// <summary>
@@ -229,42 +229,42 @@ namespace galterenPFEdit
         /// slots.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027102)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_Submit([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027102)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool get_Submit();
 
         /// <summary>
         /// The string is marshalled as a BSTR in both directions.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027101)]
-        string SchemePath { [System.Runtime.InteropServices.DispId(1745027101)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027101)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        string SchemePath { [System.Runtime.InteropServices.DispId(1745027101)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027101)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1610809487)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SelectAll();
 
         /// <summary>
         /// The same ref-setter and getter pair as ShowDirection. The order must be kept.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027100)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_ShowToolbar([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027100)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool get_ShowToolbar();
 
         [System.Runtime.InteropServices.DispId(1745027099)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_ShowStatusbar([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027099)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool get_ShowStatusbar();
 
         /// <summary>
@@ -272,15 +272,15 @@ namespace galterenPFEdit
         /// through the editor's own actions, such as Undo, Redo, Copy or Paste.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027098)]
-        bool CanRedo { [System.Runtime.InteropServices.DispId(1745027098)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CanRedo { [System.Runtime.InteropServices.DispId(1745027098)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         [System.Runtime.InteropServices.DispId(1745027097)]
-        bool CanUndo { [System.Runtime.InteropServices.DispId(1745027097)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CanUndo { [System.Runtime.InteropServices.DispId(1745027097)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         [System.Runtime.InteropServices.DispId(1745027096)]
-        bool CanPaste { [System.Runtime.InteropServices.DispId(1745027096)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CanPaste { [System.Runtime.InteropServices.DispId(1745027096)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         /// <summary>
@@ -288,14 +288,14 @@ namespace galterenPFEdit
         /// must check what they got before casting.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027095)]
-        object SelNodes { [System.Runtime.InteropServices.DispId(1745027095)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        object SelNodes { [System.Runtime.InteropServices.DispId(1745027095)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         /// <summary>
         /// This is also a VARIANT, with the same runtime type check needed as for SelNodes.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027094)]
-        object Nodes { [System.Runtime.InteropServices.DispId(1745027094)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        object Nodes { [System.Runtime.InteropServices.DispId(1745027094)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace galterenPFEdit
         /// 16-bit, so it stays within -32768 to 32767.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027093)]
-        System.Int16 Zoom { [System.Runtime.InteropServices.DispId(1745027093)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        System.Int16 Zoom { [System.Runtime.InteropServices.DispId(1745027093)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         /// <summary>
@@ -311,34 +311,34 @@ namespace galterenPFEdit
         /// slot order and must stay as it is.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027092)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool get_ShowGrid();
 
         [System.Runtime.InteropServices.DispId(1745027092)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_ShowGrid([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         /// <summary>
         /// Snap is get-only and is distinct from the SnapToGrid method above.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027091)]
-        bool Snap { [System.Runtime.InteropServices.DispId(1745027091)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool Snap { [System.Runtime.InteropServices.DispId(1745027091)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         [System.Runtime.InteropServices.DispId(1745027090)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_ButtonGrid([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027090)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool get_ButtonGrid();
 
         [System.Runtime.InteropServices.DispId(1745027089)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_ButtonZoom([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027089)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool get_ButtonZoom();
 
         /// <summary>
@@ -347,12 +347,12 @@ namespace galterenPFEdit
         /// 16-bit.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809488)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void FileSaveChanges([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref System.Int16 Cancel, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sf, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool OnlySaveMode);
 
         [System.Runtime.InteropServices.DispId(1745027088)]
-        string FileName { [System.Runtime.InteropServices.DispId(1745027088)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027088)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        string FileName { [System.Runtime.InteropServices.DispId(1745027088)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027088)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -360,20 +360,20 @@ namespace galterenPFEdit
         /// replaced.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809490)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetNotesContent([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sText);
 
         [System.Runtime.InteropServices.DispId(1610809491)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string GetNotesContent();
 
         [System.Runtime.InteropServices.DispId(1610809492)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void ZoomIn();
 
         [System.Runtime.InteropServices.DispId(1610809493)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void ZoomOut();
 
         /// <summary>
@@ -381,7 +381,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809494)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         VBA.Collection FormulateTypes([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string data);
 
         /// <summary>
@@ -390,15 +390,15 @@ namespace galterenPFEdit
         /// kept. The spelling must stay as it is so that name lookups still resolve.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027087)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_FomulateType([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
 
         [System.Runtime.InteropServices.DispId(1610809497)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void CopyPictureAll();
 
         [System.Runtime.InteropServices.DispId(1610809498)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void CopyPictureSel();
 
         /// <summary>
@@ -406,41 +406,41 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809499)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         object GetPicture();
 
         [System.Runtime.InteropServices.DispId(1745027086)]
-        bool ShowFileButtons { [System.Runtime.InteropServices.DispId(1745027086)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027086)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowFileButtons { [System.Runtime.InteropServices.DispId(1745027086)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027086)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745027085)]
-        string Title { [System.Runtime.InteropServices.DispId(1745027085)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027085)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        string Title { [System.Runtime.InteropServices.DispId(1745027085)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027085)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745027084)]
-        string ID { [System.Runtime.InteropServices.DispId(1745027084)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027084)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        string ID { [System.Runtime.InteropServices.DispId(1745027084)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027084)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745027083)]
-        bool ShowSendPic { [System.Runtime.InteropServices.DispId(1745027083)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027083)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowSendPic { [System.Runtime.InteropServices.DispId(1745027083)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027083)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745027082)]
-        bool ShowCopyPic { [System.Runtime.InteropServices.DispId(1745027082)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027082)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowCopyPic { [System.Runtime.InteropServices.DispId(1745027082)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027082)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1610809506)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool Selected();
 
         [System.Runtime.InteropServices.DispId(1745027081)]
-        bool ShowNotes { [System.Runtime.InteropServices.DispId(1745027081)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027081)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowNotes { [System.Runtime.InteropServices.DispId(1745027081)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027081)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -448,7 +448,7 @@ namespace galterenPFEdit
         /// compile.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027080)]
-        bool AutoHelp { [System.Runtime.InteropServices.DispId(1745027080)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool AutoHelp { [System.Runtime.InteropServices.DispId(1745027080)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -457,41 +457,41 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027079)]
         string FileDirections { [System.Runtime.InteropServices.DispId(1745027079)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         /// <summary>
         /// Both strings are ref BSTRs and may be rewritten by the editor.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809525)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Convert([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string fname, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string version);
 
         [System.Runtime.InteropServices.DispId(1610809529)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string GetOldStyleContent();
 
         [System.Runtime.InteropServices.DispId(1745027078)]
-        bool ListAutoNumber { [System.Runtime.InteropServices.DispId(1745027078)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027078)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ListAutoNumber { [System.Runtime.InteropServices.DispId(1745027078)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027078)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
         /// The window status is a 16-bit value.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027077)]
-        System.Int16 WindowStatus { [System.Runtime.InteropServices.DispId(1745027077)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027077)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        System.Int16 WindowStatus { [System.Runtime.InteropServices.DispId(1745027077)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027077)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745027076)]
-        bool IsChanged { [System.Runtime.InteropServices.DispId(1745027076)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027076)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool IsChanged { [System.Runtime.InteropServices.DispId(1745027076)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027076)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1610809531)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void ImportTo([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sName);
 
         /// <summary>
@@ -499,39 +499,39 @@ namespace galterenPFEdit
         /// with separate DispIds, and sName may be rewritten in both.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809532)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         int ExportFrom1([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sName);
 
         [System.Runtime.InteropServices.DispId(1610809533)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void ExportFrom([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sName);
 
         [System.Runtime.InteropServices.DispId(1610809535)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Clear();
 
         [System.Runtime.InteropServices.DispId(1745027075)]
-        bool AutoCheckAll { [System.Runtime.InteropServices.DispId(1745027075)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027075)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool AutoCheckAll { [System.Runtime.InteropServices.DispId(1745027075)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027075)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745027074)]
-        string DirectionsFile { [System.Runtime.InteropServices.DispId(1745027074)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027074)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        string DirectionsFile { [System.Runtime.InteropServices.DispId(1745027074)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027074)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1610809537)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Cut();
 
         [System.Runtime.InteropServices.DispId(1745027073)]
-        bool OnTop { [System.Runtime.InteropServices.DispId(1745027073)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027073)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool OnTop { [System.Runtime.InteropServices.DispId(1745027073)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027073)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745027072)]
-        string UrlPath { [System.Runtime.InteropServices.DispId(1745027072)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027072)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        string UrlPath { [System.Runtime.InteropServices.DispId(1745027072)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027072)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -539,20 +539,20 @@ namespace galterenPFEdit
         /// by declaration order, not by DispId.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027266)]
-        bool ShowSaveAsButton { [System.Runtime.InteropServices.DispId(1745027266)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027266)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowSaveAsButton { [System.Runtime.InteropServices.DispId(1745027266)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027266)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1610809615)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string FileOpenEx();
 
         /// <summary>
         /// Both strings go in only. The bool result is the editor's answer.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809734)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool ChooseFormulateType([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sID, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sText);
 
         /// <summary>
@@ -560,19 +560,19 @@ namespace galterenPFEdit
         /// variable.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809808)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void CopyEx([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object bUnSelected);
 
         /// <summary>
         /// sFile is ref and may be rewritten by the editor.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610809883)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void LoadFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sFile);
 
         [System.Runtime.InteropServices.DispId(1610810003)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string GetFormulateName();
 
         /// <summary>
@@ -580,7 +580,7 @@ namespace galterenPFEdit
         /// the same DispId 1745027732. Keep both slots where they are.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027732)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_CharSet([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref int p0);
 
         /// <summary>
@@ -588,12 +588,12 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610810131)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string ColorToHTML([System.Runtime.InteropServices.In] int Color);
 
         [System.Runtime.InteropServices.DispId(1745027860)]
-        bool ShowOnTopButton { [System.Runtime.InteropServices.DispId(1745027860)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745027860)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowOnTopButton { [System.Runtime.InteropServices.DispId(1745027860)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745027860)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -601,7 +601,7 @@ namespace galterenPFEdit
         /// arguments are ref and may be written back.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610810261)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void CreateFunction([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sText, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue((System.Int16)1)] ref System.Int16 itype);
 
         /// <summary>
@@ -609,45 +609,45 @@ namespace galterenPFEdit
         /// arguments may be changed by the editor.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610810390)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void CreateFunctionEx([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sText, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue((System.Int16)1)] ref System.Int16 itype, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(0)] ref int lLeft, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(0)] ref int lTop);
 
         [System.Runtime.InteropServices.DispId(1610810471)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void ClearPreview();
 
         [System.Runtime.InteropServices.DispId(1745028119)]
-        bool ShowPreviewButton { [System.Runtime.InteropServices.DispId(1745028119)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745028119)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowPreviewButton { [System.Runtime.InteropServices.DispId(1745028119)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745028119)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
         /// This is the same ref-setter and getter pair pattern. Keep the set-then-get order.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745028200)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_ShowDirNum([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745028200)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool get_ShowDirNum();
 
         [System.Runtime.InteropServices.DispId(1610810629)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SubmitStart();
 
         [System.Runtime.InteropServices.DispId(1610810630)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SubmitStop();
 
         [System.Runtime.InteropServices.DispId(1745028201)]
-        bool ShowProgress { [System.Runtime.InteropServices.DispId(1745028201)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745028201)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowProgress { [System.Runtime.InteropServices.DispId(1745028201)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745028201)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745028359)]
-        bool ShowNavigate { [System.Runtime.InteropServices.DispId(1745028359)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745028359)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowNavigate { [System.Runtime.InteropServices.DispId(1745028359)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745028359)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -655,11 +655,11 @@ namespace galterenPFEdit
         /// There is no getter in this interface.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745028362)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_Localization([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
 
         [System.Runtime.InteropServices.DispId(1610810793)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void InitMSG();
 
         /// <summary>
@@ -667,7 +667,7 @@ namespace galterenPFEdit
         /// back.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745028361)]
-        VBA.Collection LocalizationEx { [System.Runtime.InteropServices.DispId(1745028361)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        VBA.Collection LocalizationEx { [System.Runtime.InteropServices.DispId(1745028361)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -675,19 +675,19 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745028360)]
         VBA.Collection Messages { [System.Runtime.InteropServices.DispId(1745028360)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         [System.Runtime.InteropServices.DispId(1610810794)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetUpDefLang();
 
         [System.Runtime.InteropServices.DispId(1610810893)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SaveOptions();
 
         [System.Runtime.InteropServices.DispId(1610810904)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void RefreshAll();
 
         /// <summary>
@@ -696,30 +696,30 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745028524)]
         VBA.Collection DgrItems { [System.Runtime.InteropServices.DispId(1745028524)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; [System.Runtime.InteropServices.DispId(1745028524)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1610810956)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void UpdateDiagram([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Item);
 
         /// <summary>
         /// This is a 32-bit int property.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745028523)]
-        int NodeMaxPicSize { [System.Runtime.InteropServices.DispId(1745028523)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745028523)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        int NodeMaxPicSize { [System.Runtime.InteropServices.DispId(1745028523)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745028523)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745028685)]
         string HelpUrl { [System.Runtime.InteropServices.DispId(1745028685)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         [System.Runtime.InteropServices.DispId(1610811066)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void CreateScheme();
 
         /// <summary>
@@ -727,30 +727,30 @@ namespace galterenPFEdit
         /// slot.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027732)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         int get_CharSet();
 
         [System.Runtime.InteropServices.DispId(1745028797)]
         string FileNameShort { [System.Runtime.InteropServices.DispId(1745028797)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; }
 
         /// <summary>
         /// This property uses the tbAppearance type from this namespace.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745028796)]
-        galterenPFEdit.tbAppearance ToolBarAppearance { [System.Runtime.InteropServices.DispId(1745028796)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745028796)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        galterenPFEdit.tbAppearance ToolBarAppearance { [System.Runtime.InteropServices.DispId(1745028796)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745028796)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745028795)]
-        bool SaveTitle { [System.Runtime.InteropServices.DispId(1745028795)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745028795)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool SaveTitle { [System.Runtime.InteropServices.DispId(1745028795)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745028795)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745028798)]
-        bool HelpStatus { [System.Runtime.InteropServices.DispId(1745028798)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745028798)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool HelpStatus { [System.Runtime.InteropServices.DispId(1745028798)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745028798)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -758,7 +758,7 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745028799)]
         string SubmitButtonText { [System.Runtime.InteropServices.DispId(1745028799)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -766,49 +766,49 @@ namespace galterenPFEdit
         /// editor decides how to use it.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610811229)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetParentObject([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object obj);
 
         [System.Runtime.InteropServices.DispId(1745028958)]
-        bool NoSaveReg { [System.Runtime.InteropServices.DispId(1745028958)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745028958)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool NoSaveReg { [System.Runtime.InteropServices.DispId(1745028958)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745028958)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745028959)]
-        bool WizardMode { [System.Runtime.InteropServices.DispId(1745028959)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745028959)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool WizardMode { [System.Runtime.InteropServices.DispId(1745028959)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745028959)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745028960)]
-        bool ShowWizardButton { [System.Runtime.InteropServices.DispId(1745028960)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745028960)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowWizardButton { [System.Runtime.InteropServices.DispId(1745028960)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745028960)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
         /// par goes in only, as a 16-bit value.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610811398)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Undocumented([System.Runtime.InteropServices.In] System.Int16 par);
 
         [System.Runtime.InteropServices.DispId(1610811565)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void ShowCompriseLink([System.Runtime.InteropServices.In] bool value);
 
         [System.Runtime.InteropServices.DispId(1610811733)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void ShowNextButton([System.Runtime.InteropServices.In] bool value);
 
         /// <summary>
         /// Both arguments go in only, by value.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610811905)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Patch([System.Runtime.InteropServices.In] int lCode, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string param);
 
         [System.Runtime.InteropServices.DispId(1745029635)]
-        bool ShowIdeaButton { [System.Runtime.InteropServices.DispId(1745029635)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745029635)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowIdeaButton { [System.Runtime.InteropServices.DispId(1745029635)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745029635)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -816,34 +816,34 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745029634)]
         VBA.Collection Ideas { [System.Runtime.InteropServices.DispId(1745029634)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745029636)]
-        bool ShowSubmitAllbutton { [System.Runtime.InteropServices.DispId(1745029636)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745029636)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowSubmitAllbutton { [System.Runtime.InteropServices.DispId(1745029636)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745029636)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745029637)]
-        bool ShowButtonEx1 { [System.Runtime.InteropServices.DispId(1745029637)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745029637)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowButtonEx1 { [System.Runtime.InteropServices.DispId(1745029637)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745029637)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1610812040)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string FileOpenEx1();
 
         /// <summary>
         /// value is a 16-bit input.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610812127)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetSelFunction([System.Runtime.InteropServices.In] System.Int16 value);
 
         [System.Runtime.InteropServices.DispId(1610812142)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string GetMainFunctionText();
 
         /// <summary>
@@ -851,7 +851,7 @@ namespace galterenPFEdit
         /// 1.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610812143)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         System.Int16 GetMainFunctionIndex();
 
         /// <summary>
@@ -860,55 +860,55 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027087)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string get_FomulateType();
 
         [System.Runtime.InteropServices.DispId(1610812210)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetSelFunctionMode();
 
         [System.Runtime.InteropServices.DispId(1745029769)]
         string StartDirection { [System.Runtime.InteropServices.DispId(1745029769)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get; [System.Runtime.InteropServices.DispId(1745029769)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
         /// Both arguments go in only, as 16-bit values.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610812299)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetSelFunctionEx([System.Runtime.InteropServices.In] System.Int16 value, [System.Runtime.InteropServices.In] System.Int16 ndType);
 
         /// <summary>
         /// This returns the NODEINFO structure by value.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610812301)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         NODEINFO GetMainFunctionInfo();
 
         [System.Runtime.InteropServices.DispId(1610812319)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         System.Int16 GetMainFunctionIndexEx([System.Runtime.InteropServices.In] System.Int16 ndType);
 
         /// <summary>
         /// InvertDiagram is write-only.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745030048)]
-        bool InvertDiagram { [System.Runtime.InteropServices.DispId(1745030048)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool InvertDiagram { [System.Runtime.InteropServices.DispId(1745030048)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1610812459)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool TrySaveFile();
 
         [System.Runtime.InteropServices.DispId(1610812460)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool TrySaveFileAs();
 
         [System.Runtime.InteropServices.DispId(1610812599)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool TryNewFile();
 
         /// <summary>
@@ -917,44 +917,44 @@ namespace galterenPFEdit
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610812600)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string FileOpenEx3([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sfilename, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object bOpenFileDialog);
 
         [System.Runtime.InteropServices.DispId(1745030330)]
-        bool ShowContradiction { [System.Runtime.InteropServices.DispId(1745030330)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745030330)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowContradiction { [System.Runtime.InteropServices.DispId(1745030330)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745030330)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745030329)]
-        bool ShowContrButton { [System.Runtime.InteropServices.DispId(1745030329)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745030329)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowContrButton { [System.Runtime.InteropServices.DispId(1745030329)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745030329)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
         /// l and t go in only, as 32-bit ints.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610812801)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetFunctionFormLocation([System.Runtime.InteropServices.In] int l, [System.Runtime.InteropServices.In] int t);
 
         [System.Runtime.InteropServices.DispId(1610812914)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string GetXmlDirections();
 
         [System.Runtime.InteropServices.DispId(1610813048)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string GetXMLContent1();
 
         [System.Runtime.InteropServices.DispId(1745030777)]
-        bool ShowZoomButton { [System.Runtime.InteropServices.DispId(1745030777)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745030777)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowZoomButton { [System.Runtime.InteropServices.DispId(1745030777)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745030777)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         [System.Runtime.InteropServices.DispId(1745030778)]
-        bool ShowDirectionButton { [System.Runtime.InteropServices.DispId(1745030778)][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get; [System.Runtime.InteropServices.DispId(1745030778)][param: System.Runtime.InteropServices.In][System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ShowDirectionButton { [System.Runtime.InteropServices.DispId(1745030778)][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get; [System.Runtime.InteropServices.DispId(1745030778)][param: System.Runtime.InteropServices.In][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             set; }
 
         /// <summary>
@@ -962,12 +962,12 @@ namespace galterenPFEdit
         /// caller's string is never rewritten by this call.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610813183)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetXMLContent2([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sXml);
 
         [System.Runtime.InteropServices.DispId(1610813296)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         string GetXmlDirections1();
     }
 

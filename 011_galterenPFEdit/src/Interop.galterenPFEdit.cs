@@ -6,7 +6,7 @@ using galterenPFEdit;
 
 #pragma warning disable 108
 
-
+namespace galterenPFEdit {
 /// <summary>
 /// A COM interface imported from the editor's type library. The runtime sends every call through
 /// the COM object, so members have no managed bodies. The DispId on each member must match the type
@@ -1010,4 +1010,5 @@ public interface IDiagramEditor40 {
     [DispId(1610813296)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string GetXmlDirections1();
+}
 }

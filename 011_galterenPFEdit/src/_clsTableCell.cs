@@ -2,6 +2,7 @@ using mshtml;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using melriTo;
 
 namespace galterenPFEdit
 {
@@ -21,23 +22,13 @@ namespace galterenPFEdit
         [DispId(1610809346)]
         void Init([In][Out][MarshalAs(UnmanagedType.Interface)] ref HTMLTableCell TCell, [In][Out][MarshalAs(UnmanagedType.Interface)] ref clsTableCells parent);
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027073)]
-        void set_ID([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(1745027073)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_ID();
+        string ID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         /// <summary>
         /// The colour is exchanged as a string, not a numeric colour value.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027072)]
-        void set_BgColor([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(1745027072)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_BgColor();
+        string BgColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

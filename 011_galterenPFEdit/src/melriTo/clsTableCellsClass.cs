@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using galterenPFEdit;
 
 namespace melriTo
 {
@@ -11,7 +12,7 @@ namespace melriTo
 	[ComImport]
 	[Guid("9EC4ECEA-9DD2-47EA-A1EA-664C9907DD50")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[ComSourceInterfaces(typeof(melriTo.__clsTableCells))]
+	[ComSourceInterfaces(typeof(galterenPFEdit.__clsTableCells))]
     public class clsTableCellsClass : _clsTableCells, clsTableCells, __clsTableCells_Event
 	{
       /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace melriTo
+namespace galterenPFEdit
 {
 	/// <summary>
 	/// Defines the values of the tbAppearance enumeration.
