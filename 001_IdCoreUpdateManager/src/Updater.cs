@@ -172,7 +172,7 @@ namespace Id.Core.UpdateManager
         {
 
             // Reuses the existing window instead of creating a second one.
-            if (frm == null)
+            if (frm == null || frm.IsDisposed)
             {
                 frm = new frmUpdate(xmlUrl, version);
                 frm.HelpContextRequested += new HelpContextHandler(frm_HelpContextRequested);
@@ -201,9 +201,10 @@ namespace Id.Core.UpdateManager
 
         private void OpenForm(string xmlUrl, DownloadedVersionInfo info)
         {
-            if (frm == null)
+            if (frm == null || frm.IsDisposed)
             {
                 frm = new frmUpdate(xmlUrl, version, info);
+                frm.HelpContextRequested += new HelpContextHandler(frm_HelpContextRequested);
                 ((Form)frm).FormClosed += new FormClosedEventHandler(f_FormClosed);
                 frm.lnkLblDeleteFile.Click += new EventHandler(lnkLblDeleteFile_Click);
                 frm.Auto = auto;
@@ -214,7 +215,7 @@ namespace Id.Core.UpdateManager
                 if (backForms != null)
                 {
                     // Entries are Form.Name values, looked up in Application.OpenForms.
-                    for (int i = 0; i < backForms.Count - 1; i++)
+                    for (int i = 0; i < backForms.Count; i++)
                     {
                         Form fBack = CheckIfFormIsOpen(backForms[i]);
 
