@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Id.Core.IdObjects;
+using IdObj = Id.Core.IdObjects.IdObj;
 using Id.Core.HelpContext;
 using System.Xml;
 using AxtrzPFEdit;
@@ -612,11 +613,11 @@ namespace Id.TRIZ.PFLauncher
                 PfDirectionsBeforeSubmited(this, new PfLauncherEventArgs(dirtext,dirtype,url,id,nodeIndex,nodeList,refId,formulateType));
             }
         }
-        void OnPfDirectionsAfterSubmited(string dirtext, string dirtype, string url, string id, string nodeIndex, string refid, string formulateType)
+        void OnPfDirectionsAfterSubmited(string dirtext, string dirtype, string url, string id, string nodeIndex, string nodeList, string refid, string formulateType)
         {
             if (PfDirectionsAfterSubmited != null)
             {
-                PfDirectionsAfterSubmited(this, new PfLauncherEventArgs(dirtext, dirtype, url, id, nodeIndex,nodeIndex, refid,formulateType));
+                PfDirectionsAfterSubmited(this, new PfLauncherEventArgs(dirtext, dirtype, url, id, nodeIndex,nodeList, refid,formulateType));
             }
         }
       
@@ -710,7 +711,7 @@ namespace Id.TRIZ.PFLauncher
                                 // The after event reuses the target, url, node and ref values left
                                 // over from the last direction in the loop, with the editor id and
                                 // a timestamp.
-                                OnPfDirectionsAfterSubmited(DateTime.Now.ToString(), targetId, url, axpf.ID, nodeIndex, refId, formulateType);
+                                OnPfDirectionsAfterSubmited(DateTime.Now.ToString(), targetId, url, axpf.ID, nodeIndex, nodeList, refId, formulateType);
                             }
                         }
                         catch (Exception exc)
