@@ -1,0 +1,65 @@
+// Stand-in for TX Text Control's find and replace dialog, opened by TextControl.Replace().
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TXTextControl
+{
+    class ReplaceDialog : Form
+    {
+        readonly TextControl tx;
+        readonly TextBox find = new TextBox { Location = new Point(100, 12), Width = 220 };
+        readonly TextBox replace = new TextBox { Location = new Point(100, 42), Width = 220 };
+        readonly Label status = new Label { Location = new Point(12, 110), AutoSize = true };
+
+        public ReplaceDialog(TextControl tx)
+        {
+            this.tx = tx;
+            Text = "Replace";
+            ClientSize = new Size(440, 140);
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = MinimizeBox = ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            find.Text = tx.SelectedText;
+            Controls.AddRange(new Control[] {
+                new Label { Text = "Find what:", Location = new Point(12, 15), AutoSize = true }, find,
+                new Label { Text = "Replace with:", Location = new Point(12, 45), AutoSize = true }, replace, status,
+                Button("Find Next", 10, (s, e) => FindNext()), Button("Replace", 40, (s, e) => ReplaceOne()),
+                Button("Replace All", 70, (s, e) => ReplaceAll()), Button("Close", 100, (s, e) => Close()) });
+        }
+
+        Button Button(string text, int top, System.EventHandler click)
+        {
+            var button = new Button { Text = text, Location = new Point(335, top), Width = 95 };
+            button.Click += click;
+            return button;
+        }
+
+        /// <summary>Selects the next match after the selection, going on from the start at the end.</summary>
+        bool FindNext()
+        {
+            int from = tx.SelectionStart + tx.SelectionLength;
+            int at = find.Text.Length == 0 ? -1 : tx.Find(find.Text, from < tx.TextLength ? from : 0, RichTextBoxFinds.None);
+            if (at < 0 && from > 0 && find.Text.Length > 0) { at = tx.Find(find.Text, 0, RichTextBoxFinds.None); }
+            status.Text = at < 0 ? "\"" + find.Text + "\" was not found." : string.Empty;
+            return at >= 0;
+        }
+
+        void ReplaceOne()
+        {
+            if (find.Text.Length > 0 && string.Compare(tx.SelectedText, find.Text, true) == 0) { tx.Selection.Text = replace.Text; }
+            FindNext();
+        }
+
+        void ReplaceAll()
+        {
+            int count = 0, from = 0, at;
+            while (find.Text.Length > 0 && from <= tx.TextLength && (at = tx.Find(find.Text, from, RichTextBoxFinds.None)) >= 0)
+            {
+                tx.Selection.Text = replace.Text;
+                from = at + replace.Text.Length;
+                count++;
+            }
+            status.Text = count + " replaced.";
+        }
+    }
+}

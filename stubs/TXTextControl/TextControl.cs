@@ -1,0 +1,419 @@
+// Stand-in for TX Text Control .NET for Windows Forms (TXTextControl.TextControl), the program's
+// word-processing control, which cannot be had. It is a RichTextBox: text and character formatting
+// live there and travel as RTF. Images, text fields and table cells are kept in the control's own
+// lists, each at a position in the text that moves with every edit before it (a RichTextBox under
+// Mono keeps no pictures, so images are listed, not drawn). The internal binary format carries the
+// RTF together with the images and fields; an internal drag carries it as "TX32 Format".
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace TXTextControl
+{
+    public delegate void ImageEventHandler(object sender, ImageEventArgs e);
+
+    public class ImageEventArgs : EventArgs
+    {
+        internal ImageEventArgs(Image image) { Image = image; }
+
+        public Image Image { get; }
+    }
+
+    public class TextControl : RichTextBox
+    {
+        internal const int TwipsPerPixel = 15;   // 1440 twips an inch, 96 pixels an inch
+        const string InternalFormat = "TX32 Format";
+        const float PageWidth = 12240, PageHeight = 15840, Margin = 1440;   // letter, one-inch margins, in twips
+
+        string lastText = string.Empty;
+        bool editing;
+        int lastId;
+        TextField dragged;
+        Point dragFrom;
+        bool dragArmed;
+
+        public TextControl()
+        {
+            Selection = new Selection(this);
+            InputFormat = new InputFormat(this);
+            Images = new ImageCollection(this);
+            TextFields = new TextFieldCollection(this);
+            Tables = new TableCollection();
+            TextChars = new TextCharCollection(this);
+        }
+
+        public event ImageEventHandler ImageCreated;
+        public event ImageEventHandler ImageDoubleClicked;
+        public event ImageEventHandler ImageDeleted;
+
+        public Selection Selection { get; }
+        public InputFormat InputFormat { get; }
+        public ImageCollection Images { get; }
+        public TextFieldCollection TextFields { get; }
+        public TableCollection Tables { get; }
+        public TextCharCollection TextChars { get; }
+        public MeasuringUnit PageUnit { get; set; }
+
+        public PageSize PageSize => new PageSize(ToUnit(PageWidth), ToUnit(PageHeight));
+
+        public PageMargins PageMargins => new PageMargins(ToUnit(Margin), ToUnit(Margin), ToUnit(Margin), ToUnit(Margin));
+
+        float ToUnit(float twips) => PageUnit == MeasuringUnit.Inch ? twips / 1440f : twips;
+
+        /// <summary>The caret: its text position, line (from one), column (from zero) and place in the document in twips.</summary>
+        public InputPosition InputPosition
+        {
+            get
+            {
+                int pos = SelectionStart, line = GetLineFromCharIndex(pos);
+                Point at = GetPositionFromCharIndex(pos), scroll = ScrollLocation;
+                return new InputPosition(pos, line + 1, pos - GetFirstCharIndexFromLine(line),
+                    new Point(at.X * TwipsPerPixel + scroll.X, at.Y * TwipsPerPixel + scroll.Y));
+            }
+            set { Select(value.TextPosition, 0); }
+        }
+
+        /// <summary>How far the view is scrolled, in twips; setting it brings the line at that height into view.</summary>
+        public Point ScrollLocation
+        {
+            get
+            {
+                Point first = GetPositionFromCharIndex(0);
+                return new Point(Math.Max(0, -first.X) * TwipsPerPixel, Math.Max(0, -first.Y) * TwipsPerPixel);
+            }
+            set
+            {
+                int start = SelectionStart, length = SelectionLength;
+                Select(GetCharIndexFromPosition(new Point(0, (value.Y - ScrollLocation.Y) / TwipsPerPixel)), 0);
+                ScrollToCaret();
+                Select(start, length);
+            }
+        }
+
+        public void Load(string text, StringStreamType type)
+        {
+            Images.list.Clear();
+            TextFields.list.Clear();
+            Tables.list.Clear();
+            Edit(0, TextLength, () =>
+            {
+                Rtf = text;
+                // The last paragraph mark of the RTF ends the document; a RichTextBox makes it a line.
+                if (Text.EndsWith("\n")) { Select(TextLength - 1, 1); SelectedText = string.Empty; }
+            });
+        }
+
+        public void Save(out string text, StringStreamType type)
+        {
+            text = Rtf;
+        }
+
+        public void Save(out byte[] data, BinaryStreamType type)
+        {
+            data = Pack(Rtf, 0, TextLength);
+        }
+
+        /// <summary>Writes the RTF to the file; each image in export mode goes to its ExportFileName, a
+        /// name without a folder landing in the folder "name_Images" beside the file.</summary>
+        public void Save(string file, StreamType type)
+        {
+            SaveFile(file, RichTextBoxStreamType.RichText);
+            foreach (Image image in Images)
+            {
+                if (image.SaveMode != ImageSaveMode.Export) { continue; }
+                string path = Path.Combine(Path.ChangeExtension(file, null) + "_Images", image.ExportFileName);
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                image.Export(path);
+            }
+        }
+
+        /// <summary>Shows the find and replace dialog.</summary>
+        public void Replace()
+        {
+            using (var dialog = new ReplaceDialog(this)) { dialog.ShowDialog(FindForm()); }
+        }
+
+        internal void AddImage(Image image, int textPosition)
+        {
+            if (image.Data == null) { image.Data = File.ReadAllBytes(image.FileName); }
+            // A file that is no picture throws here and is not added.
+            image.Picture().Dispose();
+            image.ID = ++lastId;
+            image.TextPosition = textPosition == -1 ? SelectionStart : textPosition;
+            Images.list.Add(image);
+            ImageCreated?.Invoke(this, new ImageEventArgs(image));
+        }
+
+        /// <summary>Puts RTF in place of the selection, only its first length characters when length is
+        /// given; returns the length put in. A RichTextBox under Mono puts RTF of more than one paragraph
+        /// in right only at the end of the text, so the text after the selection is taken off first and
+        /// put back after it.</summary>
+        internal int InsertRtf(string rtf, int length = -1)
+        {
+            int at = SelectionStart;
+            return Edit(at, SelectionLength, () =>
+            {
+                int tailLength = TextLength - at - SelectionLength;
+                Select(at + SelectionLength, tailLength);
+                string tail = tailLength > 0 ? SelectedRtf : null;
+                Select(at, TextLength - at);
+                SelectedText = string.Empty;
+                SelectedRtf = rtf;
+                if (length >= 0) { CutEnd(at + length); }
+                int end = TextLength;
+                if (tail != null)
+                {
+                    Select(end, 0);
+                    SelectedRtf = tail;
+                    CutEnd(end + tailLength);
+                }
+                Select(end, 0);
+            });
+        }
+
+        void CutEnd(int length)
+        {
+            if (TextLength <= length) { return; }
+            Select(length, TextLength - length);
+            SelectedText = string.Empty;
+        }
+
+        /// <summary>Runs change, which replaces the text from start on for length characters, and moves
+        /// the images, fields and cells by what it put in; returns the length put in.</summary>
+        internal int Edit(int start, int length, Action change)
+        {
+            int before = TextLength;
+            editing = true;
+            try { change(); }
+            finally { editing = false; }
+            int inserted = TextLength - before + length;
+            lastText = Text;
+            Shift(start, length, inserted);
+            return inserted;
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!editing)
+            {
+                // A user's edit: the changed stretch lies between the unchanged head and tail. Typing,
+                // pasting and deleting leave the caret at its end, so the tail never reaches before it.
+                string now = Text, was = lastText;
+                int max = Math.Min(was.Length, now.Length), caret = Math.Min(SelectionStart, now.Length), tail = 0, head = 0;
+                while (tail < max && tail < now.Length - caret && was[was.Length - 1 - tail] == now[now.Length - 1 - tail]) { tail++; }
+                while (head < max - tail && was[head] == now[head]) { head++; }
+                lastText = now;
+                Shift(head, was.Length - tail - head, now.Length - tail - head);
+            }
+            base.OnTextChanged(e);
+        }
+
+        void Shift(int at, int removed, int inserted)
+        {
+            if (removed == 0 && inserted == 0) { return; }
+            foreach (Image image in Images)
+            {
+                if (removed > 0 && image.TextPosition >= at && image.TextPosition < at + removed)
+                {
+                    Images.list.Remove(image);
+                    ImageDeleted?.Invoke(this, new ImageEventArgs(image));
+                }
+                else { image.TextPosition = Move(image.TextPosition, true, at, removed, inserted); }
+            }
+            foreach (TextField field in TextFields)
+            {
+                if (!MoveRange(ref field.start, ref field.length, at, removed, inserted)) { TextFields.list.Remove(field); }
+            }
+            foreach (Table table in Tables.list)
+            {
+                foreach (TableCell cell in table.Cells.list) { MoveRange(ref cell.start, ref cell.length, at, removed, inserted); }
+            }
+            if (dragged != null) { MoveRange(ref dragged.start, ref dragged.length, at, removed, inserted); }
+        }
+
+        static bool MoveRange(ref int start, ref int length, int at, int removed, int inserted)
+        {
+            int end = Move(start + length, false, at, removed, inserted);
+            start = Move(start, true, at, removed, inserted);
+            length = end - start;
+            return length > 0;
+        }
+
+        // Text put in at a start pushes it on; text put in at an end stays outside.
+        static int Move(int pos, bool isStart, int at, int removed, int inserted)
+        {
+            if (pos < at || (pos == at && (removed > 0 || !isStart))) { return pos; }
+            if (pos >= at + removed) { return pos + inserted - removed; }
+            return at;
+        }
+
+        /// <summary>The internal format: the RTF, then the images and fields of the stretch with their
+        /// positions counted from its start.</summary>
+        internal byte[] Pack(string rtf, int start, int length)
+        {
+            using (var stream = new MemoryStream())
+            using (var w = new BinaryWriter(stream))
+            {
+                w.Write(InternalFormat);
+                w.Write(rtf);
+                w.Write(length);
+                var images = Images.list.FindAll(i => i.TextPosition >= start && i.TextPosition <= start + length);
+                w.Write(images.Count);
+                foreach (Image i in images)
+                {
+                    w.Write(i.TextPosition - start);
+                    w.Write(i.FileName ?? string.Empty);
+                    w.Write(i.HorizontalScaling);
+                    w.Write(i.VerticalScaling);
+                    w.Write((int)i.InsertionMode);
+                    w.Write((int)i.SaveMode);
+                    w.Write(i.ExportFilterIndex);
+                    w.Write(i.ExportFileName ?? string.Empty);
+                    w.Write(i.Data.Length);
+                    w.Write(i.Data);
+                }
+                var fields = TextFields.list.FindAll(f => f.start >= start && f.start + f.length <= start + length);
+                w.Write(fields.Count);
+                foreach (TextField f in fields)
+                {
+                    w.Write(f.start - start);
+                    w.Write(f.length);
+                    w.Write(f.Name ?? string.Empty);
+                    w.Write(f.Editable);
+                }
+                w.Flush();
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>Puts internal-format data in place of the selection.</summary>
+        internal void LoadInternal(byte[] data)
+        {
+            using (var r = new BinaryReader(new MemoryStream(data)))
+            {
+                if (r.ReadString() != InternalFormat) { throw new ArgumentException("Not in the internal format.", nameof(data)); }
+                string rtf = r.ReadString();
+                int at = SelectionStart;
+                int inserted = InsertRtf(rtf, r.ReadInt32());
+                for (int n = r.ReadInt32(); n > 0; n--)
+                {
+                    int pos = at + Math.Min(r.ReadInt32(), inserted);
+                    var image = new Image
+                    {
+                        FileName = r.ReadString(), HorizontalScaling = r.ReadInt32(), VerticalScaling = r.ReadInt32(),
+                        InsertionMode = (ImageInsertionMode)r.ReadInt32(), SaveMode = (ImageSaveMode)r.ReadInt32(),
+                        ExportFilterIndex = r.ReadInt32(), ExportFileName = r.ReadString()
+                    };
+                    image.Data = r.ReadBytes(r.ReadInt32());
+                    AddImage(image, pos);
+                }
+                for (int n = r.ReadInt32(); n > 0; n--)
+                {
+                    var field = new TextField { start = at + r.ReadInt32(), length = r.ReadInt32(), Name = r.ReadString(), Editable = r.ReadBoolean() };
+                    TextFields.list.Add(field);
+                }
+            }
+        }
+
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            // An image sits just before the character at its text position.
+            int pos = GetCharIndexFromPosition(e.Location);
+            Image image = Images.list.Find(i => i.TextPosition == pos);
+            if (image != null) { ImageDoubleClicked?.Invoke(this, new ImageEventArgs(image)); }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // A press inside the selection may start dragging it, so the selection is kept.
+            int pos = GetCharIndexFromPosition(e.Location);
+            dragArmed = e.Button == MouseButtons.Left && SelectionLength > 0 && pos >= SelectionStart && pos < SelectionStart + SelectionLength;
+            if (dragArmed) { dragFrom = e.Location; return; }
+            base.OnMouseDown(e);
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            if (dragArmed && (Math.Abs(e.X - dragFrom.X) > SystemInformation.DragSize.Width || Math.Abs(e.Y - dragFrom.Y) > SystemInformation.DragSize.Height))
+            {
+                dragArmed = false;
+                DragSelection();
+                return;
+            }
+            base.OnMouseMove(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            if (dragArmed)
+            {
+                dragArmed = false;
+                Select(GetCharIndexFromPosition(e.Location), 0);
+            }
+            base.OnMouseUp(e);
+        }
+
+        /// <summary>Drags the selection as RTF, text and internal data ("TX32 Format"); when it is
+        /// moved, the dragged text is taken out wherever the drop has pushed it.</summary>
+        void DragSelection()
+        {
+            var data = new DataObject();
+            data.SetData(InternalFormat, Pack(SelectedRtf, SelectionStart, SelectionLength));
+            data.SetData(DataFormats.Rtf, SelectedRtf);
+            data.SetData(DataFormats.UnicodeText, SelectedText);
+            dragged = new TextField { start = SelectionStart, length = SelectionLength };
+            try
+            {
+                if (DoDragDrop(data, DragDropEffects.Copy | DragDropEffects.Move) == DragDropEffects.Move && dragged.length > 0)
+                {
+                    Select(dragged.start, dragged.length);
+                    Selection.Text = string.Empty;
+                }
+            }
+            finally { dragged = null; }
+        }
+
+        /// <summary>Calls visit with the font of each character of the selection (once when they share
+        /// one); a font it returns is given to that character.</summary>
+        internal void EachFont(Func<Font, Font> visit)
+        {
+            int start = SelectionStart, length = SelectionLength;
+            if (length == 0 || SelectionFont != null)
+            {
+                Font font = visit(SelectionFont ?? Font);
+                if (font != null) { SelectionFont = font; }
+                return;
+            }
+            try
+            {
+                for (int i = start; i < start + length; i++)
+                {
+                    Select(i, 1);
+                    Font font = visit(SelectionFont);
+                    if (font != null) { SelectionFont = font; }
+                }
+            }
+            finally { Select(start, length); }
+        }
+
+        /// <summary>Whether the paragraphs that the selection touches have the alignment; null when they differ.</summary>
+        internal bool? ParagraphsAligned(System.Windows.Forms.HorizontalAlignment alignment)
+        {
+            int start = SelectionStart, length = SelectionLength, yes = 0, no = 0;
+            string text = Text;
+            try
+            {
+                for (int i = start; i == start || i < start + length; i++)
+                {
+                    if (i > start && text[i - 1] != '\n') { continue; }
+                    Select(i, 0);
+                    if (SelectionAlignment == alignment) { yes++; } else { no++; }
+                }
+            }
+            finally { Select(start, length); }
+            return yes > 0 && no > 0 ? (bool?)null : yes > 0;
+        }
+    }
+}
