@@ -63,9 +63,18 @@ namespace Id.Core.ImageViewer
             pics = new SortedList<int, MyPic>(128);
         }
 
+        /// <summary>
+        /// Lists the pictures of the collection given to the constructor from the files they came from
+        /// </summary>
         void LoadPictures()
         {
-
+            RemoveAllPics();
+            foreach (TXTextControl.Image tmpPic in pictures)
+            {
+                MyPic mPic = new MyPic(tmpPic.FileName, tmpPic.ID);
+                mPic.TextPos = tmpPic.TextPosition;
+                pics.Add(tmpPic.ID, mPic);
+            }
         }
 
         
@@ -74,6 +83,7 @@ namespace Id.Core.ImageViewer
         /// </summary>
         void SaveTextControl()
         {
+            if (tx == null) { LoadPictures(); return; }
             RemoveAllPics();
             // Reserves room for every image up front. SortedList.Add throws ArgumentException if
             // two images report the same ID.
@@ -86,7 +96,7 @@ namespace Id.Core.ImageViewer
                 // The ID becomes the file name, so MyPic can find each file in tmpName + "_Images"
                 // without a lookup table.
                 tmpPic.ExportFileName = tmpPic.ID.ToString();
-                MyPic mPic = new MyPic(tmpName + "_Images\\" + tmpPic.ExportFileName, tmpPic.ID);
+                MyPic mPic = new MyPic(Path.Combine(tmpName + "_Images", tmpPic.ExportFileName), tmpPic.ID);
                 mPic.TextPos = tmpPic.TextPosition;
                 pics.Add(tmpPic.ID, mPic);
             }
@@ -121,8 +131,8 @@ namespace Id.Core.ImageViewer
 
             SaveTextControl();
 
-            // The form is built once and reused. Size and location only apply on this first
-            // creation; later calls keep whatever bounds the form had when it closed.
+            // The form is built once and reused with each new list. Size and location only apply on
+            // this first creation; later calls keep whatever bounds the form had when it closed.
             if (f == null)
             {
                 f = new frmView(pics);
@@ -132,6 +142,10 @@ namespace Id.Core.ImageViewer
                 this.location = location;
                 f.Size = this.size;
                 f.Location = this.location;
+            }
+            else
+            {
+                f.SetPictures(pics, -1);
             }
 
 
@@ -165,6 +179,10 @@ namespace Id.Core.ImageViewer
             {
                 f = new frmView(pics);
                 InitEvents();
+            }
+            else
+            {
+                f.SetPictures(pics, -1);
             }
 
 
@@ -203,6 +221,10 @@ namespace Id.Core.ImageViewer
                 f.Size = this.size;
                 f.Location = this.location;
             }
+            else
+            {
+                f.SetPictures(pics, id);
+            }
 
 
             OnImageViewerLoaded();
@@ -231,6 +253,10 @@ namespace Id.Core.ImageViewer
             {
                 f = new frmView(pics, id);
                 InitEvents();
+            }
+            else
+            {
+                f.SetPictures(pics, id);
             }
 
             OnImageViewerLoaded();
