@@ -10,7 +10,7 @@ namespace Id.Core.HtmlEventHandler
     {
         #region Members
         /// <summary>
-        /// Filled only by InitFrames, which nothing here calls, so it stays null unless that runs.
+        /// Filled only by InitFrames, and only when the main document has frames; null otherwise.
         /// </summary>
         private FramesCollection frames;
         private HtmlDocument doc;
