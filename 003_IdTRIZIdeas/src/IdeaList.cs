@@ -80,7 +80,7 @@ namespace Id.TRIZ.Ideas {
         /// </summary>
         private void CreateIdeaForm(string id, IWin32Window owner) {
 
-            IdeaListForm.Instance.Size = this.size;
+            if (!size.IsEmpty) IdeaListForm.Instance.Size = this.size;
             if (id.Length > 0) {
                 IdeaListForm.Instance.ShowForm(ideaCol, id, location,
                     ideaAutoCopy, ideaShowOpen, ideaShowCreated, ideaShowRate, ideaShowCheck,
@@ -104,12 +104,14 @@ namespace Id.TRIZ.Ideas {
         private void UnsubscribeIdeasFormEvents() {
             IdeaListForm.Instance.SubmitedIdeaList -= new SubmitedIdeaListHandler(f_SubmitedIdeaList);
             IdeaListForm.Instance.FormClosed -= new FormClosedEventHandler(f_FormClosed);
+            IdeaListForm.Instance.HelpContextRequested -= new HelpContextHandler(Instance_HelpContextRequested);
+            IdeaListForm.Instance.filterManager.HelpContextRequested -= new HelpContextHandler(Instance_HelpContextRequested);
         }
 
         private void InitEvents() {
            
             // The form is one shared instance and this runs on every opening. Unsubscribing first
-            // keeps the submit and close handlers to one each.
+            // keeps the submit, close and help handlers to one each.
             UnsubscribeIdeasFormEvents();
             IdeaListForm.Instance.SubmitedIdeaList += new SubmitedIdeaListHandler(f_SubmitedIdeaList);
             IdeaListForm.Instance.FormClosed += new FormClosedEventHandler(f_FormClosed);

@@ -1201,7 +1201,7 @@ namespace Id.TRIZ.Ideas {
             // The lock ensures that concurrent first calls construct only one form.
             get {
                 lock (lockThis) {
-                    if (instance == null) {
+                    if (instance == null || instance.IsDisposed) {
                         instance = new IdeaListForm();
                     }
                     return instance;
@@ -1426,6 +1426,7 @@ namespace Id.TRIZ.Ideas {
                 Rectangle rect = dataGridView1.GetCellDisplayRectangle(1, -1, true);
                 //set checkbox header to center of header cell. +1 pixel to position
                 rect.X = rect.Location.X + (rect.Width / 6) + 1;
+                if (checkboxHeader != null) { checkboxHeader.Dispose(); }
                 checkboxHeader = new CheckBox();
                 checkboxHeader.Name = "chkHeader";
                 checkboxHeader.Size = new Size(18, 18);
@@ -1489,9 +1490,8 @@ namespace Id.TRIZ.Ideas {
 
         /// <summary>
         /// The title comes from the first line that is not blank. A line whose trimmed length
-        /// exceeds max is cut to max characters of the untrimmed line, so leading spaces count
-        /// toward the limit, and then shortened at a word boundary. If no line has text, the result
-        /// is "Untitled".
+        /// exceeds max is cut to max characters of the trimmed line and then shortened at a word
+        /// boundary. If no line has text, the result is "Untitled".
         /// </summary>
         private string GetIdeaTitle(string tx, int max) {
             string title = string.Empty;
@@ -1500,7 +1500,7 @@ namespace Id.TRIZ.Ideas {
                 for (int i = 0; i < lines.Length; i++) {
                     if (lines[i].Trim().Length > 0) {
                         if (lines[i].Trim().Length > max) {
-                            title = GetAdjustedTitle(lines[i].Substring(0, max)); // Max Char
+                            title = GetAdjustedTitle(lines[i].Trim().Substring(0, max)); // Max Char
                         }
                         else {
                             title = lines[i];
@@ -1677,7 +1677,7 @@ namespace Id.TRIZ.Ideas {
             // field assignment would run listAsDataTable_ColumnChanged against the grid's current
             // row, which is not yet the row being added.
             listAsDataTable.ColumnChanged -= new DataColumnChangeEventHandler(listAsDataTable_ColumnChanged);
-            DataRowView rw = listAsDataView.AddNew();
+            DataRow rw = listAsDataTable.NewRow();
             Idea idea = new Idea(txtBrowseTitle.Text, txtBrowse.Text);
             try {
                 curNum = GetCurNumber(dataGridView1.Rows);
@@ -1698,6 +1698,10 @@ namespace Id.TRIZ.Ideas {
                 rw["Content"] = idea.Content;
                 rw["Num"] = idea.Num;
                 rw.EndEdit();
+                listAsDataTable.Rows.Add(rw);
+                // Rows come through the table: Mono's grid shows rows added with DataView.AddNew()
+                // twice, and gives the first row of an empty grid no current row until a refresh.
+                if (dataGridView1.CurrentRow == null) { bs.CurrencyManager.Refresh(); }
                 BindingControls();
                 SetBindingIdeasPos(idea.Id);
                 dataGridView1.CurrentRow.Selected = true;
@@ -1716,7 +1720,7 @@ namespace Id.TRIZ.Ideas {
         private void RowAdd(Idea idea) {
             try {
                 listAsDataTable.ColumnChanged -= new DataColumnChangeEventHandler(listAsDataTable_ColumnChanged);
-                DataRowView rw = listAsDataView.AddNew();
+                DataRow rw = listAsDataTable.NewRow();
                 rw.BeginEdit();
                 rw["Id"] = idea.Id;
                 rw["Title"] = idea.Title;
@@ -1728,6 +1732,8 @@ namespace Id.TRIZ.Ideas {
                 rw["Content"] = idea.Content;
                 rw["Num"] = idea.Num;
                 rw.EndEdit();
+                listAsDataTable.Rows.Add(rw);
+                if (dataGridView1.CurrentRow == null) { bs.CurrencyManager.Refresh(); }
                 BindingControls();
                 listAsDataTable.ColumnChanged += new DataColumnChangeEventHandler(listAsDataTable_ColumnChanged);
                 ideasChanged = true;
@@ -1745,6 +1751,8 @@ namespace Id.TRIZ.Ideas {
                 // through bs, to listAsDataView, so that grid rows and view rows share order.
                 listAsDataView[dataGridView1.CurrentRow.Index]["Rtf"] = txtBrowse.Rtf;
                 listAsDataView[dataGridView1.CurrentRow.Index]["Modified"] = DateTimeNow();
+                // Mono's EndEdit does not write the bound title box back to the row, so it is written here.
+                txtBrowseTitle.DataBindings["Text"].WriteValue();
                 this.bs.EndEdit();
             }
         }
@@ -1805,7 +1813,8 @@ namespace Id.TRIZ.Ideas {
                 }
 
                 foreach (DataGridViewRow r in lrow) {
-                    dataGridView1.Rows.Remove(r);
+                    // Through the data: Mono's grid leaves the table's row when a bound grid row is removed.
+                    ((DataRowView)r.DataBoundItem).Delete();
                     ideasChanged = true;
                 }
                 if (dataGridView1.Rows.Count > 0) {
@@ -1872,6 +1881,14 @@ namespace Id.TRIZ.Ideas {
         }
 
         private void ClearBindings() {
+            // Mono leaves removed bindings listening to the grid's position and the controls'
+            // validation, so they are made inert before they are removed.
+            foreach (ControlBindingsCollection bindings in new ControlBindingsCollection[] { txtBrowse.DataBindings, txtBrowseTitle.DataBindings }) {
+                foreach (Binding b in bindings) {
+                    b.ControlUpdateMode = ControlUpdateMode.Never;
+                    b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                }
+            }
             txtBrowse.DataBindings.Clear();
             txtBrowseTitle.DataBindings.Clear();
         }
@@ -2189,9 +2206,9 @@ namespace Id.TRIZ.Ideas {
             ShowButtons();
             UpdateGridViewColumns();
             // Descriptions are recomputed from each row's Rtf, so the grid always shows the
-            // first-line summary.
+            // first-line summary. They are set on the rows: Mono's row views would stay in edit.
             for (int x = 0; x < listAsDataView.Count; x++) {
-                listAsDataView[x]["Description"] = GetIdeaTitle(RtfToText(listAsDataView[x]["Rtf"].ToString()), MAX_IDEA_TITLE);
+                listAsDataView[x].Row["Description"] = GetIdeaTitle(RtfToText(listAsDataView[x]["Rtf"].ToString()), MAX_IDEA_TITLE);
             }
         }
 
@@ -2240,6 +2257,7 @@ namespace Id.TRIZ.Ideas {
         private void IdeaListForm_FormClosing(object sender, FormClosingEventArgs e) {
             if (!GetEditModeStatus()) {
                 if (txtBrowse.Text.Trim().Length > 0) {
+                    CreateIdeaTitle();
                     RowAdd();
                 }
             }
@@ -2860,7 +2878,7 @@ namespace Id.TRIZ.Ideas {
 
         private void dataGridView1_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e) {
             // Hide the checkbox header when no rows are left.
-            if (ideaShowCheck) {
+            if (ideaShowCheck && checkboxHeader != null) {
                 checkboxHeader.Visible = (dataGridView1.Rows.Count > 0) ? true : false;
                 checkboxHeader.Checked = CheckedIdeas(true);
             }
@@ -2909,7 +2927,7 @@ namespace Id.TRIZ.Ideas {
         }
 
         private void btnSaveIdeas_ButtonClick(object sender, EventArgs e) {
-            SaveAs(ideaCol);
+            SaveAs(GetIdeas());
         }
 
         private void btnOpen_Click(object sender, EventArgs e) {
@@ -2917,9 +2935,11 @@ namespace Id.TRIZ.Ideas {
         }
 
         private void UpdateButtonStatus() {
-            btnDel.Enabled = btnSubmit.Enabled;
             btnSaveIdeas.Enabled = (dataGridView1.Rows.Count > 0) ? true : false;
             btnSubmit.Enabled = (dataGridView1.SelectedRows.Count > 0) ? true : false;
+            btnDel.Enabled = btnSubmit.Enabled;
+            // Mono raises no RowsAdded for bound rows, so the header box follows the rows here too.
+            if (ideaShowCheck && checkboxHeader != null) { checkboxHeader.Visible = dataGridView1.Rows.Count > 0; }
             if (GetEditModeStatus()) {
                 btnBack.Text = "Back to New Idea";
                 btnBack.Tag = "BACK-NEW";

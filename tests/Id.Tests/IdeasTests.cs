@@ -1,0 +1,311 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Id.Core.HelpContext;
+using Id.Core.IdObjects.IdObj;
+using Id.TRIZ.Ideas;
+using Xunit;
+
+namespace Id.Tests
+{
+    public class IdeasTests : IDisposable
+    {
+        /// The window is one shared instance: none is left open for the next test.
+        public void Dispose()
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Name == "IdeaListForm").ToList()) form.Close();
+        }
+
+        static Form Open(IdeaList ideas)
+        {
+            ideas.ShowForm(null);
+            return Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm");
+        }
+
+        static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
+
+        static DataGridView Grid(Form form) => Find<DataGridView>(form, "dataGridView1");
+
+        static RichTextBox Editor(Form form) => Find<RichTextBox>(form, "rtb").Parent.Controls.OfType<RichTextBox>().Single(r => r.Name == "");
+
+        static void Type(Form form, string text) => Editor(form).Text = text;
+
+        static ToolStripItem Item(Form form, string item) => Find<ToolStrip>(form, "bindingNavigator1").Items[item];
+
+        static void Click(Form form, string item)
+        {
+            Assert.True(Item(form, item).Enabled, item);
+            Item(form, item).PerformClick();
+        }
+
+        /// An item of the grid's context menu, at any depth.
+        static void Menu(Form form, string item)
+        {
+            var menu = (ContextMenuStrip)form.GetType().GetField("ctmGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            IEnumerable<ToolStripItem> All(ToolStripItemCollection items) =>
+                items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripMenuItem m ? All(m.DropDownItems) : new ToolStripItem[0]));
+            All(menu.Items).Single(i => i.Name == item).PerformClick();
+        }
+
+        static string Text(string rtf) => new RichTextBox { Rtf = rtf }.Text.TrimEnd();
+
+        static string Rtf(string text) => new RichTextBox { Text = text }.Rtf;
+
+        /// Two stored ideas, numbered 1 and 2 unless numbers are given.
+        static IdeaCollection Two(int num1 = 1, int num2 = 2) => new IdeaCollection {
+            new Idea("First idea", "") { Rtf = Rtf("first idea"), Num = num1, Created = DateTime.Today, Modified = DateTime.Today },
+            new Idea("Second idea", "") { Rtf = Rtf("second idea"), Num = num2, Created = DateTime.Today, Modified = DateTime.Today } };
+
+        /// Acts on the next modal dialog (file dialog, message box) once it is open.
+        static void OnDialog(Action<Form> act)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null) return;
+                timer.Dispose();
+                act(dialog);
+            };
+            timer.Start();
+        }
+
+        static void Press(Form dialog, string button) => dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+
+        static void ChooseFile(Form dialog, string file)
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = file;
+            dialog.Controls.OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+        }
+
+        [Fact]
+        public void SavedDraftsBecomeNumberedIdeasTitledByTheirFirstLine()
+        {
+            var ideas = new IdeaList();
+            var form = Open(ideas);
+            Type(form, "  make the frame lighter\nuse a honeycomb core");
+            Click(form, "btnSave");
+            // an indented first line longer than a title is cut at 55 characters of its text
+            string url = "http://example.org/" + new string('a', 60);
+            Type(form, "  " + url + "\nlink");
+            Click(form, "btnSave");
+            Assert.Equal(2, Grid(form).Rows.Count);
+            Assert.Equal("", Editor(form).Text);
+            // the draft left on closing is kept, with its title
+            Type(form, "fold the handle");
+            form.Close();
+
+            var list = ideas.GetIdeaList().OrderBy(i => i.Num).ToList();
+            Assert.Equal(new[] { 1, 2, 3 }, list.Select(i => i.Num));
+            Assert.Equal(new[] { "Make the frame lighter", "H" + url.Substring(1, 54) + "...", "Fold the handle" }, list.Select(i => i.Title));
+            Assert.Equal("  make the frame lighter\nuse a honeycomb core", Text(list[0].Rtf));
+            Assert.All(list, i => Assert.StartsWith("IDEA-", i.Id));
+            Assert.Equal(3, list.Select(i => i.Id).Distinct().Count());
+        }
+
+        [Fact]
+        public void AnEmptyDraftAddsNothing()
+        {
+            var ideas = new IdeaList();
+            var form = Open(ideas);
+            Assert.False(Item(form, "btnSave").Enabled);
+            Type(form, "  ");
+            form.Close();
+            Assert.Empty(ideas.GetIdeaList());
+        }
+
+        [Fact]
+        public void OpeningAtAnIdeaEditsIt()
+        {
+            new IdeaList().CloseForm();   // with no window open
+            var ideas = new IdeaList { Ideas = Two() };
+            ideas.ShowForm(ideas.Ideas[1].Id, null);
+            var form = Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm");
+            Assert.True(form.Visible);
+            Assert.True(form.Width > 400);   // no stored size: the window's own
+            Assert.Equal("Second idea", Find<TextBox>(form, "txtBrowseTitle").Text);
+            Assert.Equal("modeUpdate", Find<Label>(form, "lblStatus").Text);
+        }
+
+        [Fact]
+        public void EditingAnIdeaUpdatesItAndBackReturnsToTheDraft()
+        {
+            var ideas = new IdeaList { Ideas = Two() };
+            var form = Open(ideas);
+            var grid = Grid(form);
+            Type(form, "draft");
+            grid.CurrentCell = grid.Rows[1].Cells["Num"];
+            Assert.Equal("second idea", Editor(form).Text.TrimEnd());
+            Type(form, "better second idea\nwith more");
+            Click(form, "btnUpdate");
+            Assert.Equal("Better second idea", grid.Rows[1].Cells["Title"].Value);
+
+            Find<Button>(form, "btnBack").PerformClick();
+            Assert.Equal("draft", Editor(form).Text.TrimEnd());
+            Assert.Equal("modeCreate", Find<Label>(form, "lblStatus").Text);
+            form.ValidateChildren();   // the draft stays out of the idea last edited
+            grid.Rows[0].Cells["Rate"].Value = (int)Idea.IdeaRate.HOT;
+            Type(form, "");
+            form.Close();
+
+            var list = ideas.GetIdeaList();
+            Assert.Equal(2, list.Count);
+            Assert.Equal("Better second idea", list[1].Title);
+            Assert.Equal("better second idea\nwith more", Text(list[1].Rtf));
+            Assert.Equal((int)Idea.IdeaRate.HOT, list[0].Rate);
+        }
+
+        [Fact]
+        public void SelectedIdeasAreDeletedAfterConfirming()
+        {
+            var ideas = new IdeaList { Ideas = Two() };
+            var form = Open(ideas);
+            var grid = Grid(form);
+            grid.CurrentCell = grid.Rows[0].Cells["Num"];
+            Assert.True(Find<ToolStrip>(form, "bindingNavigator1").Items["btnDel"].Enabled);
+            OnDialog(d => Press(d, "Yes"));
+            Click(form, "btnDel");
+            Assert.Equal(1, grid.Rows.Count);
+            form.Close();
+            Assert.Equal(new[] { "Second idea" }, ideas.GetIdeaList().Select(i => i.Title));
+        }
+
+        [Fact]
+        public void SubmittingAndExportingRaiseTheEventsPerMarkedIdea()
+        {
+            var ideas = new IdeaList { Ideas = Two() };
+            var events = new List<string>();
+            ideas.SubmitIdeaStarted += (s, e) => events.Add("start " + e.Target);
+            ideas.SubmitedIdea += (s, e) => events.Add(e.Idea.Title + " " + e.Target);
+            ideas.SubmitIdeaFinished += (s, e) => events.Add("end " + e.Target);
+            var form = Open(ideas);
+            Menu(form, "selectAllToolStripMenuItem");
+            Click(form, "btnSubmit");
+            Menu(form, "rtfExportMenuItem1");
+            Menu(form, "htmlExportMenuItem1");
+            Assert.Equal(new[] {
+                "start Editor", "First idea Editor", "Second idea Editor", "end Editor",
+                "start ReportRTF", "First idea ReportRTF", "Second idea ReportRTF", "end ReportRTF",
+                "start ReportHTML", "First idea ReportHTML", "Second idea ReportHTML", "end ReportHTML" }, events);
+        }
+
+        [Fact]
+        public void WithCheckBoxesOnlyCheckedIdeasAreSubmitted()
+        {
+            var ideas = new IdeaList { Ideas = Two() };
+            ideas.UpdateForm(false, false, true);   // before the first opening
+            var submitted = new List<string>();
+            ideas.SubmitedIdea += (s, e) => submitted.Add(e.Idea.Title);
+            var form = Open(ideas);
+            var grid = Grid(form);
+            Assert.True(Assert.Single(grid.Controls.Find("chkHeader", false)).Visible);
+            Assert.True(grid.Columns["Check"].Visible);
+            grid.Rows[1].Cells["Check"].Value = true;
+            Menu(form, "rtfExportMenuItem1");
+            Assert.Equal(new[] { "Second idea" }, submitted);
+        }
+
+        [Fact]
+        public void SavedIdeasOpenAgainNumberedAfterTheCurrentOnes()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "ideas-" + Guid.NewGuid().ToString("N") + ".idsx");
+            var ideas = new IdeaList { Ideas = Two(), ShowOpenSave = true };
+            var form = Open(ideas);
+            Type(form, "third idea");
+            Click(form, "btnSave");
+            OnDialog(d => ChooseFile(d, file));
+            ((ToolStripSplitButton)Item(form, "btnSaveIdeas")).PerformButtonClick();
+            Assert.True(File.Exists(file));
+
+            OnDialog(d => ChooseFile(d, file));
+            Click(form, "btnOpen");
+            File.Delete(file);
+            var grid = Grid(form);
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, grid.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["Num"].Value));
+            Assert.Equal(new[] { "First idea", "Second idea", "Third idea" },
+                grid.Rows.Cast<DataGridViewRow>().Skip(3).Select(r => r.Cells["Title"].Value));
+            Assert.Equal("third idea", Text((string)grid.Rows[5].Cells["Rtf"].Value));
+        }
+
+        [Fact]
+        public void RenumberingCountsFromOne()
+        {
+            var ideas = new IdeaList { Ideas = Two(3, 7) };
+            var form = Open(ideas);
+            Menu(form, "renumberAdvancedpMenuItem");
+            Assert.Equal(new[] { 1, 2 }, Grid(form).Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["Num"].Value));
+            form.Close();
+            Assert.Equal(new[] { 1, 2 }, ideas.GetIdeaList().Select(i => i.Num));
+        }
+
+        [Fact]
+        public void ColumnFiltersHideTheRowsThatDoNotMatch()
+        {
+            var ideas = new IdeaList { Ideas = Two(), ShowRate = true };
+            ideas.Ideas[1].Rate = (int)Idea.IdeaRate.HOT;
+            var form = Open(ideas);
+            var grid = Grid(form);
+            Find<Button>(form, "filterTitle").PerformClick();
+            var popup = Find<Button>(form, "filterTitle").ContextMenuStrip;
+            popup.Items["filterText"].Text = "FIRST";
+            popup.Items["filterApply"].PerformClick();
+            Assert.Equal(new[] { "First idea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+
+            popup.Items["filterRemove"].PerformClick();
+            Assert.Equal(2, grid.Rows.Count);
+
+            // a rate is matched on the title it shows
+            Find<Button>(form, "filterRate").PerformClick();
+            popup.Items["filterText"].Text = "hot";
+            popup.Items["filterApply"].PerformClick();
+            Assert.Equal(new[] { "Second idea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+        }
+
+        [Fact]
+        public void EditorButtonsToggleTheSelectionsStyle()
+        {
+            var form = Open(new IdeaList());
+            var editor = Editor(form);
+            Type(form, "strong words");
+            editor.SelectAll();
+            var tools = Find<ToolStrip>(form, "tsEditor");
+            tools.Items["tsbBold"].PerformClick();
+            tools.Items["tsbItalic"].PerformClick();
+            Assert.True(editor.SelectionFont.Bold && editor.SelectionFont.Italic);
+            tools.Items["tsbBold"].PerformClick();
+            Assert.False(editor.SelectionFont.Bold);
+            Assert.True(editor.SelectionFont.Italic);
+        }
+
+        [Fact]
+        public void SpellingTurnsCheckingAsYouTypeOnAndOff()
+        {
+            var ideas = new IdeaList();
+            var form = Open(ideas);
+            var asYouType = (Keyoti.RapidSpell.RapidSpellAsYouType)form.GetType()
+                .GetField("rapidSpellAsYouType1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            ideas.Spelling = false;
+            Assert.False(asYouType.CheckAsYouType);
+            ideas.Spelling = true;
+            Assert.True(asYouType.CheckAsYouType);
+        }
+
+        [Fact]
+        public void F1AsksOnceForHelpOnTheIdeasTopic()
+        {
+            var ideas = new IdeaList();
+            var help = new List<HelpContextEventArgs>();
+            ideas.HelpContextRequested += (s, e) => help.Add(e);
+            var form = Open(ideas);
+            ideas.ShowForm(null);   // again, while open
+            var msg = Message.Create(form.Handle, 0x100, (IntPtr)Keys.F1, IntPtr.Zero);
+            form.PreProcessMessage(ref msg);
+            Assert.Single(help);
+            Assert.Equal("ideas", help[0].Topic);
+            Assert.Equal("IdeaListForm", help[0].Name);
+        }
+    }
+}
