@@ -14,13 +14,15 @@ namespace Id.Tests
 {
     public class UpdaterTests
     {
-        static readonly string Dir = Path.Combine(Path.GetTempPath(), "IdUpdaterTests");
+        static readonly string Dir = Path.Combine(Path.GetTempPath(), "IdUpdaterTests-" + Process.GetCurrentProcess().Id);
         const string Pattern = "IdUpdTest-*.exe";
 
         static string VersionFile(string latest, string installerUrl = "http://127.0.0.1/IdUpdTest-setup.exe")
         {
             Directory.CreateDirectory(Dir);
-            string path = Path.Combine(Dir, "version-" + latest + ".xml");
+            // One file per version and installer, written once: a window of an earlier test may still be reading it.
+            string path = Path.Combine(Dir, "version-" + latest + "-" + (uint)installerUrl.GetHashCode() + ".xml");
+            if (File.Exists(path)) { return new Uri(path).AbsoluteUri; }
             File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<update>\n  <latestVersion>" + latest +
                 "</latestVersion>\n  <installerUrl>" + installerUrl + "</installerUrl>\n  <homeUrl>http://127.0.0.1/news.html</homeUrl>\n" +
                 "  <history>http://127.0.0.1/versions.html</history>\n</update>\n");
