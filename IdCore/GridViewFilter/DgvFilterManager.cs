@@ -37,6 +37,7 @@ namespace Id.Core.GridViewFilter
             popup.Items.Add(new ToolStripMenuItem("Remove filter", null, (s, e) => SetFilter(string.Empty)) { Name = "filterRemove" });
             popup.Items.Add(new ToolStripMenuItem("Remove all filters", null, (s, e) => RemoveAll()) { Name = "filterRemoveAll" });
             popup.Opening += Popup_Opening;
+            grid.Disposed += (s, e) => popup.Dispose();
             filterText.KeyDown += FilterText_KeyDown;
             foreach (DataGridViewColumn col in grid.Columns)
             {

@@ -110,9 +110,9 @@ namespace Id.Tests
             var form = UpdateForms().Single();
             try
             {
-                Assert.True(PumpUntil(() => Find<Label>(form, "lblLatestVersion").Text == "2.2.0"));
+                Assert.True(PumpUntil(() => Find<Label>(form, "lblStatus").Text == "A new version is available."));
                 Assert.Equal("2.1.0", Find<Label>(form, "lblCurrentVersion").Text);
-                Assert.Equal("A new version is available.", Find<Label>(form, "lblStatus").Text);
+                Assert.Equal("2.2.0", Find<Label>(form, "lblLatestVersion").Text);
 
                 Find<Button>(form, "btnDownload").PerformClick();
                 Assert.True(PumpUntil(() => Find<Button>(form, "btnInstall").Enabled));
