@@ -43,6 +43,18 @@ namespace TXTextControl
 
         public ImageInsertionMode InsertionMode { get; set; }
 
+        /// <summary>The picture's own size, unscaled, in twips.</summary>
+        public System.Drawing.Size Size
+        {
+            get
+            {
+                using (System.Drawing.Image picture = Picture())
+                {
+                    return new System.Drawing.Size((int)(picture.Width * 1440 / picture.HorizontalResolution), (int)(picture.Height * 1440 / picture.VerticalResolution));
+                }
+            }
+        }
+
         internal System.Drawing.Image Picture() => System.Drawing.Image.FromStream(new MemoryStream(Data));
 
         internal void Export(string path)
@@ -62,7 +74,11 @@ namespace TXTextControl
 
         public int Count => list.Count;
 
-        public void Clear() { list.Clear(); }
+        public void Clear()
+        {
+            list.Clear();
+            tx.PlaceImages();
+        }
 
         /// <summary>Adds the picture of image.FileName at the text position (-1: the caret). A
         /// RichTextBox cannot place a picture, so the alignment is not kept.</summary>

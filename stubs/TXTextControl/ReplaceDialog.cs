@@ -1,4 +1,5 @@
-// Stand-in for TX Text Control's find and replace dialog, opened by TextControl.Replace().
+// Stand-in for TX Text Control's find and replace dialog, opened by TextControl.Replace(), and its
+// find dialog (the same without the replace row), opened by TextControl.Find().
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -11,20 +12,22 @@ namespace TXTextControl
         readonly TextBox replace = new TextBox { Location = new Point(100, 42), Width = 220 };
         readonly Label status = new Label { Location = new Point(12, 110), AutoSize = true };
 
-        public ReplaceDialog(TextControl tx)
+        public ReplaceDialog(TextControl tx, bool replacing)
         {
             this.tx = tx;
-            Text = "Replace";
+            Text = replacing ? "Replace" : "Find";
             ClientSize = new Size(440, 140);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
             find.Text = tx.SelectedText;
+            Control[] replaceRow = { new Label { Text = "Replace with:", Location = new Point(12, 45), AutoSize = true }, replace,
+                Button("Replace", 40, (s, e) => ReplaceOne()), Button("Replace All", 70, (s, e) => ReplaceAll()) };
             Controls.AddRange(new Control[] {
-                new Label { Text = "Find what:", Location = new Point(12, 15), AutoSize = true }, find,
-                new Label { Text = "Replace with:", Location = new Point(12, 45), AutoSize = true }, replace, status,
-                Button("Find Next", 10, (s, e) => FindNext()), Button("Replace", 40, (s, e) => ReplaceOne()),
-                Button("Replace All", 70, (s, e) => ReplaceAll()), Button("Close", 100, (s, e) => Close()) });
+                new Label { Text = "Find what:", Location = new Point(12, 15), AutoSize = true }, find, status,
+                Button("Find Next", 10, (s, e) => FindNext()), Button("Close", 100, (s, e) => Close()) });
+            Controls.AddRange(replaceRow);
+            foreach (Control control in replaceRow) { control.Visible = replacing; }
         }
 
         Button Button(string text, int top, System.EventHandler click)

@@ -37,6 +37,8 @@ namespace TXTextControl
 
         public SectionFormat SectionFormat => new SectionFormat(tx);
 
+        public ListFormat ListFormat => new ListFormat(tx);
+
         public Color TextBackColor { get => tx.SelectionBackColor; set => tx.SelectionBackColor = value; }
 
         public Color ForeColor { get => tx.SelectionColor; set => tx.SelectionColor = value; }
@@ -83,11 +85,23 @@ namespace TXTextControl
 
         internal ParagraphFormat(TextControl tx) { this.tx = tx; }
 
-        /// <summary>In twips.</summary>
+        /// <summary>In twips: the indent of the paragraph at the selection's start; setting it indents
+        /// every paragraph that the selection touches.</summary>
         public int LeftIndent
         {
-            get => tx.SelectionIndent * TextControl.TwipsPerPixel;
-            set => tx.SelectionIndent = value / TextControl.TwipsPerPixel;
+            get => tx.indents[tx.ParagraphAt(tx.SelectionStart)];
+            set
+            {
+                foreach (int p in tx.SelectedParagraphs()) { tx.indents[p] = value; }
+                tx.ShowIndents();
+            }
+        }
+
+        /// <summary>The alignment of the paragraphs that the selection touches.</summary>
+        public HorizontalAlignment Alignment
+        {
+            get => (HorizontalAlignment)Enum.Parse(typeof(HorizontalAlignment), tx.SelectionAlignment.ToString());
+            set => tx.SelectionAlignment = (System.Windows.Forms.HorizontalAlignment)Enum.Parse(typeof(System.Windows.Forms.HorizontalAlignment), value.ToString());
         }
 
         /// <summary>Space above the paragraph, in twips: a RichTextBox paragraph has none.</summary>
@@ -183,5 +197,19 @@ namespace TXTextControl
         internal TextCharCollection(TextControl tx) { this.tx = tx; }
 
         public int Count => tx.TextLength;
+
+        /// <summary>The character at a place in the document, in twips (a RichTextBox always gives the nearest).</summary>
+        public TextChar GetItem(Point location, bool nearest)
+        {
+            Point scroll = tx.ScrollLocation;
+            return new TextChar(tx.GetCharIndexFromPosition(new Point((location.X - scroll.X) / TextControl.TwipsPerPixel, (location.Y - scroll.Y) / TextControl.TwipsPerPixel)));
+        }
+    }
+
+    public class TextChar
+    {
+        internal TextChar(int textPosition) { TextPosition = textPosition; }
+
+        public int TextPosition { get; }
     }
 }

@@ -2,11 +2,19 @@
 // word-processing control, which cannot be had. It is a RichTextBox: text and character formatting
 // live there and travel as RTF. Images, text fields and table cells are kept in the control's own
 // lists, each at a position in the text that moves with every edit before it (a RichTextBox under
-// Mono keeps no pictures, so images are listed, not drawn). The internal binary format carries the
+// Mono keeps no pictures, so each image is shown in a picture box laid over the text at its
+// position; the text does not flow around it). The internal binary format carries the
 // RTF together with the images and fields; an internal drag carries it as "TX32 Format".
+// Paragraph left indents are kept by the control, one for each paragraph, in twips: a RichTextBox
+// under Mono neither sets nor writes them (its SelectionIndent does nothing); they are written into
+// the RTF the control gives, read from the RTF it takes, and shown on the lines of Mono's document.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace TXTextControl
@@ -32,6 +40,8 @@ namespace TXTextControl
         TextField dragged;
         Point dragFrom;
         bool dragArmed;
+        internal readonly List<int> indents = new List<int> { 0 };
+        readonly Dictionary<Image, PictureBox> pictures = new Dictionary<Image, PictureBox>();
 
         public TextControl()
         {
@@ -41,6 +51,13 @@ namespace TXTextControl
             TextFields = new TextFieldCollection(this);
             Tables = new TableCollection();
             TextChars = new TextCharCollection(this);
+        }
+
+        /// <summary>In characters of Text (Mono's RichTextBox counts a paragraph end as two).</summary>
+        public override int SelectionLength
+        {
+            get => SelectedText.Length;
+            set => base.SelectionLength = value;
         }
 
         public event ImageEventHandler ImageCreated;
@@ -102,16 +119,17 @@ namespace TXTextControl
                 // The last paragraph mark of the RTF ends the document; a RichTextBox makes it a line.
                 if (Text.EndsWith("\n")) { Select(TextLength - 1, 1); SelectedText = string.Empty; }
             });
+            TakeIndents(text, 0, TextLength);
         }
 
         public void Save(out string text, StringStreamType type)
         {
-            text = Rtf;
+            text = RtfIndents.Write(Rtf, indents, 0);
         }
 
         public void Save(out byte[] data, BinaryStreamType type)
         {
-            data = Pack(Rtf, 0, TextLength);
+            data = Pack(RtfIndents.Write(Rtf, indents, 0), 0, TextLength);
         }
 
         /// <summary>Writes the RTF to the file; each image in export mode goes to its ExportFileName, a
@@ -131,7 +149,35 @@ namespace TXTextControl
         /// <summary>Shows the find and replace dialog.</summary>
         public void Replace()
         {
-            using (var dialog = new ReplaceDialog(this)) { dialog.ShowDialog(FindForm()); }
+            using (var dialog = new ReplaceDialog(this, true)) { dialog.ShowDialog(FindForm()); }
+        }
+
+        /// <summary>Shows the find dialog.</summary>
+        public void Find()
+        {
+            using (var dialog = new ReplaceDialog(this, false)) { dialog.ShowDialog(FindForm()); }
+        }
+
+        /// <summary>Prints the text on the document's printer, page by page within the page margins; a
+        /// form feed starts a new page. Images are not printed.</summary>
+        public void Print(PrintDocument document)
+        {
+            string text = Text;
+            int from = 0;
+            PrintPageEventHandler printPage = (s, e) =>
+            {
+                // Print units are hundredths of an inch.
+                var area = new RectangleF(Margin / 14.4f, Margin / 14.4f, (PageWidth - 2 * Margin) / 14.4f, (PageHeight - 2 * Margin) / 14.4f);
+                int end = text.IndexOf('\f', from), chars, lines;
+                string page = end < 0 ? text.Substring(from) : text.Substring(from, end - from);
+                e.Graphics.MeasureString(page, Font, area.Size, StringFormat.GenericTypographic, out chars, out lines);
+                e.Graphics.DrawString(page.Substring(0, chars), Font, Brushes.Black, area, StringFormat.GenericTypographic);
+                from += chars == page.Length && end >= 0 ? chars + 1 : chars;
+                e.HasMorePages = from < text.Length;
+            };
+            document.PrintPage += printPage;
+            try { document.Print(); }
+            finally { document.PrintPage -= printPage; }
         }
 
         internal void AddImage(Image image, int textPosition)
@@ -143,6 +189,58 @@ namespace TXTextControl
             image.TextPosition = textPosition == -1 ? SelectionStart : textPosition;
             Images.list.Add(image);
             ImageCreated?.Invoke(this, new ImageEventArgs(image));
+            PlaceImages();
+        }
+
+        /// <summary>Lays a picture box over the text for each image, at its text position and in its
+        /// scaled size; a double-click on it raises ImageDoubleClicked.</summary>
+        internal void PlaceImages()
+        {
+            if (Images == null) { return; }   // while the RichTextBox is being made
+            foreach (Image gone in pictures.Keys.Where(i => !Images.list.Contains(i)).ToList())
+            {
+                pictures[gone].Dispose();
+                pictures.Remove(gone);
+            }
+            foreach (Image image in Images.list)
+            {
+                PictureBox box;
+                if (!pictures.TryGetValue(image, out box))
+                {
+                    box = new PictureBox { SizeMode = PictureBoxSizeMode.StretchImage, Image = image.Picture(), Cursor = Cursors.Arrow };
+                    box.DoubleClick += (s, e) => ImageDoubleClicked?.Invoke(this, new ImageEventArgs(image));
+                    pictures.Add(image, box);
+                    Controls.Add(box);
+                }
+                Size size = image.Size;
+                box.Bounds = new Rectangle(GetPositionFromCharIndex(image.TextPosition),
+                    new Size(size.Width * image.HorizontalScaling / 100 / TwipsPerPixel, size.Height * image.VerticalScaling / 100 / TwipsPerPixel));
+            }
+        }
+
+        /// <summary>Shows the images again at their places and sizes.</summary>
+        public override void Refresh()
+        {
+            PlaceImages();
+            base.Refresh();
+        }
+
+        protected override void OnVScroll(EventArgs e)
+        {
+            PlaceImages();
+            base.OnVScroll(e);
+        }
+
+        protected override void OnHScroll(EventArgs e)
+        {
+            PlaceImages();
+            base.OnHScroll(e);
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            PlaceImages();
         }
 
         /// <summary>Puts RTF in place of the selection, only its first length characters when length is
@@ -152,7 +250,7 @@ namespace TXTextControl
         internal int InsertRtf(string rtf, int length = -1)
         {
             int at = SelectionStart;
-            return Edit(at, SelectionLength, () =>
+            int inserted = Edit(at, SelectionLength, () =>
             {
                 int tailLength = TextLength - at - SelectionLength;
                 Select(at + SelectionLength, tailLength);
@@ -170,6 +268,8 @@ namespace TXTextControl
                 }
                 Select(end, 0);
             });
+            TakeIndents(rtf, at, inserted);
+            return inserted;
         }
 
         void CutEnd(int length)
@@ -184,12 +284,15 @@ namespace TXTextControl
         internal int Edit(int start, int length, Action change)
         {
             int before = TextLength;
+            string was = lastText;
             editing = true;
             try { change(); }
             finally { editing = false; }
             int inserted = TextLength - before + length;
             lastText = Text;
             Shift(start, length, inserted);
+            Reparagraph(was, start, length, inserted);
+            PlaceImages();
             return inserted;
         }
 
@@ -205,6 +308,8 @@ namespace TXTextControl
                 while (head < max - tail && was[head] == now[head]) { head++; }
                 lastText = now;
                 Shift(head, was.Length - tail - head, now.Length - tail - head);
+                Reparagraph(was, head, was.Length - tail - head, now.Length - tail - head);
+                PlaceImages();
             }
             base.OnTextChanged(e);
         }
@@ -230,6 +335,82 @@ namespace TXTextControl
                 foreach (TableCell cell in table.Cells.list) { MoveRange(ref cell.start, ref cell.length, at, removed, inserted); }
             }
             if (dragged != null) { MoveRange(ref dragged.start, ref dragged.length, at, removed, inserted); }
+        }
+
+        /// <summary>The paragraphs that an edit joins or makes keep the indent of the paragraph it starts in.</summary>
+        void Reparagraph(string was, int at, int removed, int inserted)
+        {
+            int gone = Breaks(was, at, removed), added = Breaks(Text, at, inserted);
+            if (gone == 0 && added == 0) { return; }
+            if (indents.Count != Breaks(was, 0, was.Length) + 1) { indents.Clear(); indents.AddRange(new int[Breaks(was, 0, was.Length) + 1]); }
+            int p = Breaks(was, 0, at);
+            indents.RemoveRange(p + 1, gone);
+            indents.InsertRange(p + 1, Enumerable.Repeat(indents[p], added));
+            ShowIndents();
+        }
+
+        static int Breaks(string text, int start, int length)
+        {
+            int count = 0;
+            for (int i = start; i < start + length; i++) { if (text[i] == '\n') { count++; } }
+            return count;
+        }
+
+        /// <summary>The paragraph that the text position lies in, counted from zero.</summary>
+        internal int ParagraphAt(int pos) => Breaks(Text, 0, Math.Min(pos, TextLength));
+
+        /// <summary>The paragraphs that the selection touches: a selection that ends at the start of a
+        /// paragraph leaves that paragraph out.</summary>
+        internal IEnumerable<int> SelectedParagraphs()
+        {
+            int end = SelectionStart + SelectionLength;
+            int last = ParagraphAt(SelectionLength > 0 && Text[end - 1] == '\n' ? end - 1 : end);
+            return Enumerable.Range(ParagraphAt(SelectionStart), last - ParagraphAt(SelectionStart) + 1);
+        }
+
+        /// <summary>The text position where the paragraph starts.</summary>
+        internal int ParagraphStart(int paragraph)
+        {
+            int pos = 0;
+            for (int p = 0; p < paragraph; p++) { pos = Text.IndexOf('\n', pos) + 1; }
+            return pos;
+        }
+
+        /// <summary>The inserted paragraphs take the indents that the RTF gives them; a fragment that ends
+        /// with its paragraph mark leaves the paragraph after it as it was.</summary>
+        void TakeIndents(string rtf, int at, int inserted)
+        {
+            List<int> from = RtfIndents.Read(rtf);
+            int p = ParagraphAt(at), added = Breaks(Text, at, inserted);
+            int count = inserted > 0 && Text[at + inserted - 1] == '\n' ? added : added + 1;
+            for (int i = 0; i < count; i++) { indents[p + i] = from[Math.Min(i, from.Count - 1)]; }
+            ShowIndents();
+        }
+
+        static readonly FieldInfo DocumentField = typeof(TextBoxBase).GetField("document", BindingFlags.NonPublic | BindingFlags.Instance);
+        const BindingFlags Inner = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>Gives the lines of Mono's document (a wrapped paragraph has several) the indents of
+        /// their paragraphs, in pixels, and lays the text out again.</summary>
+        internal void ShowIndents()
+        {
+            object document = DocumentField?.GetValue(this);
+            if (document == null) { return; }
+            Type type = document.GetType();
+            int lines = (int)type.GetProperty("Lines", Inner).GetValue(document, null);
+            MethodInfo getLine = type.GetMethod("GetLine", Inner, null, new[] { typeof(int) }, null);
+            for (int i = 1, p = 0; i <= lines; i++)
+            {
+                object line = getLine.Invoke(document, new object[] { i });
+                Type lineType = line.GetType();
+                int pixels = indents[Math.Min(p, indents.Count - 1)] / TwipsPerPixel;
+                lineType.GetField("indent", Inner).SetValue(line, pixels);
+                lineType.GetField("hanging_indent", Inner).SetValue(line, pixels);
+                lineType.GetField("recalc", Inner).SetValue(line, true);
+                if (Convert.ToInt32(lineType.GetField("ending", Inner).GetValue(line)) != 1) { p++; }   // 1: the line wraps on
+            }
+            typeof(TextBoxBase).GetMethod("CalculateDocument", Inner, null, Type.EmptyTypes, null)?.Invoke(this, null);
+            Invalidate();
         }
 
         static bool MoveRange(ref int start, ref int length, int at, int removed, int inserted)
@@ -360,8 +541,9 @@ namespace TXTextControl
         void DragSelection()
         {
             var data = new DataObject();
-            data.SetData(InternalFormat, Pack(SelectedRtf, SelectionStart, SelectionLength));
-            data.SetData(DataFormats.Rtf, SelectedRtf);
+            string rtf = RtfIndents.Write(SelectedRtf, indents, ParagraphAt(SelectionStart));
+            data.SetData(InternalFormat, Pack(rtf, SelectionStart, SelectionLength));
+            data.SetData(DataFormats.Rtf, rtf);
             data.SetData(DataFormats.UnicodeText, SelectedText);
             dragged = new TextField { start = SelectionStart, length = SelectionLength };
             try
@@ -373,6 +555,18 @@ namespace TXTextControl
                 }
             }
             finally { dragged = null; }
+        }
+
+        /// <summary>Dropped text (RTF, else plain text) goes in at the caret before the DragDrop event is
+        /// raised; the control's own format and files are left to the handler.</summary>
+        protected override void OnDragDrop(DragEventArgs e)
+        {
+            if (!e.Data.GetDataPresent(InternalFormat) && !e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                if (e.Data.GetDataPresent(DataFormats.Rtf)) { InsertRtf((string)e.Data.GetData(DataFormats.Rtf)); }
+                else if (e.Data.GetDataPresent(DataFormats.UnicodeText)) { Selection.Text = (string)e.Data.GetData(DataFormats.UnicodeText); }
+            }
+            base.OnDragDrop(e);
         }
 
         /// <summary>Calls visit with the font of each character of the selection (once when they share
