@@ -8,10 +8,8 @@ using TXTextControl.Windows.Forms;
 using TXTextControl;
 using Keyoti.RapidSpell;
 using Id.Core.IdObjects;
-using Id.Core.LiteBrowser;
-using Id.Core.ColorPicker;
+using LiteBrowser;
 
-using Id.TRIZ.RefineBuilder;
 
 using File = System.IO.File;
 using FileHandler = Id.Core.FileHandler.FileHandler;
@@ -416,9 +414,8 @@ namespace Id.TRIZ.Shell
                         if (e.Shift) { SetBullet(); }
                         else
                         {
-                            // Ctrl+L reads LeftAligned.Value directly, so a mixed alignment
-                            // selection, where the value is null, throws.
-                            bool bAlignLeft = GetActiveTextControl().InputFormat.LeftAligned.Value;
+                            // A mixed alignment selection (null) counts as not aligned left.
+                            bool bAlignLeft = GetActiveTextControl().InputFormat.LeftAligned ?? false;
                             AlignTextLeft(bAlignLeft);
                         }
                         chk = true;
@@ -434,9 +431,9 @@ namespace Id.TRIZ.Shell
 
                     case Keys.E:
                         bool? bAlignCenter = GetActiveTextControl().InputFormat.Centered == null ? (bool?)null : !GetActiveTextControl().InputFormat.Centered.Value;
-                        // When the centered state is mixed the nullable is null, and .Value
-                        // throws. Otherwise Ctrl+E passes the toggled state.
-                        AlignTextCenter(bAlignCenter.Value);
+                        // A mixed centered state (null) centres the selection. Otherwise Ctrl+E
+                        // passes the toggled state.
+                        AlignTextCenter(bAlignCenter ?? true);
                         break;
 
                     case Keys.M:
@@ -814,9 +811,9 @@ namespace Id.TRIZ.Shell
             textControl1.PageUnit = MeasuringUnit.Inch;
 
             double actualWidth = textControl1.PageSize.Width - (double)textControl1.PageMargins.Left - (double)textControl1.PageMargins.Right;
-            // The left indent is subtracted twice, assuming a symmetric indent. Note that
-            // LeftIndent is in the control's own unit, not the inch unit set here.
-            return actualWidth - (textControl1.Selection.ParagraphFormat.LeftIndent * 2d);
+            // The left indent is subtracted twice, assuming a symmetric indent. LeftIndent is in
+            // twips, so it is turned into inches first.
+            return actualWidth - (textControl1.Selection.ParagraphFormat.LeftIndent * 2d / 1440d);
         }
 
         private double GetActualPageHeight()
@@ -824,7 +821,7 @@ namespace Id.TRIZ.Shell
             textControl1.PageUnit = MeasuringUnit.Inch;
 
             double actualHeight = textControl1.PageSize.Height - (double)textControl1.PageMargins.Top - (double)textControl1.PageMargins.Bottom;
-            return actualHeight - (textControl1.Selection.ParagraphFormat.TopDistance * 2d);
+            return actualHeight - (textControl1.Selection.ParagraphFormat.TopDistance * 2d / 1440d);
         }
 
         private bool InsertImage(Image image)
@@ -880,15 +877,15 @@ namespace Id.TRIZ.Shell
                 }
 
                 GetActiveTextControl().Refresh();
-                // The handler is reattached only when no exception occurs. An exception leaves
-                // ImageCreated detached, and the method returns false.
+                // The handler is reattached here, or after an exception in the catch below, where
+                // the method returns false.
                 GetActiveTextControl().ImageCreated += textControl1_ImageCreated;
                 #endregion
 
                 return true;
             }
             catch (Exception)
-            { return false; }
+            { GetActiveTextControl().ImageCreated -= textControl1_ImageCreated; GetActiveTextControl().ImageCreated += textControl1_ImageCreated; return false; }
         }
 
         private bool InsertImage(Image image, TextControl target)
@@ -953,14 +950,18 @@ namespace Id.TRIZ.Shell
                 return true;
             }
             catch (Exception)
-            { return false; }
+            {
+                if (target.Name.ToUpper() == "TEXTCONTROL1") { target.ImageCreated -= textControl1_ImageCreated; target.ImageCreated += textControl1_ImageCreated; }
+                return false;
+            }
         }
 
         private void InsertPageBreak()
         {
             // This is twips per pixel; 1440 twips make an inch. At 96 DPI it is 15, so top margins
             // in twips become pixels.
-            int dpix = (int)(1440f / this.GetActiveTextControl().CreateGraphics().DpiX);
+            int dpix;
+            using (Graphics g = this.GetActiveTextControl().CreateGraphics()) { dpix = (int)(1440f / g.DpiX); }
 
             // Character 12 is a form feed, which the editor treats as a page break.
             GetActiveTextControl().Selection.Text = ((Char)12).ToString();

@@ -1,0 +1,199 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using Id.TRIZ.Shell;
+using TXTextControl;
+using Xunit;
+
+namespace Id.Tests
+{
+    /// <summary>
+    /// The program's start, and its main window built directly, behind the licence check.
+    /// </summary>
+    public class ShellTests : IDisposable
+    {
+        readonly frmMain main = new frmMain();
+        readonly TextControl tx;
+        readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "shell-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        public ShellTests()
+        {
+            tx = Find<TextControl>(main, "textControl1");
+            main.Show();
+        }
+
+        public void Dispose()
+        {
+            main.Close();
+            Directory.Delete(dir, true);
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        static void Raise(Control control, string method, EventArgs e) =>
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+
+        void Key(Keys keys) => Raise(tx, "OnKeyDown", new KeyEventArgs(keys));
+
+        void Command(string name) =>
+            main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
+
+        int IndentAt(int pos)
+        {
+            tx.Select(pos, 0);
+            return tx.Selection.ParagraphFormat.LeftIndent;
+        }
+
+        // The mouse pointer over the text position, as during a drag.
+        void PointAt(int pos) => Cursor.Position = tx.PointToScreen(tx.GetPositionFromCharIndex(pos) + new Size(2, 2));
+
+        string Picture(int width, int height)
+        {
+            string file = Path.Combine(dir, width + "x" + height + ".png");
+            using (var bmp = new Bitmap(width, height)) { bmp.Save(file); }
+            return file;
+        }
+
+        [Fact]
+        public void StartWithTheRefusingLicenceEndsAtTheUnlockWindow()
+        {
+            bool unlockShown = false, mainOpened = false;
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (form is frmMain && form != main) { mainOpened = true; form.Close(); }
+                        else if (form.Name == "frmUnlock" && form.Visible) { unlockShown = true; Find<Button>(form, "btnCancel").PerformClick(); }
+                    }
+                };
+                timer.Start();
+                // Program.Main returns once Cancel has closed the unlock window.
+                typeof(frmMain).Assembly.GetType("Id.TRIZ.Shell.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            }
+            Assert.True(unlockShown);
+            Assert.False(mainOpened);
+        }
+
+        [Fact]
+        public void CtrlBIUFormatTheTypedSelection()
+        {
+            tx.Selection.Text = "Cool the oil";
+            tx.Select(5, 3);
+            Key(Keys.Control | Keys.B);
+            Key(Keys.Control | Keys.I);
+            Key(Keys.Control | Keys.U);
+            Assert.True(tx.Selection.Bold);
+            Assert.True(tx.Selection.Italic);
+            Assert.Equal(FontUnderlineStyle.Single, tx.Selection.Underline);
+            Key(Keys.Control | Keys.B);
+            Assert.False(tx.Selection.Bold);
+            tx.Select(0, 4);
+            Assert.False(tx.Selection.Italic);
+        }
+
+        [Fact]
+        public void CtrlMIndentsAndCtrlShiftMOutdentsBy216NotPastTheMargin()
+        {
+            tx.Selection.Text = "Problem\r\nCause";
+            tx.Select(9, 0);
+            Key(Keys.Control | Keys.M);
+            Key(Keys.Control | Keys.M);
+            Assert.Equal(432, IndentAt(9));
+            Key(Keys.Control | Keys.Shift | Keys.M);
+            Assert.Equal(216, IndentAt(9));
+            Key(Keys.Control | Keys.Shift | Keys.M);
+            Key(Keys.Control | Keys.Shift | Keys.M);
+            Assert.Equal(0, IndentAt(9));
+            Assert.Equal(0, IndentAt(0));
+        }
+
+        [Fact]
+        public void DroppedImageIsScaledToTheWidthOfItsIndentedPage()
+        {
+            tx.Selection.Text = "Engine";
+            tx.Selection.ParagraphFormat.LeftIndent = 720;
+            var data = new DataObject(DataFormats.FileDrop, new[] { Picture(1200, 100) });
+            Raise(tx, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy));
+
+            TXTextControl.Image image = tx.Images.Single();
+            // 12.5 inches wide; the page is 8.5 inches less two 1-inch margins and twice the 0.5-inch indent
+            Assert.Equal((int)(5.5 / 12.5 * 100), image.HorizontalScaling);
+            Assert.Equal(image.HorizontalScaling, image.VerticalScaling);
+            Assert.Equal(720, IndentAt(image.TextPosition));
+        }
+
+        [Fact]
+        public void InternalRtfDropKeepsTheIndentOfWhereItWasDragged()
+        {
+            tx.Selection.Text = "Indented idea\r\nPlain\r\nTarget";
+            tx.Select(0, 0);
+            tx.Selection.ParagraphFormat.LeftIndent = 432;
+            tx.Select(0, 8);
+            // An internal drag: the editor's own format beside RTF that carries no indent.
+            var data = new DataObject();
+            data.SetData("TX32 Format", new byte[0]);
+            data.SetData(DataFormats.Rtf, @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\pard moved \par }");
+            PointAt(20);
+            Raise(tx, "OnDragOver", new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
+            Raise(tx, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Move));
+
+            Assert.Equal("Indented idea\nPlain\nmoved Target", tx.Text);
+            Assert.Equal(432, IndentAt(20));
+            Assert.Equal(0, IndentAt(14));
+        }
+
+        [Fact]
+        public void PageBreakAndBlankPageInsertFormFeeds()
+        {
+            tx.Selection.Text = "One";
+            Command("mnuInsertPageBreak");
+            Assert.Equal("One\f", tx.Text);
+            Command("mnuInsertBlankPage");
+            Assert.Equal("One\f\f", tx.Text);
+            tx.Select(1, 0);
+            Command("mnuInsertBlankPage");
+            Assert.Equal("O\f\fne\f\f", tx.Text);
+        }
+
+        [Fact]
+        public void DoubleClickedImageOpensTheViewerAtItAndAPickMovesTheCaret()
+        {
+            tx.Selection.Text = "first\r\nsecond\r\nthird";
+            tx.Images.Add(new TXTextControl.Image { FileName = Picture(40, 20) }, TXTextControl.HorizontalAlignment.Center, 6, ImageInsertionMode.AsCharacter);
+            tx.Images.Add(new TXTextControl.Image { FileName = Picture(20, 30) }, TXTextControl.HorizontalAlignment.Center, 13, ImageInsertionMode.AsCharacter);
+            int[] listed = null, selected = null;
+            Exception failed = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form view = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Name == "frmView" && f.Visible);
+                    if (view == null) { return; }
+                    timer.Stop();
+                    try
+                    {
+                        ListView list = Find<ListView>(view, "lvPictures");
+                        listed = list.Items.Cast<ListViewItem>().Select(i => (int)i.Tag).ToArray();
+                        selected = list.SelectedItems.Cast<ListViewItem>().Select(i => (int)i.Tag).ToArray();
+                        list.Items[0].Selected = true;
+                    }
+                    catch (Exception ex) { failed = ex; }
+                    view.Close();
+                };
+                timer.Start();
+                // the user double-clicks the picture of the second image
+                Raise(tx.Controls.OfType<PictureBox>().Last(), "OnDoubleClick", EventArgs.Empty);
+            }
+            if (failed != null) { ExceptionDispatchInfo.Capture(failed).Throw(); }
+            Assert.Equal(new[] { 1, 2 }, listed);
+            Assert.Equal(new[] { 2 }, selected);
+            Assert.Equal(6, tx.InputPosition.TextPosition);
+        }
+    }
+}
