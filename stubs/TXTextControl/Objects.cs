@@ -96,6 +96,24 @@ namespace TXTextControl
     public class TextField
     {
         internal int start, length;
+        internal TextControl tx;
+        string text = string.Empty;
+
+        /// <summary>The field's text: given before the field is added, read from the document after.</summary>
+        public string Text
+        {
+            get => tx == null ? text : tx.Text.Substring(start, length).Replace("\n", "\r\n");
+            set
+            {
+                text = value ?? string.Empty;
+                if (tx == null) { return; }
+                tx.TextFields.list.Remove(this);
+                tx.Select(start, length);
+                tx.Selection.Text = text;
+                length = text.Replace("\r\n", "\n").Length;
+                tx.TextFields.list.Add(this);
+            }
+        }
 
         /// <summary>The program keeps the field's typed attributes here.</summary>
         public string Name { get; set; }
@@ -112,6 +130,18 @@ namespace TXTextControl
         internal readonly List<TextField> list = new List<TextField>();
 
         internal TextFieldCollection(TextControl tx) { this.tx = tx; }
+
+        /// <summary>Puts the field with its text in place of the selection.</summary>
+        public bool Add(TextField field)
+        {
+            int at = tx.SelectionStart;
+            tx.Selection.Text = field.Text;
+            field.start = at;
+            field.length = field.Text.Replace("\r\n", "\n").Length;
+            field.tx = tx;
+            list.Add(field);
+            return true;
+        }
 
         /// <summary>The field at the caret, or null.</summary>
         public TextField GetItem() => list.Find(f => f.start <= tx.SelectionStart && tx.SelectionStart < f.start + f.length);

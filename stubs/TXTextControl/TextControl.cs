@@ -491,7 +491,7 @@ namespace TXTextControl
                 }
                 for (int n = r.ReadInt32(); n > 0; n--)
                 {
-                    var field = new TextField { start = at + r.ReadInt32(), length = r.ReadInt32(), Name = r.ReadString(), Editable = r.ReadBoolean() };
+                    var field = new TextField { start = at + r.ReadInt32(), length = r.ReadInt32(), Name = r.ReadString(), Editable = r.ReadBoolean(), tx = this };
                     TextFields.list.Add(field);
                 }
             }
