@@ -609,5 +609,14 @@ namespace TXTextControl
             finally { Select(start, length); }
             return yes > 0 && no > 0 ? (bool?)null : yes > 0;
         }
+
+        /// <summary>Raised when the caret has moved.</summary>
+        public event EventHandler InputPositionChanged;
+
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            InputPositionChanged?.Invoke(this, e);
+        }
     }
 }

@@ -73,5 +73,14 @@ namespace Id.TRIZ.Shell.Properties {
                 return ResourceManager.GetString("msgSelectCTRLQDgr2", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Delete the diagram &quot;{0}&quot;?.
+        /// </summary>
+        internal static string msgDeleteDiagram {
+            get {
+                return ResourceManager.GetString("msgDeleteDiagram", resourceCulture);
+            }
+        }
     }
 }
