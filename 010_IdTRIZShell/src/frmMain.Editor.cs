@@ -55,6 +55,7 @@ namespace Id.TRIZ.Shell
             fileDragDrop = new FileDragDrop();
             // The window opens on an empty document, ready for editing.
             projectLoaded = true;
+            InitFiles();
         }
 
         /// <summary>

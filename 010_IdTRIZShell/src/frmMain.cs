@@ -1022,6 +1022,7 @@ namespace Id.TRIZ.Shell
             // The new project always comes from the currently selected template, whether or not
             // the old document was saved.
             Id.TRIZ.IspProject.Project myProject = fileHandler1.FileNew(currentTemplate);
+            LoadProject(myProject);
         }
     }
 }

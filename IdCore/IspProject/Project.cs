@@ -7,6 +7,16 @@ namespace Id.TRIZ.IspProject
     /// </summary>
     public class Project
     {
+        /// <summary>
+        /// The document in the editor's internal format: its text with fields and images.
+        /// </summary>
+        public byte[] Document { get; set; }
+
         public IdeaCollection Ideas { get; set; } = new IdeaCollection();
+
+        /// <summary>
+        /// The diagrams.
+        /// </summary>
+        public PfCollection Pfs { get; set; } = new PfCollection();
     }
 }

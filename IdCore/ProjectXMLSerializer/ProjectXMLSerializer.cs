@@ -26,6 +26,14 @@ namespace Id.Core.ProjectXMLSerializer
             project.Ideas = ideas;
         }
 
+        /// <summary>
+        /// A whole project: the document, its ideas and its diagrams.
+        /// </summary>
+        public ProjectXMLSerializer(Project project)
+        {
+            this.project = project;
+        }
+
         public string ZipFile { get; set; }
 
         public string ZipEntry { get; set; }

@@ -609,5 +609,15 @@ namespace TXTextControl
             finally { Select(start, length); }
             return yes > 0 && no > 0 ? (bool?)null : yes > 0;
         }
+
+        /// <summary>Puts internal-format data (text, formatting, images, fields) in place of the whole document.</summary>
+        public void Load(byte[] data, BinaryStreamType type)
+        {
+            Images.list.Clear();
+            TextFields.list.Clear();
+            Tables.list.Clear();
+            Select(0, TextLength);
+            LoadInternal(data);
+        }
     }
 }
