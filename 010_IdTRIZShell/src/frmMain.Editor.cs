@@ -57,6 +57,7 @@ namespace Id.TRIZ.Shell
             projectLoaded = true;
             InitDiagrams();
             InitParts();
+            InitFiles();
         }
 
         /// <summary>

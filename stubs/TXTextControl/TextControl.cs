@@ -618,5 +618,15 @@ namespace TXTextControl
             base.OnSelectionChanged(e);
             InputPositionChanged?.Invoke(this, e);
         }
+
+        /// <summary>Puts internal-format data (text, formatting, images, fields) in place of the whole document.</summary>
+        public void Load(byte[] data, BinaryStreamType type)
+        {
+            Images.list.Clear();
+            TextFields.list.Clear();
+            Tables.list.Clear();
+            Select(0, TextLength);
+            LoadInternal(data);
+        }
     }
 }
