@@ -56,6 +56,7 @@ namespace Id.TRIZ.Shell
             // The window opens on an empty document, ready for editing.
             projectLoaded = true;
             InitFiles();
+            InitTopics();
         }
 
         /// <summary>

@@ -78,7 +78,8 @@ namespace Id.TRIZ.Shell
         }
 
         /// <summary>
-        /// The project's ideas and diagrams replace the window's; its document is in the editor already.
+        /// The project's ideas and diagrams replace the window's; its document is in the editor
+        /// already, and a shown navigator shows its headings.
         /// </summary>
         private void LoadProject(Project project)
         {
@@ -87,6 +88,11 @@ namespace Id.TRIZ.Shell
             foreach (Pf pf in project.Pfs)
             {
                 launcher.Add(pf.Id, pf.Name, pf.Content);
+            }
+            if (nav.Visible)
+            {
+                nav.RefreshHeadingTree();
+                nav.ShowNavigator(nav.HeadingsXML, this);
             }
         }
 

@@ -149,6 +149,19 @@ namespace TXTextControl
         public IEnumerator<TextField> GetEnumerator() => ((IEnumerable<TextField>)list.ToArray()).GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+        /// <summary>Takes the field out of the document; its text stays in as plain text when keepText is set.</summary>
+        public bool Remove(TextField field, bool keepText)
+        {
+            if (!list.Remove(field)) { return false; }
+            if (!keepText)
+            {
+                tx.Select(field.start, field.length);
+                tx.Selection.Text = string.Empty;
+            }
+            field.tx = null;
+            return true;
+        }
     }
 
     public class TableCell

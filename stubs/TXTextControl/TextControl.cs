@@ -574,6 +574,19 @@ namespace TXTextControl
         internal void EachFont(Func<Font, Font> visit)
         {
             int start = SelectionStart, length = SelectionLength;
+            // A RichTextBox under Mono puts a format set on a line break on the next line's start: that
+            // gives an empty line the format (as a paragraph mark does), but a line with text would
+            // have its first character changed, so a line break before one is left as it is.
+            int formatted = length;
+            while (formatted > 0 && Text[start + formatted - 1] == '\n' && start + formatted < TextLength && Text[start + formatted] != '\n') { formatted--; }
+            if (formatted < length)
+            {
+                if (formatted == 0) { return; }
+                Select(start, formatted);
+                try { EachFont(visit); }
+                finally { Select(start, length); }
+                return;
+            }
             if (length == 0 || SelectionFont != null)
             {
                 Font font = visit(SelectionFont ?? Font);
