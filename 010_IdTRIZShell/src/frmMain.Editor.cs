@@ -58,6 +58,7 @@ namespace Id.TRIZ.Shell
             InitDiagrams();
             InitParts();
             InitFiles();
+            InitTopics();
         }
 
         /// <summary>

@@ -293,6 +293,7 @@ namespace TXTextControl
             Shift(start, length, inserted);
             Reparagraph(was, start, length, inserted);
             PlaceImages();
+            RaisePendingSelection();
             return inserted;
         }
 
@@ -312,6 +313,7 @@ namespace TXTextControl
                 PlaceImages();
             }
             base.OnTextChanged(e);
+            RaisePendingSelection();
         }
 
         void Shift(int at, int removed, int inserted)
@@ -574,6 +576,19 @@ namespace TXTextControl
         internal void EachFont(Func<Font, Font> visit)
         {
             int start = SelectionStart, length = SelectionLength;
+            // A RichTextBox under Mono puts a format set on a line break on the next line's start: that
+            // gives an empty line the format (as a paragraph mark does), but a line with text would
+            // have its first character changed, so a line break before one is left as it is.
+            int formatted = length;
+            while (formatted > 0 && Text[start + formatted - 1] == '\n' && start + formatted < TextLength && Text[start + formatted] != '\n') { formatted--; }
+            if (formatted < length)
+            {
+                if (formatted == 0) { return; }
+                Select(start, formatted);
+                try { EachFont(visit); }
+                finally { Select(start, length); }
+                return;
+            }
             if (length == 0 || SelectionFont != null)
             {
                 Font font = visit(SelectionFont ?? Font);
@@ -613,10 +628,20 @@ namespace TXTextControl
         /// <summary>Raised when the caret has moved.</summary>
         public event EventHandler InputPositionChanged;
 
+        bool selectionPending;
+
         protected override void OnSelectionChanged(EventArgs e)
         {
+            // During an edit the images and fields still stand where they were: the caret's news waits
+            // until they have moved.
+            if (editing || Text.Length != lastText.Length) { selectionPending = true; return; }
             base.OnSelectionChanged(e);
             InputPositionChanged?.Invoke(this, e);
+        }
+
+        void RaisePendingSelection()
+        {
+            if (selectionPending) { selectionPending = false; OnSelectionChanged(EventArgs.Empty); }
         }
 
         /// <summary>Puts internal-format data (text, formatting, images, fields) in place of the whole document.</summary>

@@ -121,8 +121,7 @@ namespace Id.Tests
             tx.Selection.Text = " after";
             Form editor = launcher.GetActiveForm(id);
             tx.Select(9, 0);
-            // what HandleKeys runs for Delete on a "diagram" field
-            typeof(frmMain).GetMethod("DeleteDiagram", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { false });
+            Key(Keys.Delete);
 
             Assert.Equal("Before  after", tx.Text);
             Assert.Empty(tx.TextFields);
