@@ -57,6 +57,20 @@ namespace Id.Tests
         }
 
         [Fact]
+        public void ClosingKeepsThePlaceForTheNextShowing()
+        {
+            var matrix = new Matrix(MatrixFile, new System.Drawing.Point(30, 40));
+            var form = OpenForm(matrix);
+            Assert.Equal(new System.Drawing.Point(30, 40), form.Location);
+            form.Location = new System.Drawing.Point(120, 90);
+            form.Close();
+            Assert.Equal(new System.Drawing.Point(120, 90), matrix.FormLocation);
+            form = OpenForm(matrix);
+            try { Assert.Equal(new System.Drawing.Point(120, 90), form.Location); }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void BadPathLeavesPathEmpty()
         {
             Assert.Equal(string.Empty, new Matrix(Path.Combine(Path.GetTempPath(), "no-such-matrix.xml")).PathXML);

@@ -149,6 +149,18 @@ namespace Id.Tests
         }
 
         [Fact]
+        public void SelectingWithTheMouseShowsTheContextBarAndScrollingHidesIt()
+        {
+            tx.Selection.Text = "Some words";
+            tx.Select(0, 4);
+            Raise(tx, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            var bar = Find<ToolStrip>(main, "formPopUp");
+            Assert.True(bar.Visible);
+            typeof(RichTextBox).GetMethod("OnVScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { EventArgs.Empty });
+            Assert.False(bar.Visible);
+        }
+
+        [Fact]
         public void PageBreakAndBlankPageInsertFormFeeds()
         {
             tx.Selection.Text = "One";
