@@ -21,7 +21,8 @@ run_tests() {
   runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
   result="$(mktemp -d)/result.xml"
   set +e
-  xvfb-run -a mono "$runner" tests/Id.Tests/bin/Debug/Id.Tests.dll -noshadow -xml "$result" "$@"
+  # A home of their own: Mono keeps its registry and its file dialog's last folder there.
+  HOME="$(mktemp -d)" timeout 1800 xvfb-run -a mono "$runner" tests/Id.Tests/bin/Debug/Id.Tests.dll -noshadow -xml "$result" "$@"
   local rc=$?
   set -e
   python3 - "$result" <<'PY'

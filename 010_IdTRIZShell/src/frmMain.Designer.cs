@@ -511,6 +511,7 @@ namespace Id.TRIZ.Shell
             this.toolStripSeparator5,
             this.tbImage,
             this.ribBtnObjRef});
+            this.toolStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip1.Location = new System.Drawing.Point(0, 24);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(800, 25);

@@ -42,6 +42,8 @@ namespace AxtrzPFEdit
 
         public AxtrzPF()
         {
+            // The editor fills the window it is put in.
+            Dock = DockStyle.Fill;
             lblTitle.Dock = DockStyle.Top;
             lblTitle.Font = new Font(Font, FontStyle.Bold);
             lstFunctions.Name = "lstFunctions";

@@ -65,10 +65,11 @@ namespace Id.Tests
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                 if (dialog == null) return;
+                // a dialog still being laid out may not have its buttons yet: the next tick tries again
+                try { act(dialog); } catch (InvalidOperationException) { return; }
                 timer.Dispose();
-                act(dialog);
             };
             timer.Start();
         }
