@@ -1,14 +1,14 @@
 #!/usr/bin/env bash
-# ./build.sh test   installs what is missing, builds the solution and runs the tests under Mono and Xvfb
+# ./build.sh test   installs what is missing (Mono, Xvfb, the en_US dictionary), builds the solution and runs the tests under Mono and Xvfb
 # ./build.sh start  starts the program (the shell) under Mono
 set -euo pipefail
 cd "$(dirname "$0")"
 
 install_missing() {
-  if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! ldconfig -p | grep -q libgdiplus; then
+  if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! ldconfig -p | grep -q libgdiplus || ! dpkg -s hunspell-en-us >/dev/null 2>&1; then
     export DEBIAN_FRONTEND=noninteractive
     apt-get update -qq
-    apt-get install -y -qq mono-devel libgdiplus xvfb xauth >/dev/null
+    apt-get install -y -qq mono-devel libgdiplus xvfb xauth hunspell-en-us >/dev/null
   fi
 }
 
