@@ -30,8 +30,8 @@ namespace Id.TRIZ.Ideas {
         private bool ideaShowRate = false;
         private bool ideaShowCreated = false;
         private bool ideaShowCheck = false;
-        private string dicFolder;
-        private string dictionary;
+        private string dicFolder = string.Empty;
+        private string dictionary = string.Empty;
         private bool spelling = false;
 
         public IdeaList() {
@@ -74,13 +74,17 @@ namespace Id.TRIZ.Ideas {
         }
 
         /// <summary>
-        /// The size is applied before the form is shown so it opens at the stored size. An empty id
+        /// The size is applied before the form is shown so it opens at the stored size, and so are the
+        /// dictionary and the spelling setting, for a form created anew too. An empty id
         /// takes the overload without an id. Events are wired only after showing, and then the
         /// title gets focus.
         /// </summary>
         private void CreateIdeaForm(string id, IWin32Window owner) {
 
             if (!size.IsEmpty) IdeaListForm.Instance.Size = this.size;
+            IdeaListForm.Instance.DictionaryFolder = dicFolder;
+            IdeaListForm.Instance.Dictionary = dictionary;
+            IdeaListForm.Instance.InitSpelling(spelling);
             if (id.Length > 0) {
                 IdeaListForm.Instance.ShowForm(ideaCol, id, location,
                     ideaAutoCopy, ideaShowOpen, ideaShowCreated, ideaShowRate, ideaShowCheck,

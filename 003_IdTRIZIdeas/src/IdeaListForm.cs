@@ -1578,6 +1578,7 @@ namespace Id.TRIZ.Ideas {
         internal void InitSpelling(bool spelling) {
             rapidSpellDialog1.RemoveAllTextComponents();
             rapidSpellAsYouType1.CheckAsYouType = false;
+            rapidSpellDialog1.DictFilePath = rapidSpellAsYouType1.DictFilePath = System.IO.Path.Combine(dicFolder, dictionary);
             if (spelling) {
                 rapidSpellDialog1.AddTextComponent(txtBrowse);
                 rapidSpellAsYouType1.CheckAsYouType = true;

@@ -42,6 +42,9 @@ namespace Id.TRIZ.Shell
             ideas.SubmitedIdea += new SubmitedIdeaHandler(ideas_SubmitedIdea);
             ideas.SubmitIdeaFinished += new SubmitIdeaFinishedHandler(ideas_SubmitIdeaFinished);
             ideas.HelpContextRequested += new HelpContextHandler(control_HelpContextRequested);
+            ideas.DictionaryFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DictionaryFolder"]);
+            ideas.Dictionary = ConfigurationManager.AppSettings["Dictionary"];
+            ideas.Spelling = Convert.ToBoolean(ConfigurationManager.AppSettings["Spelling"]);
 
             matrix = new Matrix(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["MatrixFile"]));
             matrix.SelectedOperator += new SelectedOperatorHandler(matrix_SelectedOperator);

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Id.Core.HelpContext;
 using Id.Core.IdObjects.IdObj;
 using Id.TRIZ.Ideas;
+using Id.TRIZ.Shell;
 using Xunit;
 
 namespace Id.Tests
@@ -307,6 +308,29 @@ namespace Id.Tests
             Assert.Single(help);
             Assert.Equal("ideas", help[0].Topic);
             Assert.Equal("IdeaListForm", help[0].Name);
+        }
+
+        [Fact]
+        public void TheShellsIdeaWindowOffersSuggestionsForAMisspeltWord()
+        {
+            using (var main = new frmMain())
+            {
+                main.Show();
+                main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "mnuToolsIdeas").PerformClick();
+                var editor = Editor(Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm"));
+                var own = editor.ContextMenuStrip;
+                editor.Text = "the enginee runs hot";
+                // the menu that a right click on the word opens
+                ContextMenuStrip RightClick(string word)
+                {
+                    var at = editor.GetPositionFromCharIndex(editor.Text.IndexOf(word));
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(editor, new object[] { new MouseEventArgs(MouseButtons.Right, 1, at.X + 2, at.Y + 2, 0) });
+                    return editor.ContextMenuStrip;
+                }
+                Assert.Contains("engine", RightClick("enginee").Items.Cast<ToolStripItem>().Select(i => i.Text));
+                Assert.Same(own, RightClick("runs"));
+            }
         }
     }
 }
