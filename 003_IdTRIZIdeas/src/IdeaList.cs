@@ -284,13 +284,14 @@ namespace Id.TRIZ.Ideas {
         }
 
         /// <summary>
-        /// Setting this also applies the value to the shared form at once.
+        /// Setting this also applies the value to the shared form at once when it is open; a form
+        /// opened later takes it as it opens, so none is created here.
         /// </summary>
         public bool Spelling {
             get { return spelling; }
             set {
                 spelling = value;
-                IdeaListForm.Instance.InitSpelling(spelling);
+                if (Application.OpenForms["IdeaListForm"] != null) IdeaListForm.Instance.InitSpelling(spelling);
             }
         }
 
