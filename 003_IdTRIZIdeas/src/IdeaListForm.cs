@@ -2616,10 +2616,12 @@ namespace Id.TRIZ.Ideas {
 
         /// <summary>
         /// Undo followed by Redo leaves the text as it was. Layout is suspended around the pair.
+        /// Mono's RichTextBox does not take the pair back cleanly (a typed line break is lost, a
+        /// replaced text comes back), so there it is left out.
         /// </summary>
         private void txtBrowse_KeyDown(object sender, KeyEventArgs e) {
             RichTextBox rtb = (RichTextBox)sender;
-            if (e.KeyCode == Keys.Space) {
+            if (e.KeyCode == Keys.Space && Type.GetType("Mono.Runtime") == null) {
                 this.SuspendLayout();
                 rtb.Undo();
                 rtb.Redo();
