@@ -1819,8 +1819,9 @@ namespace Id.TRIZ.Ideas {
                 }
                 if (dataGridView1.Rows.Count > 0) {
                     // After deletion, the row that became current is selected so edit mode has a
-                    // row to show.
+                    // row to show. Mono's binding source can stay on another row: it follows the grid.
                     dataGridView1.CurrentRow.Selected = true;
+                    bs.Position = dataGridView1.CurrentRow.Index;
                 }
                 UpdateButtonStatus();
             }
