@@ -1903,6 +1903,7 @@ namespace Id.TRIZ.Ideas {
             rateCol.Add(new global::Id.Core.IdObjects.IdObj.Rate(Idea.IdeaRate.HOT));
             rateCol.Add(new global::Id.Core.IdObjects.IdObj.Rate(Idea.IdeaRate.NH));
             DataGridViewComboBoxColumn cb = (DataGridViewComboBoxColumn)dataGridView1.Columns["Rate"];
+            cb.CellTemplate = new RateCell();
             cb.DataSource = rateCol;
             cb.ValueMember = "RateValue";
             cb.DisplayMember = "Title";
