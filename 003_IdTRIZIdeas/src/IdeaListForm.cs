@@ -2238,6 +2238,9 @@ namespace Id.TRIZ.Ideas {
         /// based on the header checkbox.
         /// </summary>
         private void CheckAll() {
+            // The edit of a check box is ended first: under Mono its cell has no editing control,
+            // and RefreshEdit below would throw on it.
+            dataGridView1.EndEdit();
             // Without check boxes, every row is selected regardless of the header state.
             foreach (DataGridViewRow row in dataGridView1.Rows) {
                 if (ideaShowCheck) {
