@@ -2469,7 +2469,8 @@ namespace Id.TRIZ.Ideas {
         /// the control's own Paste. RTF goes through GetValidRtf first.
         /// </summary>
         private void Paste() {
-            IDataObject dataObj = Clipboard.GetDataObject();
+            // Mono gives no data object for an empty clipboard (.NET an empty one).
+            IDataObject dataObj = Clipboard.GetDataObject() ?? new DataObject();
             string rtf;
             try {
                 if (dataObj.GetDataPresent(DataFormats.Html)) {
@@ -2520,6 +2521,11 @@ namespace Id.TRIZ.Ideas {
 
             IDataObject clipboard = Clipboard.GetDataObject();
             DataFormats.Format df;
+            // Mono gives no data object for an empty clipboard (.NET an empty one): nothing to paste.
+            if (clipboard == null) {
+                pasteToolStripMenuItem.Enabled = false;
+                return;
+            }
             if (clipboard.GetDataPresent(DataFormats.Rtf)) {
                 df = DataFormats.GetFormat(DataFormats.Rtf);
                 pasteToolStripMenuItem.Enabled = (txtBrowse.CanPaste(df));
