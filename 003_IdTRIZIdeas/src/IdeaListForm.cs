@@ -488,6 +488,8 @@ namespace Id.TRIZ.Ideas {
             // dataGridView1
             // 
             this.dataGridView1.AllowUserToAddRows = false;
+            // Delete is the form's own key (dataGridView1_KeyDown); Mono's grid would also delete the selected rows.
+            this.dataGridView1.AllowUserToDeleteRows = false;
             this.dataGridView1.AllowUserToOrderColumns = true;
             this.dataGridView1.AllowUserToResizeRows = false;
             resources.ApplyResources(this.dataGridView1, "dataGridView1");
