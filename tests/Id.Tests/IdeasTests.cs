@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Id.Core.HelpContext;
 using Id.Core.IdObjects.IdObj;
 using Id.TRIZ.Ideas;
+using Id.TRIZ.Shell;
 using Xunit;
 
 namespace Id.Tests
@@ -307,6 +308,58 @@ namespace Id.Tests
             Assert.Single(help);
             Assert.Equal("ideas", help[0].Topic);
             Assert.Equal("IdeaListForm", help[0].Name);
+        }
+
+        [Fact]
+        public void FromTheShellAfterADeleteTheHighlightedIdeaIsUpdatedAndRatesMarksAndTheTextMenuWork()
+        {
+            using (var main = new frmMain())
+            {
+                main.Show();
+                var ideas = (IdeaList)typeof(frmMain).GetField("ideas", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                ideas.Ideas = Two();
+                ideas.Ideas.Add(new Idea("Third idea", "") { Rtf = Rtf("third idea"), Num = 3, Created = DateTime.Today, Modified = DateTime.Today });
+                ideas.ShowRate = ideas.ShowCheck = true;
+                main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "mnuToolsIdeas").PerformClick();
+                var form = Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm");
+                var grid = Grid(form);
+
+                // the first idea marked and deleted: title and text of an update go into the highlighted idea
+                grid.CurrentCell = grid.Rows[0].Cells["Num"];
+                grid.Rows[0].Cells["Check"].Value = true;
+                OnDialog(d => Press(d, "Yes"));
+                Click(form, "btnDel");
+                Type(form, "second idea, better");
+                Click(form, "btnUpdate");
+                Assert.Equal(new[] { "Second idea, better", "Third idea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.Equal(new[] { "second idea, better", "third idea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Text((string)r.Cells["Rtf"].Value)));
+
+                // the header box marks every row while a row's box is being edited
+                grid.CurrentCell = grid.Rows[1].Cells["Check"];
+                grid.BeginEdit(false);
+                var header = Find<CheckBox>(form, "chkHeader");
+                header.Checked = true;
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(header, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(true, r.Cells["Check"].Value));
+
+                // a rate chosen in the cell's list is kept, shown by its title and handed back
+                grid.CurrentCell = grid.Rows[1].Cells["Rate"];
+                grid.BeginEdit(false);
+                ((ComboBox)grid.EditingControl).SelectedIndex = (int)Idea.IdeaRate.HOT;
+                grid.EndEdit();
+                Assert.Equal("HOT", grid.Rows[1].Cells["Rate"].FormattedValue);
+
+                // the text's menu opens on an empty clipboard, Paste disabled
+                Clipboard.Clear();
+                ContextMenuStrip menu = Editor(form).ContextMenuStrip;
+                menu.Show(Editor(form), System.Drawing.Point.Empty);
+                Assert.True(menu.Visible);
+                Assert.False(menu.Items["pasteToolStripMenuItem"].Enabled);
+                menu.Close();
+
+                form.Close();
+                Assert.Equal((int)Idea.IdeaRate.HOT, ideas.GetIdeaList().Single(i => i.Title == "Third idea").Rate);
+            }
         }
     }
 }
