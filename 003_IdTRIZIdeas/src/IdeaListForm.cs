@@ -488,6 +488,8 @@ namespace Id.TRIZ.Ideas {
             // dataGridView1
             // 
             this.dataGridView1.AllowUserToAddRows = false;
+            // Delete is the form's own key (dataGridView1_KeyDown); Mono's grid would also delete the selected rows.
+            this.dataGridView1.AllowUserToDeleteRows = false;
             this.dataGridView1.AllowUserToOrderColumns = true;
             this.dataGridView1.AllowUserToResizeRows = false;
             resources.ApplyResources(this.dataGridView1, "dataGridView1");
@@ -1820,8 +1822,9 @@ namespace Id.TRIZ.Ideas {
                 }
                 if (dataGridView1.Rows.Count > 0) {
                     // After deletion, the row that became current is selected so edit mode has a
-                    // row to show.
+                    // row to show. Mono's binding source can stay on another row: it follows the grid.
                     dataGridView1.CurrentRow.Selected = true;
+                    bs.Position = dataGridView1.CurrentRow.Index;
                 }
                 UpdateButtonStatus();
             }
@@ -1903,6 +1906,7 @@ namespace Id.TRIZ.Ideas {
             rateCol.Add(new global::Id.Core.IdObjects.IdObj.Rate(Idea.IdeaRate.HOT));
             rateCol.Add(new global::Id.Core.IdObjects.IdObj.Rate(Idea.IdeaRate.NH));
             DataGridViewComboBoxColumn cb = (DataGridViewComboBoxColumn)dataGridView1.Columns["Rate"];
+            cb.CellTemplate = new RateCell();
             cb.DataSource = rateCol;
             cb.ValueMember = "RateValue";
             cb.DisplayMember = "Title";
@@ -2237,6 +2241,9 @@ namespace Id.TRIZ.Ideas {
         /// based on the header checkbox.
         /// </summary>
         private void CheckAll() {
+            // The edit of a check box is ended first: under Mono its cell has no editing control,
+            // and RefreshEdit below would throw on it.
+            dataGridView1.EndEdit();
             // Without check boxes, every row is selected regardless of the header state.
             foreach (DataGridViewRow row in dataGridView1.Rows) {
                 if (ideaShowCheck) {
@@ -2465,7 +2472,8 @@ namespace Id.TRIZ.Ideas {
         /// the control's own Paste. RTF goes through GetValidRtf first.
         /// </summary>
         private void Paste() {
-            IDataObject dataObj = Clipboard.GetDataObject();
+            // Mono gives no data object for an empty clipboard (.NET an empty one).
+            IDataObject dataObj = Clipboard.GetDataObject() ?? new DataObject();
             string rtf;
             try {
                 if (dataObj.GetDataPresent(DataFormats.Html)) {
@@ -2516,6 +2524,11 @@ namespace Id.TRIZ.Ideas {
 
             IDataObject clipboard = Clipboard.GetDataObject();
             DataFormats.Format df;
+            // Mono gives no data object for an empty clipboard (.NET an empty one): nothing to paste.
+            if (clipboard == null) {
+                pasteToolStripMenuItem.Enabled = false;
+                return;
+            }
             if (clipboard.GetDataPresent(DataFormats.Rtf)) {
                 df = DataFormats.GetFormat(DataFormats.Rtf);
                 pasteToolStripMenuItem.Enabled = (txtBrowse.CanPaste(df));
@@ -2617,10 +2630,12 @@ namespace Id.TRIZ.Ideas {
 
         /// <summary>
         /// Undo followed by Redo leaves the text as it was. Layout is suspended around the pair.
+        /// Mono's RichTextBox does not take the pair back cleanly (a typed line break is lost, a
+        /// replaced text comes back), so there it is left out.
         /// </summary>
         private void txtBrowse_KeyDown(object sender, KeyEventArgs e) {
             RichTextBox rtb = (RichTextBox)sender;
-            if (e.KeyCode == Keys.Space) {
+            if (e.KeyCode == Keys.Space && Type.GetType("Mono.Runtime") == null) {
                 this.SuspendLayout();
                 rtb.Undo();
                 rtb.Redo();
