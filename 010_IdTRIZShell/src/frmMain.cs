@@ -461,6 +461,8 @@ namespace Id.TRIZ.Shell
                     {
                         case "diagram":
                             DeleteDiagram(false);
+                            // The field is gone: the key is held back so it takes nothing after it.
+                            e.SuppressKeyPress = true;
                             break;
                         case "topic":
                             // The Delete key only removes a topic heading when the field belongs
@@ -468,6 +470,7 @@ namespace Id.TRIZ.Shell
                             if (isqf.GetTextFieldOwner() == "iwb")
                             {
                                 nav.RemoveTopic();
+                                e.SuppressKeyPress = true;
                             }
                             break;
 

@@ -43,6 +43,13 @@ namespace Id.Tests
         void Key(Keys keys) =>
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { new KeyEventArgs(keys) });
 
+        // A key as the window system hands it to the text control: what KeyDown lets through reaches the editor.
+        void Press(Keys key)
+        {
+            var msg = Message.Create(tx.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
+            if (!tx.PreProcessMessage(ref msg)) { typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg }); }
+        }
+
         string Attrib(TextField field, string name) => new BaseTextField(tx).GetTextFieldAttribValue(field, name);
 
         TextField[] Fields(string type) => tx.TextFields.Where(f => Attrib(f, "type") == type).OrderBy(f => f.Start).ToArray();
@@ -121,7 +128,7 @@ namespace Id.Tests
             tx.Selection.Text = " after";
             Form editor = launcher.GetActiveForm(id);
             tx.Select(9, 0);
-            Key(Keys.Delete);
+            Press(Keys.Delete);
 
             Assert.Equal("Before  after", tx.Text);
             Assert.Empty(tx.TextFields);

@@ -43,6 +43,13 @@ namespace Id.Tests
             return e;
         }
 
+        // A key as the window system hands it to the text control: what KeyDown lets through reaches the editor.
+        void Press(Keys key)
+        {
+            var msg = Message.Create(tx.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
+            if (!tx.PreProcessMessage(ref msg)) { typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg }); }
+        }
+
         void Command(string name) =>
             main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
 
@@ -100,7 +107,7 @@ namespace Id.Tests
 
             Raise(node.TreeView, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(node.Nodes[0], MouseButtons.Left, 1, 0, 0));
             Assert.Equal(8, tx.InputPosition.TextPosition);
-            Key(Keys.Delete);
+            Press(Keys.Delete);
             Assert.Equal("Cooling\n\nThe oil runs hot.", tx.Text);
             Assert.Equal(1, Headings().Count);
             Assert.Equal("Cooling", Headings()[0].Text);
