@@ -361,18 +361,11 @@ namespace Id.TRIZ.Shell
                         chk = true;
                         break;
                     case Keys.V:
-                        Paste();
-                        e.Handled = true;
-                        chk = true;
-                        break;
                     case Keys.C:
-                        Copy();
-                        e.Handled = true;
-                        chk = true;
-                        break;
                     case Keys.X:
-                        Cut();
-                        e.Handled = true;
+                        // SupressKey pastes, copies or cuts unless a guard beside a non-editable
+                        // field holds the key back.
+                        SupressKey(e);
                         chk = true;
                         break;
                     case Keys.S:
@@ -454,6 +447,7 @@ namespace Id.TRIZ.Shell
             }
             else
             {
+                SupressKey(e);
                 if (e.KeyCode == Keys.Delete)
                 {
                     tft = GetTextFieldType();
