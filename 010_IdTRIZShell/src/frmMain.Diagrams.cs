@@ -35,6 +35,7 @@ namespace Id.TRIZ.Shell
             launcher.PfDirectionsAfterSubmited += new PfLauncherHandler(launcher_PfDirectionsAfterSubmited);
             launcher.HelpContextRequested += new HelpContextHandler(control_HelpContextRequested);
             textControl1.InputPositionChanged += new EventHandler(textControl1_InputPositionChanged);
+            textControl1.MouseDoubleClick += new MouseEventHandler(textControl1_MouseDoubleClick);
         }
 
         /// <summary>
@@ -107,6 +108,14 @@ namespace Id.TRIZ.Shell
         {
             new BaseTextField(GetActiveTextControl()).InsertTextField(launcher.GetPfName(id), false, "type", "diagram", "id", id);
             launcher.Show(id, launcher.PfOwner);
+        }
+
+        /// <summary>
+        /// A double-click on a diagram field shows its editor window again (closing it only hides it).
+        /// </summary>
+        private void textControl1_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (GetCaretFieldAttrib("type") == "diagram") { launcher.Show(GetCaretFieldAttrib("id"), launcher.PfOwner); }
         }
 
         /// <summary>

@@ -137,6 +137,19 @@ namespace Id.Tests
         }
 
         [Fact]
+        public void DoubleClickOnTheFieldShowsTheClosedDiagramAgain()
+        {
+            tx.Selection.Text = "Engine: ";
+            string id = NewDiagram();
+            Form editor = launcher.GetActiveForm(id);
+            editor.Close();
+            Assert.False(editor.Visible);
+            tx.Select(10, 0);
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+            Assert.True(editor.Visible);
+        }
+
+        [Fact]
         public void DroppedDiagramFileOpensAsADiagramWithItsContent()
         {
             string file = Path.Combine(Path.GetTempPath(), "cooling-" + Guid.NewGuid().ToString("N") + ".xml");
