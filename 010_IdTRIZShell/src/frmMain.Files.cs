@@ -48,11 +48,12 @@ namespace Id.TRIZ.Shell
         }
 
         /// <summary>
-        /// Like FileNew, a dirty document is offered for saving first. The opened document's images
+        /// Like FileNew, an open idea window is closed and a dirty document is offered for saving first. The opened document's images
         /// keep their stored scale.
         /// </summary>
         private void FileOpen()
         {
+            if (Application.OpenForms["IdeaListForm"] != null) { ideas.CloseForm(); }
             if (fileHandler1.DocumentDirty)
             {
                 switch (TopMostMessageBox.Show("Save changes to " + fileHandler1.DocumentTitle + "?", "Question", MessageBoxButtons.YesNoCancel))

@@ -42,6 +42,7 @@ namespace Id.TRIZ.Shell
             ideas.SubmitedIdea += new SubmitedIdeaHandler(ideas_SubmitedIdea);
             ideas.SubmitIdeaFinished += new SubmitIdeaFinishedHandler(ideas_SubmitIdeaFinished);
             ideas.HelpContextRequested += new HelpContextHandler(control_HelpContextRequested);
+            ideas.IdeaFormClosed += new EventHandler(ideas_IdeaFormClosed);
 
             matrix = new Matrix(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["MatrixFile"]));
             matrix.SelectedOperator += new SelectedOperatorHandler(matrix_SelectedOperator);
@@ -138,6 +139,15 @@ namespace Id.TRIZ.Shell
         private void mnuToolsIdeas_Click(object sender, EventArgs e)
         {
             ideas.ShowForm(this);
+        }
+
+        /// <summary>
+        /// Ideas changed in the idea window (IdeasDirty, known when it closes) are unsaved changes of
+        /// the project.
+        /// </summary>
+        private void ideas_IdeaFormClosed(object sender, EventArgs e)
+        {
+            if (ideas.IdeasDirty) { fileHandler1.setDocumentDirty(true, textControl1.CanUndo); }
         }
 
         private void ideas_SubmitIdeaStarted(object sender, SubmitedIdeasTarget e)

@@ -989,6 +989,8 @@ namespace Id.TRIZ.Shell
         public void FileNew()
         {
             rapidSpellDialog1.ResetIgnoredWords();
+            // An open idea window hands its changes to this project before another one comes in.
+            if (Application.OpenForms["IdeaListForm"] != null) { ideas.CloseForm(); }
 
             if (fileHandler1.DocumentDirty)
             {

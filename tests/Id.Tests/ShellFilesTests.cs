@@ -121,5 +121,18 @@ namespace Id.Tests
             Assert.Empty(ideas.GetIdeaList());
             Assert.Equal(0, launcher.Count);
         }
+
+        [Fact]
+        public void NewAsksToSaveIdeasChangedInTheOpenIdeaWindowAndStartsWithoutThem()
+        {
+            main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "mnuToolsIdeas").PerformClick();
+            Form form = Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm");
+            // a draft left in the idea window becomes an idea when the window closes
+            form.Controls.Find("rtb", true).Single().Parent.Controls.OfType<RichTextBox>().Single(r => r.Name == "").Text = "Fan";
+
+            Assert.Equal("Question", Answer(DialogResult.No, main.FileNew));
+            Assert.True(form.IsDisposed);
+            Assert.Empty(Field<IdeaList>(main, "ideas").GetIdeaList());
+        }
     }
 }
