@@ -49,7 +49,8 @@ namespace Id.TRIZ.Shell
             Application.AddMessageFilter(this);
 
             launcher = new PfLauncher(ConfigurationManager.AppSettings["DirectionsFile"], ConfigurationManager.AppSettings["HelpPath"]);
-            ideas = new IdeaList();
+            // The idea list shows its Rate and check box columns.
+            ideas = new IdeaList() { ShowRate = true, ShowCheck = true };
             nav = new Navigator();
             isqf = new IsqField();
             fileDragDrop = new FileDragDrop();

@@ -71,7 +71,7 @@ namespace Id.Tests
             Command("mnuToolsIdeas");
             Form form = Opened("IdeaListForm");
             DataGridView grid = Find<DataGridView>(form, "dataGridView1");
-            grid.CurrentCell = grid.Rows[1].Cells["Num"];
+            grid.Rows[1].Cells["Check"].Value = true;
             Find<ToolStrip>(form, "bindingNavigator1").Items["btnSubmit"].PerformClick();
             Assert.StartsWith("before second idea", tx.Text);
             Assert.EndsWith("after", tx.Text);
