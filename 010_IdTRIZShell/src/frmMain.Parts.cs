@@ -34,7 +34,7 @@ namespace Id.TRIZ.Shell
 
         /// <summary>
         /// Creates the parts from the program's settings and hooks their events; with automatic
-        /// updates set, the version file is checked silently at the start.
+        /// updates set, the version file is checked silently once the window is shown.
         /// </summary>
         private void InitParts()
         {
@@ -54,6 +54,15 @@ namespace Id.TRIZ.Shell
             updater.BackForms = new List<string> { Name };
             updater.UpdateRequared += new DelegateUpdateRequared(updater_UpdateRequared);
             updater.HelpContextRequested += new HelpContextHandler(control_HelpContextRequested);
+            updater.UpdateManagerClosed += new DelegateUpdateManagerClosed(updater_UpdateManagerClosed);
+            Shown += new EventHandler(frmMain_Shown);
+        }
+
+        /// <summary>
+        /// The silent check reports to the window, which needs its handle: it starts once the window is shown.
+        /// </summary>
+        private void frmMain_Shown(object sender, EventArgs e)
+        {
             if (updater.Auto) { updater.Start(true); }
         }
 
@@ -252,6 +261,17 @@ namespace Id.TRIZ.Shell
         private void updater_UpdateRequared(object sender, DownloadedVersionInfo e)
         {
             BeginInvoke(new MethodInvoker(delegate() { updater.ShowUpdateForm(updater.XmlUrl, e); }));
+        }
+
+        /// <summary>
+        /// The update window's "check automatically" choice goes into the program's settings file,
+        /// where the next start reads it.
+        /// </summary>
+        private void updater_UpdateManagerClosed(object sender, FormClosingEventArgs e)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            config.AppSettings.Settings["UpdateAuto"].Value = updater.Auto.ToString().ToLower();
+            config.Save();
         }
 
         /// <summary>

@@ -54,6 +54,14 @@ namespace Id.Tests
             new Idea("First idea", "") { Rtf = Rtf("first idea"), Num = 1, Created = DateTime.Today, Modified = DateTime.Today },
             new Idea("Weight < 5 kg", "") { Rtf = Rtf("second idea"), Num = 2, Created = DateTime.Today, Modified = DateTime.Today } };
 
+        string NewerVersionFile()
+        {
+            string file = Path.Combine(dir, "version.xml");
+            File.WriteAllText(file, "<update><latestVersion>99.1</latestVersion><installerUrl>http://127.0.0.1/IdTRIZ-setup.exe</installerUrl>" +
+                "<homeUrl>http://127.0.0.1/news.html</homeUrl><history>http://127.0.0.1/versions.html</history></update>");
+            return new Uri(file).AbsoluteUri;
+        }
+
         Form OpenMatrix()
         {
             Command("mnuToolsMatrix");
@@ -115,10 +123,7 @@ namespace Id.Tests
         [Fact]
         public void CheckForUpdatesWithANewerVersionFileShowsBothVersions()
         {
-            string file = Path.Combine(dir, "version.xml");
-            File.WriteAllText(file, "<update><latestVersion>99.1</latestVersion><installerUrl>http://127.0.0.1/IdTRIZ-setup.exe</installerUrl>" +
-                "<homeUrl>http://127.0.0.1/news.html</homeUrl><history>http://127.0.0.1/versions.html</history></update>");
-            ((Updater)Field("updater")).XmlUrl = new Uri(file).AbsoluteUri;
+            ((Updater)Field("updater")).XmlUrl = NewerVersionFile();
             Command("mnuHelpCheckForUpdates");
             Form form = Opened("frmUpdate");
             try
@@ -131,6 +136,34 @@ namespace Id.Tests
                 Assert.Equal("99.1", Find<Label>(form, "lblLatestVersion").Text);
             }
             finally { form.Close(); }
+        }
+
+        [Fact]
+        public void WithUpdateAutoANewerVersionOpensTheUpdateWindowOnceTheWindowIsShown()
+        {
+            var started = new frmMain();
+            var updater = (Updater)typeof(frmMain).GetField("updater", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(started);
+            updater.XmlUrl = NewerVersionFile();
+            updater.Auto = true;
+            string status = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Name == "frmUpdate" && f.Visible);
+                    if (form == null) { return; }
+                    timer.Stop();
+                    status = Find<Label>(form, "lblStatus").Text;
+                    Find<CheckBox>(form, "chkAuto").Checked = false;   // the settings file keeps "false"
+                    form.Close();
+                };
+                timer.Start();
+                started.Show();
+                var watch = Stopwatch.StartNew();
+                while (status == null && watch.ElapsedMilliseconds < 10000) { Application.DoEvents(); Thread.Sleep(10); }
+            }
+            started.Close();
+            Assert.Equal("A new version is available.", status);
         }
     }
 }
