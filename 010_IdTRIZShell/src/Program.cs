@@ -23,6 +23,7 @@ namespace Id.TRIZ.Shell
             license.ValidKey = ConfigurationManager.AppSettings["ValidationKey"];
             license.LicFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["LicenseFile"]);
             license.DbUrl = ConfigurationManager.AppSettings["UsersListUrl"];
+            SetLicenseContact(license);
             // A missing or refused licence asks for renewal: the unlock window opens, and its Cancel
             // reports through Continue whether the licence is allowed now.
             license.RenewRequest += (s, e) => license.VisibleForm = true;
@@ -31,6 +32,19 @@ namespace Id.TRIZ.Shell
             license.Dispose();
 
             if (allowed) { Application.Run(new frmMain()); }
+        }
+
+        /// <summary>
+        /// The licence part's transfer mail (its address; the product's id, also its name) and the
+        /// Buy now picture (a file beside the program) and phone, from the program's settings.
+        /// </summary>
+        internal static void SetLicenseContact(LicenseCryptManager license)
+        {
+            license.EMail = ConfigurationManager.AppSettings["LicenseEMail"];
+            license.EMailProductId = ConfigurationManager.AppSettings["ProductId"];
+            license.EMailProductName = ConfigurationManager.AppSettings["ProductId"];
+            license.BuyPathQR = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["BuyQRFile"]);
+            license.BuyPhone = ConfigurationManager.AppSettings["BuyPhone"];
         }
     }
 }

@@ -283,6 +283,7 @@ namespace Id.TRIZ.Shell
             license.ValidKey = ConfigurationManager.AppSettings["ValidationKey"];
             license.LicFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["LicenseFile"]);
             license.DbUrl = ConfigurationManager.AppSettings["UsersListUrl"];
+            Program.SetLicenseContact(license);
             license.HelpContextRequested += new HelpContextHandler(control_HelpContextRequested);
             license.LoadLicenseFile(string.Empty, ConfigurationManager.AppSettings["LicenseRegistryPath"]);
             license.VisibleForm = true;
