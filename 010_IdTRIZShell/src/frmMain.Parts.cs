@@ -34,7 +34,7 @@ namespace Id.TRIZ.Shell
 
         /// <summary>
         /// Creates the parts from the program's settings and hooks their events; with automatic
-        /// updates set, the version file is checked silently at the start.
+        /// updates set, the version file is checked silently once the window is shown.
         /// </summary>
         private void InitParts()
         {
@@ -45,6 +45,7 @@ namespace Id.TRIZ.Shell
             ideas.DictionaryFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DictionaryFolder"]);
             ideas.Dictionary = ConfigurationManager.AppSettings["Dictionary"];
             ideas.Spelling = Convert.ToBoolean(ConfigurationManager.AppSettings["Spelling"]);
+            ideas.IdeaFormClosed += new EventHandler(ideas_IdeaFormClosed);
 
             matrix = new Matrix(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["MatrixFile"]));
             matrix.SelectedOperator += new SelectedOperatorHandler(matrix_SelectedOperator);
@@ -56,6 +57,15 @@ namespace Id.TRIZ.Shell
             updater.BackForms = new List<string> { Name };
             updater.UpdateRequared += new DelegateUpdateRequared(updater_UpdateRequared);
             updater.HelpContextRequested += new HelpContextHandler(control_HelpContextRequested);
+            updater.UpdateManagerClosed += new DelegateUpdateManagerClosed(updater_UpdateManagerClosed);
+            Shown += new EventHandler(frmMain_Shown);
+        }
+
+        /// <summary>
+        /// The silent check reports to the window, which needs its handle: it starts once the window is shown.
+        /// </summary>
+        private void frmMain_Shown(object sender, EventArgs e)
+        {
             if (updater.Auto) { updater.Start(true); }
         }
 
@@ -141,6 +151,15 @@ namespace Id.TRIZ.Shell
         private void mnuToolsIdeas_Click(object sender, EventArgs e)
         {
             ideas.ShowForm(this);
+        }
+
+        /// <summary>
+        /// Ideas changed in the idea window (IdeasDirty, known when it closes) are unsaved changes of
+        /// the project.
+        /// </summary>
+        private void ideas_IdeaFormClosed(object sender, EventArgs e)
+        {
+            if (ideas.IdeasDirty) { fileHandler1.setDocumentDirty(true, textControl1.CanUndo); }
         }
 
         private void ideas_SubmitIdeaStarted(object sender, SubmitedIdeasTarget e)
@@ -248,6 +267,17 @@ namespace Id.TRIZ.Shell
         }
 
         /// <summary>
+        /// The update window's "check automatically" choice goes into the program's settings file,
+        /// where the next start reads it.
+        /// </summary>
+        private void updater_UpdateManagerClosed(object sender, FormClosingEventArgs e)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            config.AppSettings.Settings["UpdateAuto"].Value = updater.Auto.ToString().ToLower();
+            config.Save();
+        }
+
+        /// <summary>
         /// The licence window on its Info tab, with what the licence of the program's settings allows.
         /// </summary>
         private void mnuHelpLicence_Click(object sender, EventArgs e)
@@ -256,6 +286,7 @@ namespace Id.TRIZ.Shell
             license.ValidKey = ConfigurationManager.AppSettings["ValidationKey"];
             license.LicFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["LicenseFile"]);
             license.DbUrl = ConfigurationManager.AppSettings["UsersListUrl"];
+            Program.SetLicenseContact(license);
             license.HelpContextRequested += new HelpContextHandler(control_HelpContextRequested);
             license.LoadLicenseFile(string.Empty, ConfigurationManager.AppSettings["LicenseRegistryPath"]);
             license.VisibleForm = true;

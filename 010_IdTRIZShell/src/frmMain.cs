@@ -361,18 +361,11 @@ namespace Id.TRIZ.Shell
                         chk = true;
                         break;
                     case Keys.V:
-                        Paste();
-                        e.Handled = true;
-                        chk = true;
-                        break;
                     case Keys.C:
-                        Copy();
-                        e.Handled = true;
-                        chk = true;
-                        break;
                     case Keys.X:
-                        Cut();
-                        e.Handled = true;
+                        // SupressKey pastes, copies or cuts unless a guard beside a non-editable
+                        // field holds the key back.
+                        SupressKey(e);
                         chk = true;
                         break;
                     case Keys.S:
@@ -454,6 +447,7 @@ namespace Id.TRIZ.Shell
             }
             else
             {
+                SupressKey(e);
                 if (e.KeyCode == Keys.Delete)
                 {
                     tft = GetTextFieldType();
@@ -461,6 +455,8 @@ namespace Id.TRIZ.Shell
                     {
                         case "diagram":
                             DeleteDiagram(false);
+                            // The field is gone: the key is held back so it takes nothing after it.
+                            e.SuppressKeyPress = true;
                             break;
                         case "topic":
                             // The Delete key only removes a topic heading when the field belongs
@@ -468,6 +464,7 @@ namespace Id.TRIZ.Shell
                             if (isqf.GetTextFieldOwner() == "iwb")
                             {
                                 nav.RemoveTopic();
+                                e.SuppressKeyPress = true;
                             }
                             break;
 
@@ -992,6 +989,8 @@ namespace Id.TRIZ.Shell
         public void FileNew()
         {
             rapidSpellDialog1.ResetIgnoredWords();
+            // An open idea window hands its changes to this project before another one comes in.
+            if (Application.OpenForms["IdeaListForm"] != null) { ideas.CloseForm(); }
 
             if (fileHandler1.DocumentDirty)
             {

@@ -43,6 +43,13 @@ namespace Id.Tests
         void Key(Keys keys) =>
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { new KeyEventArgs(keys) });
 
+        // A key as the window system hands it to the text control: what KeyDown lets through reaches the editor.
+        void Press(Keys key)
+        {
+            var msg = Message.Create(tx.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
+            if (!tx.PreProcessMessage(ref msg)) { typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg }); }
+        }
+
         string Attrib(TextField field, string name) => new BaseTextField(tx).GetTextFieldAttribValue(field, name);
 
         TextField[] Fields(string type) => tx.TextFields.Where(f => Attrib(f, "type") == type).OrderBy(f => f.Start).ToArray();
@@ -121,12 +128,25 @@ namespace Id.Tests
             tx.Selection.Text = " after";
             Form editor = launcher.GetActiveForm(id);
             tx.Select(9, 0);
-            Key(Keys.Delete);
+            Press(Keys.Delete);
 
             Assert.Equal("Before  after", tx.Text);
             Assert.Empty(tx.TextFields);
             Assert.False(launcher.ContainsId(id));
             Assert.True(editor.IsDisposed);
+        }
+
+        [Fact]
+        public void DoubleClickOnTheFieldShowsTheClosedDiagramAgain()
+        {
+            tx.Selection.Text = "Engine: ";
+            string id = NewDiagram();
+            Form editor = launcher.GetActiveForm(id);
+            editor.Close();
+            Assert.False(editor.Visible);
+            tx.Select(10, 0);
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+            Assert.True(editor.Visible);
         }
 
         [Fact]
