@@ -43,14 +43,16 @@ namespace TXTextControl
 
         public ImageInsertionMode InsertionMode { get; set; }
 
-        /// <summary>The picture's own size, unscaled, in twips.</summary>
+        /// <summary>The picture's own size, unscaled, in twips; a file that gives no resolution (a common
+        /// JPEG) is taken at 96 dpi.</summary>
         public System.Drawing.Size Size
         {
             get
             {
                 using (System.Drawing.Image picture = Picture())
                 {
-                    return new System.Drawing.Size((int)(picture.Width * 1440 / picture.HorizontalResolution), (int)(picture.Height * 1440 / picture.VerticalResolution));
+                    float x = picture.HorizontalResolution > 0 ? picture.HorizontalResolution : 96, y = picture.VerticalResolution > 0 ? picture.VerticalResolution : 96;
+                    return new System.Drawing.Size((int)(picture.Width * 1440 / x), (int)(picture.Height * 1440 / y));
                 }
             }
         }
@@ -76,7 +78,7 @@ namespace TXTextControl
 
         public void Clear()
         {
-            list.Clear();
+            tx.Step(() => list.Clear());
             tx.PlaceImages();
         }
 
@@ -85,7 +87,7 @@ namespace TXTextControl
         public void Add(Image image, HorizontalAlignment alignment, int textPosition, ImageInsertionMode insertionMode)
         {
             image.InsertionMode = insertionMode;
-            tx.AddImage(image, textPosition);
+            tx.Step(() => tx.AddImage(image, textPosition));
         }
 
         public IEnumerator<Image> GetEnumerator() => ((IEnumerable<Image>)list.ToArray()).GetEnumerator();
@@ -107,11 +109,14 @@ namespace TXTextControl
             {
                 text = value ?? string.Empty;
                 if (tx == null) { return; }
-                tx.TextFields.list.Remove(this);
-                tx.Select(start, length);
-                tx.Selection.Text = text;
-                length = text.Replace("\r\n", "\n").Length;
-                tx.TextFields.list.Add(this);
+                tx.Step(() =>
+                {
+                    tx.TextFields.list.Remove(this);
+                    tx.Select(start, length);
+                    tx.Selection.Text = text;
+                    length = text.Replace("\r\n", "\n").Length;
+                    tx.TextFields.list.Add(this);
+                });
             }
         }
 
@@ -134,12 +139,15 @@ namespace TXTextControl
         /// <summary>Puts the field with its text in place of the selection.</summary>
         public bool Add(TextField field)
         {
-            int at = tx.SelectionStart;
-            tx.Selection.Text = field.Text;
-            field.start = at;
-            field.length = field.Text.Replace("\r\n", "\n").Length;
-            field.tx = tx;
-            list.Add(field);
+            tx.Step(() =>
+            {
+                int at = tx.SelectionStart;
+                tx.Selection.Text = field.Text;
+                field.start = at;
+                field.length = field.Text.Replace("\r\n", "\n").Length;
+                field.tx = tx;
+                list.Add(field);
+            });
             return true;
         }
 
@@ -153,12 +161,16 @@ namespace TXTextControl
         /// <summary>Takes the field out of the document; its text stays in as plain text when keepText is set.</summary>
         public bool Remove(TextField field, bool keepText)
         {
-            if (!list.Remove(field)) { return false; }
-            if (!keepText)
+            if (!list.Contains(field)) { return false; }
+            tx.Step(() =>
             {
-                tx.Select(field.start, field.length);
-                tx.Selection.Text = string.Empty;
-            }
+                list.Remove(field);
+                if (!keepText)
+                {
+                    tx.Select(field.start, field.length);
+                    tx.Selection.Text = string.Empty;
+                }
+            });
             field.tx = null;
             return true;
         }

@@ -1,5 +1,5 @@
-// Stand-in for TX Text Control's ListFormat and ListType, and the paragraph indents in the RTF that
-// the TextControl gives and takes (a RichTextBox under Mono writes no \li). A RichTextBox under Mono
+// Stand-in for TX Text Control's ListFormat and ListType, and the paragraph indents and alignments in
+// the RTF that the TextControl gives and takes (a RichTextBox under Mono writes no \li, \qc or \qr). A RichTextBox under Mono
 // draws no list marks, so a list's marks stand in the text: a bullet, or the paragraph's number, and
 // a tab at the start of each paragraph of the list.
 using System.Collections.Generic;
@@ -26,7 +26,7 @@ namespace TXTextControl
                 var types = tx.SelectedParagraphs().Select(p => TypeOf(Mark.Match(tx.Text.Substring(tx.ParagraphStart(p))).Value)).Distinct().ToList();
                 return types.Count == 1 ? types[0] : ListType.None;
             }
-            set
+            set => tx.Step(() =>
             {
                 var paragraphs = tx.SelectedParagraphs().ToList();
                 int first = tx.ParagraphStart(paragraphs[0]);
@@ -39,7 +39,7 @@ namespace TXTextControl
                 }
                 int last = tx.ParagraphStart(paragraphs[paragraphs.Count - 1]), end = tx.Text.IndexOf('\n', last);
                 tx.Select(first, (end < 0 ? tx.TextLength : end) - first);
-            }
+            });
         }
 
         static ListType TypeOf(string mark) => mark.Length == 0 ? ListType.None : mark == Bullet ? ListType.Bulleted : ListType.Structured;
@@ -50,11 +50,13 @@ namespace TXTextControl
         static readonly Regex Token = new Regex(@"\\\\|\\([a-z]+)(-?\d+)?|\\.|[{}]");
         static readonly HashSet<string> Destinations = new HashSet<string> { "fonttbl", "colortbl", "stylesheet", "info", "pict", "pntext", "header", "footer" };
 
-        /// <summary>The left indent of each paragraph of the RTF, in twips; the last is the one after the last paragraph mark.</summary>
-        internal static List<int> Read(string rtf)
+        /// <summary>The left indent of each paragraph of the RTF, in twips, and its alignment; the last is
+        /// the one after the last paragraph mark.</summary>
+        internal static List<int> Read(string rtf, List<HorizontalAlignment> alignments)
         {
             var indents = new List<int>();
             int indent = 0, depth = 0, skipFrom = int.MaxValue;
+            var alignment = HorizontalAlignment.Left;
             foreach (Match m in Token.Matches(rtf))
             {
                 if (m.Value == "{") { depth++; continue; }
@@ -63,24 +65,31 @@ namespace TXTextControl
                 string word = m.Groups[1].Value;
                 // Groups that hold no text of the document.
                 if (m.Value == @"\*" || Destinations.Contains(word)) { skipFrom = depth; }
-                else if (word == "pard") { indent = 0; }
+                else if (word == "pard") { indent = 0; alignment = HorizontalAlignment.Left; }
                 else if (word == "li") { indent = m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 0; }
-                else if (word == "par") { indents.Add(indent); }
+                else if (word == "ql" || word == "qc" || word == "qr" || word == "qj") { alignment = word == "qc" ? HorizontalAlignment.Center : word == "qr" ? HorizontalAlignment.Right : HorizontalAlignment.Left; }
+                else if (word == "par") { indents.Add(indent); alignments.Add(alignment); }
             }
             indents.Add(indent);
+            alignments.Add(alignment);
             return indents;
         }
 
-        /// <summary>Writes the indents, from the one of paragraph first on, into RTF that has none: after
-        /// its \pard and after each paragraph mark; a last paragraph mark closes the RTF as "\par }".</summary>
-        internal static string Write(string rtf, List<int> indents, int first)
+        /// <summary>Writes the indents and alignments of the control's paragraphs, from paragraph first on,
+        /// into RTF that has none: after its \pard and after each paragraph mark; a last paragraph mark
+        /// closes the RTF as "\par }".</summary>
+        internal static string Write(string rtf, TextControl tx, int first)
         {
             int p = first;
             rtf = Regex.Replace(rtf, @"\\\\|\\pard?(?![a-z])", m =>
-                m.Value == @"\\" ? m.Value : m.Value == @"\pard" ? @"\pard\li" + IndentOf(indents, p) + " " : @"\par\pard\li" + IndentOf(indents, ++p) + " ");
-            return Regex.Replace(rtf, @"\\par\\pard\\li-?\d+ \s*\}\s*$", @"\par }");
+                m.Value == @"\\" ? m.Value : m.Value == @"\pard" ? @"\pard" + FormatOf(tx, p) + " " : @"\par\pard" + FormatOf(tx, ++p) + " ");
+            return Regex.Replace(rtf, @"\\par\\pard\\li-?\d+(\\q[cr])? \s*\}\s*$", @"\par }");
         }
 
-        static int IndentOf(List<int> indents, int p) => p < indents.Count ? indents[p] : 0;
+        static string FormatOf(TextControl tx, int p)
+        {
+            HorizontalAlignment alignment = p < tx.alignments.Count ? tx.alignments[p] : HorizontalAlignment.Left;
+            return @"\li" + (p < tx.indents.Count ? tx.indents[p] : 0) + (alignment == HorizontalAlignment.Center ? @"\qc" : alignment == HorizontalAlignment.Right ? @"\qr" : string.Empty);
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for TX Text Control's find and replace dialog, opened by TextControl.Replace(), and its
-// find dialog (the same without the replace row), opened by TextControl.Find().
+// find dialog (the same without the replace row), opened by TextControl.Find(). A match is selected
+// here: a RichTextBox's Find under Mono gives its position without selecting it.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -43,6 +44,7 @@ namespace TXTextControl
             int from = tx.SelectionStart + tx.SelectionLength;
             int at = find.Text.Length == 0 ? -1 : tx.Find(find.Text, from < tx.TextLength ? from : 0, RichTextBoxFinds.None);
             if (at < 0 && from > 0 && find.Text.Length > 0) { at = tx.Find(find.Text, 0, RichTextBoxFinds.None); }
+            if (at >= 0) { tx.Select(at, find.Text.Length); }
             status.Text = at < 0 ? "\"" + find.Text + "\" was not found." : string.Empty;
             return at >= 0;
         }
@@ -53,15 +55,21 @@ namespace TXTextControl
             FindNext();
         }
 
+        /// <summary>Replaces every match, as one step that Undo takes back; the search goes on after each
+        /// replacement (or after a match in a field that may not be edited).</summary>
         void ReplaceAll()
         {
             int count = 0, from = 0, at;
-            while (find.Text.Length > 0 && from <= tx.TextLength && (at = tx.Find(find.Text, from, RichTextBoxFinds.None)) >= 0)
+            tx.Step(() =>
             {
-                tx.Selection.Text = replace.Text;
-                from = at + replace.Text.Length;
-                count++;
-            }
+                while (find.Text.Length > 0 && from <= tx.TextLength && (at = tx.Find(find.Text, from, RichTextBoxFinds.None)) >= 0)
+                {
+                    tx.Select(at, find.Text.Length);
+                    tx.Selection.Text = replace.Text;
+                    from = tx.SelectionStart + tx.SelectionLength;
+                    if (tx.SelectionLength == 0) { count++; }
+                }
+            });
             status.Text = count + " replaced.";
         }
     }

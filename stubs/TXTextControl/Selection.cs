@@ -1,6 +1,7 @@
 // Stand-in for TX Text Control's Selection, ParagraphFormat, SectionFormat, InputFormat,
 // InputPosition, PageSize, PageMargins, TextCharCollection and the enumerations that the program
-// uses: each works on the selection of the TextControl (a RichTextBox), sizes in twips.
+// uses: each works on the selection of the TextControl (a RichTextBox), sizes in twips; each change
+// is a step that the control's Undo takes back.
 using System;
 using System.Drawing;
 
@@ -39,21 +40,21 @@ namespace TXTextControl
 
         public ListFormat ListFormat => new ListFormat(tx);
 
-        public Color TextBackColor { get => tx.SelectionBackColor; set => tx.SelectionBackColor = value; }
+        public Color TextBackColor { get => tx.SelectionBackColor; set => tx.Step(() => tx.SelectionBackColor = value); }
 
-        public Color ForeColor { get => tx.SelectionColor; set => tx.SelectionColor = value; }
+        public Color ForeColor { get => tx.SelectionColor; set => tx.Step(() => tx.SelectionColor = value); }
 
         public string FontName
         {
             get => tx.SelectionFont?.Name;
-            set => tx.EachFont(f => new Font(value, f.SizeInPoints, f.Style));
+            set => tx.Step(() => tx.EachFont(f => new Font(value, f.SizeInPoints, f.Style)));
         }
 
         /// <summary>In twips.</summary>
         public int FontSize
         {
             get => tx.SelectionFont == null ? 0 : (int)Math.Round(tx.SelectionFont.SizeInPoints * 20);
-            set => tx.EachFont(f => new Font(f.FontFamily, value / 20f, f.Style));
+            set => tx.Step(() => tx.EachFont(f => new Font(f.FontFamily, value / 20f, f.Style)));
         }
 
         public bool Bold { get => tx.InputFormat.Bold == true; set => tx.InputFormat.Bold = value; }
@@ -75,7 +76,7 @@ namespace TXTextControl
         /// <summary>Puts internal-format data (text, formatting, images, fields) in place of the selection.</summary>
         public void Load(byte[] data, BinaryStreamType type)
         {
-            tx.LoadInternal(data);
+            tx.Step(() => tx.LoadInternal(data));
         }
     }
 
@@ -90,18 +91,23 @@ namespace TXTextControl
         public int LeftIndent
         {
             get => tx.indents[tx.ParagraphAt(tx.SelectionStart)];
-            set
+            set => tx.Step(() =>
             {
                 foreach (int p in tx.SelectedParagraphs()) { tx.indents[p] = value; }
                 tx.ShowIndents();
-            }
+            });
         }
 
-        /// <summary>The alignment of the paragraphs that the selection touches.</summary>
+        /// <summary>The alignment of the paragraph at the selection's start; setting it aligns every
+        /// paragraph that the selection touches.</summary>
         public HorizontalAlignment Alignment
         {
-            get => (HorizontalAlignment)Enum.Parse(typeof(HorizontalAlignment), tx.SelectionAlignment.ToString());
-            set => tx.SelectionAlignment = (System.Windows.Forms.HorizontalAlignment)Enum.Parse(typeof(System.Windows.Forms.HorizontalAlignment), value.ToString());
+            get => tx.alignments[tx.ParagraphAt(tx.SelectionStart)];
+            set => tx.Step(() =>
+            {
+                foreach (int p in tx.SelectedParagraphs()) { tx.alignments[p] = value; }
+                tx.ShowIndents();
+            });
         }
 
         /// <summary>Space above the paragraph, in twips: a RichTextBox paragraph has none.</summary>
@@ -130,9 +136,9 @@ namespace TXTextControl
 
         public bool? Underline { get => Has(FontStyle.Underline); set => Set(FontStyle.Underline, value); }
 
-        public bool? LeftAligned => tx.ParagraphsAligned(System.Windows.Forms.HorizontalAlignment.Left);
+        public bool? LeftAligned => tx.ParagraphsAligned(HorizontalAlignment.Left);
 
-        public bool? Centered => tx.ParagraphsAligned(System.Windows.Forms.HorizontalAlignment.Center);
+        public bool? Centered => tx.ParagraphsAligned(HorizontalAlignment.Center);
 
         bool? Has(FontStyle style)
         {
@@ -144,7 +150,7 @@ namespace TXTextControl
         void Set(FontStyle style, bool? on)
         {
             if (on == null) { return; }
-            tx.EachFont(f => new Font(f, on.Value ? f.Style | style : f.Style & ~style));
+            tx.Step(() => tx.EachFont(f => new Font(f, on.Value ? f.Style | style : f.Style & ~style)));
         }
     }
 

@@ -5,9 +5,13 @@
 // Mono keeps no pictures, so each image is shown in a picture box laid over the text at its
 // position; the text does not flow around it). The internal binary format carries the
 // RTF together with the images and fields; an internal drag carries it as "TX32 Format".
-// Paragraph left indents are kept by the control, one for each paragraph, in twips: a RichTextBox
-// under Mono neither sets nor writes them (its SelectionIndent does nothing); they are written into
-// the RTF the control gives, read from the RTF it takes, and shown on the lines of Mono's document.
+// Paragraph left indents and alignments are kept by the control, one for each paragraph (indents in
+// twips): a RichTextBox under Mono neither sets nor writes indents (its SelectionIndent does nothing)
+// and writes no alignment; they are written into the RTF the control gives, read from the RTF it
+// takes, and shown on the lines of Mono's document.
+// Undo and Redo take back and do again the program's edits through the control and the user's runs
+// of typing alike: before each, the control keeps its state (the RTF it gives, its images and fields
+// at their places, the selection). An edit that would change part of a non-editable field is refused.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -41,6 +45,10 @@ namespace TXTextControl
         Point dragFrom;
         bool dragArmed;
         internal readonly List<int> indents = new List<int> { 0 };
+        internal readonly List<HorizontalAlignment> alignments = new List<HorizontalAlignment> { HorizontalAlignment.Left };
+        readonly Stack<State> undos = new Stack<State>(), redos = new Stack<State>();
+        bool stepping, typing;
+        int typedEnd;
         readonly Dictionary<Image, PictureBox> pictures = new Dictionary<Image, PictureBox>();
 
         public TextControl()
@@ -108,7 +116,15 @@ namespace TXTextControl
             }
         }
 
+        /// <summary>Puts the RTF in place of the whole document; nothing is left to undo.</summary>
         public void Load(string text, StringStreamType type)
+        {
+            Step(() => Put(text), false);
+            undos.Clear();
+            redos.Clear();
+        }
+
+        void Put(string text)
         {
             Images.list.Clear();
             TextFields.list.Clear();
@@ -124,12 +140,144 @@ namespace TXTextControl
 
         public void Save(out string text, StringStreamType type)
         {
-            text = RtfIndents.Write(Rtf, indents, 0);
+            text = RtfIndents.Write(Rtf, this, 0);
         }
 
         public void Save(out byte[] data, BinaryStreamType type)
         {
-            data = Pack(RtfIndents.Write(Rtf, indents, 0), 0, TextLength);
+            data = Pack(RtfIndents.Write(Rtf, this, 0), 0, TextLength);
+        }
+
+        /// <summary>What Undo takes back to: the RTF that the control gives, its images and fields at their places, the selection.</summary>
+        sealed class State
+        {
+            internal string Rtf;
+            internal int Start, Length;
+            internal (Image image, int at)[] Images;
+            internal (TextField field, int start, int length)[] Fields;
+        }
+
+        State Now()
+        {
+            string rtf;
+            Save(out rtf, StringStreamType.RichTextFormat);
+            return new State
+            {
+                Rtf = rtf, Start = SelectionStart, Length = SelectionLength,
+                Images = Images.list.Select(i => (i, i.TextPosition)).ToArray(),
+                Fields = TextFields.list.Select(f => (f, f.start, f.length)).ToArray()
+            };
+        }
+
+        void Restore(State state)
+        {
+            Step(() =>
+            {
+                foreach (TextField field in TextFields.list) { field.tx = null; }
+                Put(state.Rtf);
+                foreach (var i in state.Images) { i.image.TextPosition = i.at; Images.list.Add(i.image); }
+                foreach (var f in state.Fields)
+                {
+                    f.field.start = f.start;
+                    f.field.length = f.length;
+                    f.field.tx = this;
+                    TextFields.list.Add(f.field);
+                }
+                PlaceImages();
+                Select(state.Start, state.Length);
+            }, false);
+            typing = false;
+        }
+
+        /// <summary>Runs change, an edit of the program's: unless it is part of a larger one (or recorded is
+        /// false), the state before it goes on the undo stack.</summary>
+        internal void Step(Action change, bool recorded = true)
+        {
+            if (!stepping && recorded)
+            {
+                undos.Push(Now());
+                redos.Clear();
+                typing = false;
+            }
+            bool was = stepping;
+            stepping = true;
+            try { change(); }
+            finally { stepping = was; }
+        }
+
+        /// <summary>Before the user's typing edits: a run of typing, each key going on where the last left
+        /// the caret, is one step.</summary>
+        void TypingStep()
+        {
+            if (typing && SelectionStart == typedEnd && SelectionLength == 0) { return; }
+            undos.Push(Now());
+            redos.Clear();
+            typing = true;
+        }
+
+        public new bool CanUndo => undos.Count > 0;
+
+        public new bool CanRedo => redos.Count > 0;
+
+        /// <summary>Takes back the last edit, typed or made by the program.</summary>
+        public new void Undo()
+        {
+            if (!CanUndo) { return; }
+            redos.Push(Now());
+            Restore(undos.Pop());
+        }
+
+        /// <summary>Does again the last edit that Undo took back.</summary>
+        public new void Redo()
+        {
+            if (!CanRedo) { return; }
+            undos.Push(Now());
+            Restore(redos.Pop());
+        }
+
+        /// <summary>Whether an edit of the text from at on for removed characters would change part of a
+        /// non-editable field: one of its ends falls inside the field. Text put in before or after a
+        /// field, or taken out with the whole field, leaves it whole.</summary>
+        internal bool Protects(int at, int removed)
+        {
+            return TextFields.list.Any(f => !f.Editable &&
+                (f.start < at && at < f.start + f.length || f.start < at + removed && at + removed < f.start + f.length));
+        }
+
+        public new void Cut()
+        {
+            if (!Protects(SelectionStart, SelectionLength)) { Step(() => base.Cut()); }
+        }
+
+        public new void Paste()
+        {
+            if (!Protects(SelectionStart, SelectionLength)) { Step(() => base.Paste()); }
+        }
+
+        /// <summary>Typed characters, Backspace and Enter are refused where they would change part of a
+        /// non-editable field.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (e.Handled || (e.KeyChar < ' ' && e.KeyChar != '\b' && e.KeyChar != '\r')) { return; }
+            int at = SelectionStart, length = SelectionLength;
+            if (e.KeyChar == '\b' && length == 0 && at > 0) { at--; length = 1; }
+            if (Protects(at, length)) { e.Handled = true; }
+            else { TypingStep(); }
+        }
+
+        /// <summary>Delete is refused where it would change part of a non-editable field. Ctrl+Z and Ctrl+Y
+        /// are left to the program (its KeyDown handler calls Undo and Redo): Mono's own undo, which
+        /// knows only typing, is held back.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyData == (Keys.Control | Keys.Z) || e.KeyData == (Keys.Control | Keys.Y)) { e.Handled = true; }
+            else if (!e.Handled && e.KeyData == Keys.Delete)
+            {
+                if (Protects(SelectionStart, Math.Max(SelectionLength, Math.Min(1, TextLength - SelectionStart)))) { e.SuppressKeyPress = true; }
+                else { TypingStep(); }
+            }
         }
 
         /// <summary>Writes the RTF to the file; each image in export mode goes to its ExportFileName, a
@@ -283,6 +431,13 @@ namespace TXTextControl
         /// the images, fields and cells by what it put in; returns the length put in.</summary>
         internal int Edit(int start, int length, Action change)
         {
+            if (Protects(start, length)) { return 0; }
+            if (!stepping)
+            {
+                int result = 0;
+                Step(() => result = Edit(start, length, change));
+                return result;
+            }
             int before = TextLength;
             string was = lastText;
             editing = true;
@@ -308,6 +463,7 @@ namespace TXTextControl
                 while (tail < max && tail < now.Length - caret && was[was.Length - 1 - tail] == now[now.Length - 1 - tail]) { tail++; }
                 while (head < max - tail && was[head] == now[head]) { head++; }
                 lastText = now;
+                typedEnd = now.Length - tail;
                 Shift(head, was.Length - tail - head, now.Length - tail - head);
                 Reparagraph(was, head, was.Length - tail - head, now.Length - tail - head);
                 PlaceImages();
@@ -344,11 +500,17 @@ namespace TXTextControl
         {
             int gone = Breaks(was, at, removed), added = Breaks(Text, at, inserted);
             if (gone == 0 && added == 0) { return; }
-            if (indents.Count != Breaks(was, 0, was.Length) + 1) { indents.Clear(); indents.AddRange(new int[Breaks(was, 0, was.Length) + 1]); }
-            int p = Breaks(was, 0, at);
-            indents.RemoveRange(p + 1, gone);
-            indents.InsertRange(p + 1, Enumerable.Repeat(indents[p], added));
+            int p = Breaks(was, 0, at), count = Breaks(was, 0, was.Length) + 1;
+            Reparagraph(indents, p, gone, added, count);
+            Reparagraph(alignments, p, gone, added, count);
             ShowIndents();
+        }
+
+        static void Reparagraph<T>(List<T> formats, int p, int gone, int added, int count)
+        {
+            if (formats.Count != count) { formats.Clear(); formats.AddRange(new T[count]); }
+            formats.RemoveRange(p + 1, gone);
+            formats.InsertRange(p + 1, Enumerable.Repeat(formats[p], added));
         }
 
         static int Breaks(string text, int start, int length)
@@ -378,22 +540,27 @@ namespace TXTextControl
             return pos;
         }
 
-        /// <summary>The inserted paragraphs take the indents that the RTF gives them; a fragment that ends
-        /// with its paragraph mark leaves the paragraph after it as it was.</summary>
+        /// <summary>The inserted paragraphs take the indents and alignments that the RTF gives them; a
+        /// fragment that ends with its paragraph mark leaves the paragraph after it as it was.</summary>
         void TakeIndents(string rtf, int at, int inserted)
         {
-            List<int> from = RtfIndents.Read(rtf);
+            var aligned = new List<HorizontalAlignment>();
+            List<int> from = RtfIndents.Read(rtf, aligned);
             int p = ParagraphAt(at), added = Breaks(Text, at, inserted);
             int count = inserted > 0 && Text[at + inserted - 1] == '\n' ? added : added + 1;
-            for (int i = 0; i < count; i++) { indents[p + i] = from[Math.Min(i, from.Count - 1)]; }
+            for (int i = 0; i < count; i++)
+            {
+                indents[p + i] = from[Math.Min(i, from.Count - 1)];
+                alignments[p + i] = aligned[Math.Min(i, aligned.Count - 1)];
+            }
             ShowIndents();
         }
 
         static readonly FieldInfo DocumentField = typeof(TextBoxBase).GetField("document", BindingFlags.NonPublic | BindingFlags.Instance);
         const BindingFlags Inner = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        /// <summary>Gives the lines of Mono's document (a wrapped paragraph has several) the indents of
-        /// their paragraphs, in pixels, and lays the text out again.</summary>
+        /// <summary>Gives the lines of Mono's document (a wrapped paragraph has several) the indents (in
+        /// pixels) and alignments of their paragraphs, and lays the text out again.</summary>
         internal void ShowIndents()
         {
             object document = DocumentField?.GetValue(this);
@@ -408,6 +575,7 @@ namespace TXTextControl
                 int pixels = indents[Math.Min(p, indents.Count - 1)] / TwipsPerPixel;
                 lineType.GetField("indent", Inner).SetValue(line, pixels);
                 lineType.GetField("hanging_indent", Inner).SetValue(line, pixels);
+                lineType.GetField("alignment", Inner).SetValue(line, Enum.Parse(typeof(System.Windows.Forms.HorizontalAlignment), alignments[Math.Min(p, alignments.Count - 1)].ToString()));
                 lineType.GetField("recalc", Inner).SetValue(line, true);
                 if (Convert.ToInt32(lineType.GetField("ending", Inner).GetValue(line)) != 1) { p++; }   // 1: the line wraps on
             }
@@ -478,6 +646,7 @@ namespace TXTextControl
                 if (r.ReadString() != InternalFormat) { throw new ArgumentException("Not in the internal format.", nameof(data)); }
                 string rtf = r.ReadString();
                 int at = SelectionStart;
+                if (Protects(at, SelectionLength)) { return; }
                 int inserted = InsertRtf(rtf, r.ReadInt32());
                 for (int n = r.ReadInt32(); n > 0; n--)
                 {
@@ -543,7 +712,7 @@ namespace TXTextControl
         void DragSelection()
         {
             var data = new DataObject();
-            string rtf = RtfIndents.Write(SelectedRtf, indents, ParagraphAt(SelectionStart));
+            string rtf = RtfIndents.Write(SelectedRtf, this, ParagraphAt(SelectionStart));
             data.SetData(InternalFormat, Pack(rtf, SelectionStart, SelectionLength));
             data.SetData(DataFormats.Rtf, rtf);
             data.SetData(DataFormats.UnicodeText, SelectedText);
@@ -608,20 +777,10 @@ namespace TXTextControl
         }
 
         /// <summary>Whether the paragraphs that the selection touches have the alignment; null when they differ.</summary>
-        internal bool? ParagraphsAligned(System.Windows.Forms.HorizontalAlignment alignment)
+        internal bool? ParagraphsAligned(HorizontalAlignment alignment)
         {
-            int start = SelectionStart, length = SelectionLength, yes = 0, no = 0;
-            string text = Text;
-            try
-            {
-                for (int i = start; i == start || i < start + length; i++)
-                {
-                    if (i > start && text[i - 1] != '\n') { continue; }
-                    Select(i, 0);
-                    if (SelectionAlignment == alignment) { yes++; } else { no++; }
-                }
-            }
-            finally { Select(start, length); }
+            List<int> paragraphs = SelectedParagraphs().ToList();
+            int yes = paragraphs.Count(p => alignments[p] == alignment), no = paragraphs.Count - yes;
             return yes > 0 && no > 0 ? (bool?)null : yes > 0;
         }
 
@@ -647,11 +806,16 @@ namespace TXTextControl
         /// <summary>Puts internal-format data (text, formatting, images, fields) in place of the whole document.</summary>
         public void Load(byte[] data, BinaryStreamType type)
         {
-            Images.list.Clear();
-            TextFields.list.Clear();
-            Tables.list.Clear();
-            Select(0, TextLength);
-            LoadInternal(data);
+            Step(() =>
+            {
+                Images.list.Clear();
+                TextFields.list.Clear();
+                Tables.list.Clear();
+                Select(0, TextLength);
+                LoadInternal(data);
+            }, false);
+            undos.Clear();
+            redos.Clear();
         }
     }
 }
