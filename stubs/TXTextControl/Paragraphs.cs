@@ -86,6 +86,20 @@ namespace TXTextControl
             return Regex.Replace(rtf, @"\\par\\pard\\li-?\d+(\\q[cr])? \s*\}\s*$", @"\par }");
         }
 
+        /// <summary>Mends the RTF that Mono's RichTextBox writes for the text: it writes a character above
+        /// U+00FF (a bullet, a dash) as \' and all its hex digits, which a reader (Mono's too) takes as
+        /// two; the text's own characters tell where each ends, and such a one is written as \uN?.</summary>
+        internal static string Wide(string rtf, string text)
+        {
+            IEnumerator<char> chars = text.Where(c => c > 127).GetEnumerator();
+            return Regex.Replace(rtf, @"\\'[0-9A-F]+", m =>
+            {
+                string hex = chars.MoveNext() ? ((int)chars.Current).ToString("X") : null;
+                if (hex == null || chars.Current <= 255 || !m.Value.Substring(2).StartsWith(hex)) { return m.Value; }
+                return @"\u" + (short)chars.Current + "?" + m.Value.Substring(2 + hex.Length);
+            });
+        }
+
         static string FormatOf(TextControl tx, int p)
         {
             HorizontalAlignment alignment = p < tx.alignments.Count ? tx.alignments[p] : HorizontalAlignment.Left;

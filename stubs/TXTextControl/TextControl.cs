@@ -19,6 +19,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace TXTextControl
@@ -138,14 +139,17 @@ namespace TXTextControl
             TakeIndents(text, 0, TextLength);
         }
 
+        /// <summary>The RTF of the document; its last paragraph mark ends the document, as Load takes it
+        /// (Mono's RichTextBox writes that mark only at times).</summary>
         public void Save(out string text, StringStreamType type)
         {
-            text = RtfIndents.Write(Rtf, this, 0);
+            text = RtfIndents.Write(RtfIndents.Wide(Rtf, Text), this, 0);
+            if (Regex.Matches(text, @"(?<!\\)\\par(?![a-z])").Count <= Breaks(Text, 0, TextLength)) { text = Regex.Replace(text, @"\}\s*$", @"\par }"); }
         }
 
         public void Save(out byte[] data, BinaryStreamType type)
         {
-            data = Pack(RtfIndents.Write(Rtf, this, 0), 0, TextLength);
+            data = Pack(RtfIndents.Write(RtfIndents.Wide(Rtf, Text), this, 0), 0, TextLength);
         }
 
         /// <summary>What Undo takes back to: the RTF that the control gives, its images and fields at their places, the selection.</summary>
@@ -185,6 +189,7 @@ namespace TXTextControl
                 }
                 PlaceImages();
                 Select(state.Start, state.Length);
+                ScrollToCaret();
             }, false);
             typing = false;
         }
@@ -402,7 +407,7 @@ namespace TXTextControl
             {
                 int tailLength = TextLength - at - SelectionLength;
                 Select(at + SelectionLength, tailLength);
-                string tail = tailLength > 0 ? SelectedRtf : null;
+                string tail = tailLength > 0 ? RtfIndents.Wide(SelectedRtf, SelectedText) : null;
                 Select(at, TextLength - at);
                 SelectedText = string.Empty;
                 SelectedRtf = rtf;
@@ -712,7 +717,7 @@ namespace TXTextControl
         void DragSelection()
         {
             var data = new DataObject();
-            string rtf = RtfIndents.Write(SelectedRtf, this, ParagraphAt(SelectionStart));
+            string rtf = RtfIndents.Write(RtfIndents.Wide(SelectedRtf, SelectedText), this, ParagraphAt(SelectionStart));
             data.SetData(InternalFormat, Pack(rtf, SelectionStart, SelectionLength));
             data.SetData(DataFormats.Rtf, rtf);
             data.SetData(DataFormats.UnicodeText, SelectedText);

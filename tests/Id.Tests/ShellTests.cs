@@ -1,10 +1,14 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using Id.Core.BaseTextField;
+using Id.Core.FileHandler;
+using Id.Core.IdObjects.IdObj;
 using Id.TRIZ.Shell;
 using TXTextControl;
 using Xunit;
@@ -39,6 +43,37 @@ namespace Id.Tests
 
         void Key(Keys keys) => Raise(tx, "OnKeyDown", new KeyEventArgs(keys));
 
+        // A key pressed or a text typed, as the message loop hands them to the text control.
+        void Press(Keys key) => Send(0x0100, (int)key);
+
+        void Type(string text) { foreach (char c in text) { Send(0x0102, c); } }
+
+        void Send(int msg, int wParam) =>
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { Message.Create(tx.Handle, msg, (IntPtr)wParam, IntPtr.Zero) });
+
+        // Runs open while a timer works the dialog of that title with act, then closes it.
+        static void Dialog(string title, Action open, Action<Form> act)
+        {
+            Exception failed = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible);
+                    if (form == null) { return; }
+                    timer.Stop();
+                    try { act(form); }
+                    catch (Exception ex) { failed = ex; }
+                    form.Close();
+                };
+                timer.Start();
+                open();
+            }
+            if (failed != null) { ExceptionDispatchInfo.Capture(failed).Throw(); }
+        }
+
+        static void Click(Form form, string button) => form.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+
         void Command(string name) =>
             main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
 
@@ -51,10 +86,10 @@ namespace Id.Tests
         // The mouse pointer over the text position, as during a drag.
         void PointAt(int pos) => Cursor.Position = tx.PointToScreen(tx.GetPositionFromCharIndex(pos) + new Size(2, 2));
 
-        string Picture(int width, int height)
+        string Picture(int width, int height, ImageFormat format = null)
         {
-            string file = Path.Combine(dir, width + "x" + height + ".png");
-            using (var bmp = new Bitmap(width, height)) { bmp.Save(file); }
+            string file = Path.Combine(dir, width + "x" + height + "." + (format ?? ImageFormat.Png));
+            using (var bmp = new Bitmap(width, height)) { bmp.Save(file, format ?? ImageFormat.Png); }
             return file;
         }
 
@@ -158,6 +193,81 @@ namespace Id.Tests
             Assert.True(bar.Visible);
             typeof(RichTextBox).GetMethod("OnVScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { EventArgs.Empty });
             Assert.False(bar.Visible);
+        }
+
+        [Fact]
+        public void ReplaceUndoAlignmentProtectedFieldsAndPicturesWithoutResolution()
+        {
+            // Replace: Find Next selects the match, Replace replaces it and goes on, Replace All ends
+            Type("The oil cools; the oil heats.");
+            tx.Select(0, 0);
+            Dialog("Replace", () => Key(Keys.Control | Keys.R), form =>
+            {
+                TextBox[] boxes = form.Controls.OfType<TextBox>().ToArray();
+                boxes[0].Text = "oil";
+                boxes[1].Text = "old oil";
+                Click(form, "Find Next");
+                Assert.Equal(new[] { 4, 3 }, new[] { tx.SelectionStart, tx.SelectionLength });
+                Click(form, "Replace");
+                Assert.Equal("The old oil cools; the oil heats.", tx.Text);
+                Assert.Equal(new[] { 23, 3 }, new[] { tx.SelectionStart, tx.SelectionLength });
+                Click(form, "Replace All");
+            });
+            string replaced = "The old old oil cools; the old oil heats.";
+            Assert.Equal(replaced, tx.Text);
+
+            // Undo and Redo take back and do again the last edit, made by a command or typed
+            Command("mnuEditUndo");
+            Assert.Equal("The old oil cools; the oil heats.", tx.Text);
+            Command("mnuEditRedo");
+            tx.Select(0, 3);
+            Key(Keys.Control | Keys.B);
+            Key(Keys.Control | Keys.Shift | Keys.L);
+            Command("mnuEditUndo");
+            Assert.Equal(replaced, tx.Text);
+            Assert.True(tx.Selection.Bold);
+            Command("mnuEditUndo");
+            Assert.Equal(replaced, tx.Text);
+            Assert.False(tx.Selection.Bold);
+            Command("mnuEditRedo");
+            Command("mnuEditRedo");
+            Assert.Equal("\u2022\t" + replaced, tx.Text);
+            tx.Select(tx.TextLength, 0);
+            Type(" Fast.");
+            Command("mnuEditUndo");
+            Assert.Equal("\u2022\t" + replaced, tx.Text);
+
+            // a centred paragraph stays centred through Save and Open
+            Key(Keys.Control | Keys.E);
+            var files = (FileHandler)typeof(frmMain).GetField("fileHandler1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+            string file = Path.Combine(dir, "centred.isp");
+            files.FileSaveAs(file, new IdeaCollection(), new PfCollection());
+            files.FileOpen(file);
+            Assert.Equal(TXTextControl.HorizontalAlignment.Center, tx.Selection.ParagraphFormat.Alignment);
+
+            // typing, Backspace, Delete and Cut leave a non-editable field whole
+            tx.Select(tx.TextLength, 0);
+            Type("\r");
+            TextField field = new BaseTextField(tx).InsertTextField("Cool the oil", false, "type", "direction", "owner", "iwb");
+            string text = tx.Text;
+            tx.Select(field.Start + 3, 0);
+            Type("x");
+            tx.Select(field.Start - 1 + field.Text.Length, 0);
+            Type("\b");
+            tx.Select(field.Start - 1, 0);
+            Press(Keys.Delete);
+            tx.Select(field.Start, 3);
+            Key(Keys.Control | Keys.X);
+            Assert.Equal(text, tx.Text);
+            Assert.Equal("Cool the oil", field.Text);
+
+            // a picture whose file gives no resolution is taken at 96 dpi, scaled to the page width
+            tx.Select(tx.TextLength, 0);
+            Type("\r");
+            PointAt(tx.TextLength);
+            var data = new DataObject(DataFormats.FileDrop, new[] { Picture(1200, 100, ImageFormat.Jpeg) });
+            Raise(tx, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy));
+            Assert.Equal((int)(6.5 / 12.5 * 100), tx.Images.Single().HorizontalScaling);
         }
 
         [Fact]
