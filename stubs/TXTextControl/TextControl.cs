@@ -271,16 +271,17 @@ namespace TXTextControl
             else { TypingStep(); }
         }
 
-        /// <summary>Delete is refused where it would change part of a non-editable field. Ctrl+Z and Ctrl+Y
-        /// are left to the program (its KeyDown handler calls Undo and Redo): Mono's own undo, which
-        /// knows only typing, is held back.</summary>
+        /// <summary>Delete (Shift+Delete cuts) and Shift+Insert (pastes) are refused where they would change
+        /// part of a non-editable field. Ctrl+Z and Ctrl+Y are left to the program (its KeyDown handler
+        /// calls Undo and Redo): Mono's own undo, which knows only typing, is held back.</summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
             if (e.KeyData == (Keys.Control | Keys.Z) || e.KeyData == (Keys.Control | Keys.Y)) { e.Handled = true; }
-            else if (!e.Handled && e.KeyData == Keys.Delete)
+            else if (!e.Handled && (e.KeyCode == Keys.Delete || e.KeyData == (Keys.Shift | Keys.Insert)))
             {
-                if (Protects(SelectionStart, Math.Max(SelectionLength, Math.Min(1, TextLength - SelectionStart)))) { e.SuppressKeyPress = true; }
+                int length = e.KeyCode == Keys.Delete ? Math.Max(SelectionLength, Math.Min(1, TextLength - SelectionStart)) : SelectionLength;
+                if (Protects(SelectionStart, length)) { e.SuppressKeyPress = true; }
                 else { TypingStep(); }
             }
         }
