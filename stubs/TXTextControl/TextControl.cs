@@ -411,7 +411,8 @@ namespace TXTextControl
                 string tail = tailLength > 0 ? RtfIndents.Wide(SelectedRtf, SelectedText) : null;
                 Select(at, TextLength - at);
                 SelectedText = string.Empty;
-                SelectedRtf = rtf;
+                // Mono's RichTextBox fails to put RTF without text into an empty box as its selection.
+                if (TextLength == 0) { Rtf = rtf; } else { SelectedRtf = rtf; }
                 if (length >= 0) { CutEnd(at + length); }
                 int end = TextLength;
                 if (tail != null)

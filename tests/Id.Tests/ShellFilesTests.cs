@@ -120,6 +120,12 @@ namespace Id.Tests
             Assert.Equal("Untitled - IdTRIZ", main.Text);
             Assert.Empty(ideas.GetIdeaList());
             Assert.Equal(0, launcher.Count);
+
+            // the empty project, saved, opens again
+            string file = Path.Combine(dir, "empty.isp");
+            Field<FileHandler>(main, "fileHandler1").FileSaveAs(file, ideas.GetIdeaList(), launcher.GetPfCollection());
+            Field<FileHandler>(main, "fileHandler1").FileOpen(file);
+            Assert.Equal(string.Empty, tx.Text);
         }
 
         [Fact]
