@@ -783,6 +783,14 @@ namespace TXTextControl
             finally { Select(start, length); }
         }
 
+        /// <summary>Mono's RichTextBox throws for the font at a caret on an empty line that a typed Enter
+        /// made: there it is null, as for a selection of mixed fonts.</summary>
+        public new Font SelectionFont
+        {
+            get { try { return base.SelectionFont; } catch (NullReferenceException) { return null; } }
+            set => base.SelectionFont = value;
+        }
+
         /// <summary>Whether the paragraphs that the selection touches have the alignment; null when they differ.</summary>
         internal bool? ParagraphsAligned(HorizontalAlignment alignment)
         {
