@@ -251,12 +251,29 @@ namespace TXTextControl
 
         public new void Cut()
         {
-            if (!Protects(SelectionStart, SelectionLength)) { Step(() => base.Cut()); }
+            if (!Protects(SelectionStart, SelectionLength)) { Step(() => { Copy(); SelectedText = string.Empty; }); }
         }
 
+        /// <summary>The selection goes to the clipboard as RTF and text; Mono's own Copy writes a
+        /// character above U+00FF (a bullet) wrongly into the RTF.</summary>
+        public new void Copy()
+        {
+            var data = new DataObject();
+            data.SetData(DataFormats.Rtf, RtfIndents.Wide(SelectedRtf, SelectedText));
+            data.SetData(DataFormats.UnicodeText, SelectedText);
+            Clipboard.SetDataObject(data, true);
+        }
+
+        /// <summary>RTF from the clipboard goes in as long as its text, the caret after it: Mono's
+        /// RichTextBox writes a paragraph mark after a copied part of a paragraph.</summary>
         public new void Paste()
         {
-            if (!Protects(SelectionStart, SelectionLength)) { Step(() => base.Paste()); }
+            IDataObject data = Clipboard.GetDataObject();
+            if (data != null && data.GetDataPresent(DataFormats.Rtf) && data.GetDataPresent(DataFormats.UnicodeText))
+            {
+                InsertRtf((string)data.GetData(DataFormats.Rtf), ((string)data.GetData(DataFormats.UnicodeText)).Length);
+            }
+            else if (!Protects(SelectionStart, SelectionLength)) { Step(() => base.Paste()); }
         }
 
         /// <summary>Typed characters, Backspace and Enter are refused where they would change part of a

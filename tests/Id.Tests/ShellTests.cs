@@ -236,6 +236,15 @@ namespace Id.Tests
             Type(" Fast.");
             Command("mnuEditUndo");
             Assert.Equal("\u2022\t" + replaced, tx.Text);
+            // a bullet goes through the clipboard whole
+            tx.Select(0, 5);
+            Key(Keys.Control | Keys.C);
+            tx.Select(tx.TextLength, 0);
+            Key(Keys.Control | Keys.V);
+            Type("!");
+            Assert.Equal("\u2022\t" + replaced + "\u2022\tThe!", tx.Text);
+            Command("mnuEditUndo");
+            Command("mnuEditUndo");
 
             // a centred paragraph stays centred through Save and Open
             Key(Keys.Control | Keys.E);
