@@ -13,7 +13,8 @@ namespace Id.TRIZ.Shell
     public partial class frmMain
     {
         /// <summary>
-        /// The caret right after a non-editable field: only moving keys pass (SupressKey); -1 for none.
+        /// The caret right after a topic heading: only moving keys pass (SupressKey); -1 for none.
+        /// Text may follow any other field, which the text control keeps whole.
         /// </summary>
         private int SuppressKeyLeft = -1;
 
@@ -97,7 +98,7 @@ namespace Id.TRIZ.Shell
             foreach (TextField field in GetActiveTextControl().TextFields)
             {
                 if (field.Editable) { continue; }
-                if (field.Start - 1 + field.Text.Length == pos) { SuppressKeyLeft = pos; }
+                if (field.Start - 1 + field.Text.Length == pos && new BaseTextField(GetActiveTextControl()).GetTextFieldAttribValue(field, "type") == "topic") { SuppressKeyLeft = pos; }
                 if (field.Start - 1 == pos) { SuppressKeyRight = pos; }
             }
         }

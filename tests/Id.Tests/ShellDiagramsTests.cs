@@ -43,11 +43,15 @@ namespace Id.Tests
         void Key(Keys keys) =>
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { new KeyEventArgs(keys) });
 
-        // A key as the window system hands it to the text control: what KeyDown lets through reaches the editor.
-        void Press(Keys key)
+        // A key as the window system hands it to the text control: what KeyDown lets through reaches the
+        // editor, then the character that the key types, if any.
+        void Press(Keys key, char typed = '\0')
         {
             var msg = Message.Create(tx.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
             if (!tx.PreProcessMessage(ref msg)) { typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg }); }
+            if (typed == '\0') { return; }
+            msg = Message.Create(tx.Handle, 0x102, (IntPtr)typed, IntPtr.Zero);   // WM_CHAR
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg });
         }
 
         string Attrib(TextField field, string name) => new BaseTextField(tx).GetTextFieldAttribValue(field, name);
@@ -134,6 +138,20 @@ namespace Id.Tests
             Assert.Empty(tx.TextFields);
             Assert.False(launcher.ContainsId(id));
             Assert.True(editor.IsDisposed);
+        }
+
+        [Fact]
+        public void KeysRightAfterADiagramThatEndsTheTextPutTextAfterItAndTakeNothingOfIt()
+        {
+            tx.Selection.Text = "Engine: ";
+            string id = NewDiagram();
+            tx.Select(tx.TextLength, 0);
+            Press(Keys.Back, '\b');
+            Press(Keys.Enter, '\r');
+            Press(Keys.X, 'x');
+
+            Assert.Equal("Engine: " + launcher.GetPfName(id) + "\nx", tx.Text);
+            Assert.Equal(launcher.GetPfName(id), Fields("diagram").Single().Text);
         }
 
         [Fact]
