@@ -9,7 +9,9 @@ namespace Id.TRIZ.Ideas {
     /// <summary>
     /// The cell of the Rate column. Mono's combo cell neither shows the title of a stored rate nor
     /// takes a chosen title back as its rate, so there both go through the column's rates; .NET's
-    /// own cell does both.
+    /// own cell does both. Mono's list also opens at the rate chosen last in any cell, and the keys
+    /// stay with the grid (an arrow key moves to the next idea as well), so there the list is set to
+    /// the cell's own rate and takes the focus.
     /// </summary>
     internal class RateCell : DataGridViewComboBoxCell {
 
@@ -25,6 +27,14 @@ namespace Id.TRIZ.Ideas {
          TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) {
             Rate rate = mono ? ((RateCollection)DataSource).Find(r => r.Title == formattedValue as string) : null;
             return (rate != null) ? rate.RateValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle) {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            if (!mono) return;
+            ComboBox box = (ComboBox)DataGridView.EditingControl;
+            box.SelectedIndex = ((RateCollection)DataSource).FindIndex(r => r.Title == initialFormattedValue as string);
+            DataGridView.BeginInvoke(new MethodInvoker(() => box.Focus()));
         }
     }
 }

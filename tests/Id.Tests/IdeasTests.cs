@@ -384,5 +384,29 @@ namespace Id.Tests
                 Assert.Equal((int)Idea.IdeaRate.HOT, ideas.GetIdeaList().Single(i => i.Title == "Third idea").Rate);
             }
         }
+
+        [Fact]
+        public void ARateCellShowsItsOwnIdeasRateAndItsKeysRateThatIdeaOnly()
+        {
+            var ideas = new IdeaList { Ideas = Two(), ShowRate = true };
+            var form = Open(ideas);
+            var grid = Grid(form);
+            grid.CurrentCell = grid.Rows[1].Cells["Rate"];
+            ((ComboBox)grid.EditingControl).SelectedIndex = (int)Idea.IdeaRate.HOT;
+            grid.CurrentCell = grid.Rows[0].Cells["Rate"];
+            Assert.Equal("Undefined", grid.EditingControl.Text);
+            // Down three times, each to the focused control as the message loop hands it on
+            Application.DoEvents();
+            Control Focused(Control c) => c.Focused ? c : c.Controls.Cast<Control>().Select(Focused).FirstOrDefault(f => f != null);
+            for (int i = 0; i < 3; i++)
+            {
+                Control focused = Focused(form);
+                var msg = Message.Create(focused.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero);   // WM_KEYDOWN
+                if (!focused.PreProcessMessage(ref msg)) typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, new object[] { msg });
+            }
+            grid.CurrentCell = grid.Rows[1].Cells["Title"];
+            form.Close();
+            Assert.Equal(new[] { (int)Idea.IdeaRate.NF, (int)Idea.IdeaRate.HOT }, ideas.GetIdeaList().Select(i => i.Rate));
+        }
     }
 }
