@@ -294,6 +294,7 @@ namespace Keyoti.RapidSpell
             private readonly ContextMenuStrip menu = new ContextMenuStrip();
             private ContextMenuStrip own;
             private List<Match> misspelt;
+            private string checkedText;
 
             public WordMarker(RapidSpellAsYouType owner, TextBoxBase box)
             {
@@ -329,7 +330,7 @@ namespace Keyoti.RapidSpell
 
             private void Check(object sender, EventArgs e)
             {
-                misspelt = owner.MisspeltWords(box.Text);
+                misspelt = owner.MisspeltWords(checkedText = box.Text);
                 box.Invalidate();
             }
 
@@ -337,7 +338,10 @@ namespace Keyoti.RapidSpell
             {
                 if (passOn) base.WndProc(ref m);
                 const int WM_PAINT = 0x000F;
-                if (m.Msg != WM_PAINT || misspelt.Count == 0) return;
+                if (m.Msg != WM_PAINT) return;
+                // Mono's RichTextBox raises no TextChanged when its Rtf is set: the words of the text it shows.
+                if (box.Text != checkedText) misspelt = owner.MisspeltWords(checkedText = box.Text);
+                if (misspelt.Count == 0) return;
                 using (Graphics g = box.CreateGraphics())
                 using (Pen pen = new Pen(owner.UnderlineColor))
                 {

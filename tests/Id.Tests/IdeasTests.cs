@@ -311,13 +311,14 @@ namespace Id.Tests
         }
 
         [Fact]
-        public void TheShellsIdeaWindowOffersSuggestionsForAMisspeltWord()
+        public void TheShellsIdeaWindowOffersSuggestionsForAMisspeltWordAndMarksTheTextItShows()
         {
             using (var main = new frmMain())
             {
                 main.Show();
                 main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "mnuToolsIdeas").PerformClick();
-                var editor = Editor(Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm"));
+                var form = Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm");
+                var editor = Editor(form);
                 var own = editor.ContextMenuStrip;
                 editor.Text = "the enginee runs hot";
                 // the menu that a right click on the word opens
@@ -330,6 +331,15 @@ namespace Id.Tests
                 }
                 Assert.Contains("engine", RightClick("enginee").Items.Cast<ToolStripItem>().Select(i => i.Text));
                 Assert.Same(own, RightClick("runs"));
+
+                // saved, the text is emptied: the paint that follows marks no word of the text before
+                Exception thrown = null;
+                System.Threading.ThreadExceptionEventHandler caught = (s, e) => thrown = e.Exception;
+                Application.ThreadException += caught;
+                Click(form, "btnSave");
+                editor.Refresh();
+                Application.ThreadException -= caught;
+                Assert.Null(thrown);
             }
         }
 
