@@ -39,6 +39,11 @@ namespace Id.Core.GridViewFilter
             popup.Opening += Popup_Opening;
             grid.Disposed += (s, e) => popup.Dispose();
             filterText.KeyDown += FilterText_KeyDown;
+            // Mono's pop-up sees the keys first, also those the text box passes on, and takes Enter as a
+            // click on its selected item: Enter in the selected text box is left to the text box.
+            PreviewKeyDownEventHandler enterToText = (s, e) => e.IsInputKey |= e.KeyCode == Keys.Enter && filterText.Selected;
+            popup.PreviewKeyDown += enterToText;
+            filterText.TextBox.PreviewKeyDown += enterToText;
             foreach (DataGridViewColumn col in grid.Columns)
             {
                 if (string.IsNullOrEmpty(col.DataPropertyName))
