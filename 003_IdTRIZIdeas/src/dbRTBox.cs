@@ -34,6 +34,12 @@ namespace Id.TRIZ.Ideas {
                 // A null value leaves the content unchanged.
                 if (value != null) {
                     base.Rtf = this.GetValidRtf(value);
+                    // Mono's RichTextBox makes the RTF's last paragraph mark a line of its own: it is taken off.
+                    if (Text.EndsWith("\n") && System.Type.GetType("Mono.Runtime") != null) {
+                        Select(TextLength - 1, 1);
+                        SelectedText = string.Empty;
+                        ClearUndo();
+                    }
                 }
             }
         }
