@@ -311,13 +311,14 @@ namespace Id.Tests
         }
 
         [Fact]
-        public void TheShellsIdeaWindowOffersSuggestionsForAMisspeltWord()
+        public void TheShellsIdeaWindowOffersSuggestionsForAMisspeltWordAndMarksTheTextItShows()
         {
             using (var main = new frmMain())
             {
                 main.Show();
                 main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "mnuToolsIdeas").PerformClick();
-                var editor = Editor(Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm"));
+                var form = Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm");
+                var editor = Editor(form);
                 var own = editor.ContextMenuStrip;
                 editor.Text = "the enginee runs hot";
                 // the menu that a right click on the word opens
@@ -330,6 +331,15 @@ namespace Id.Tests
                 }
                 Assert.Contains("engine", RightClick("enginee").Items.Cast<ToolStripItem>().Select(i => i.Text));
                 Assert.Same(own, RightClick("runs"));
+
+                // saved, the text is emptied: the paint that follows marks no word of the text before
+                Exception thrown = null;
+                System.Threading.ThreadExceptionEventHandler caught = (s, e) => thrown = e.Exception;
+                Application.ThreadException += caught;
+                Click(form, "btnSave");
+                editor.Refresh();
+                Application.ThreadException -= caught;
+                Assert.Null(thrown);
             }
         }
 
@@ -383,6 +393,30 @@ namespace Id.Tests
                 form.Close();
                 Assert.Equal((int)Idea.IdeaRate.HOT, ideas.GetIdeaList().Single(i => i.Title == "Third idea").Rate);
             }
+        }
+
+        [Fact]
+        public void ARateCellShowsItsOwnIdeasRateAndItsKeysRateThatIdeaOnly()
+        {
+            var ideas = new IdeaList { Ideas = Two(), ShowRate = true };
+            var form = Open(ideas);
+            var grid = Grid(form);
+            grid.CurrentCell = grid.Rows[1].Cells["Rate"];
+            ((ComboBox)grid.EditingControl).SelectedIndex = (int)Idea.IdeaRate.HOT;
+            grid.CurrentCell = grid.Rows[0].Cells["Rate"];
+            Assert.Equal("Undefined", grid.EditingControl.Text);
+            // Down three times, each to the focused control as the message loop hands it on
+            Application.DoEvents();
+            Control Focused(Control c) => c.Focused ? c : c.Controls.Cast<Control>().Select(Focused).FirstOrDefault(f => f != null);
+            for (int i = 0; i < 3; i++)
+            {
+                Control focused = Focused(form);
+                var msg = Message.Create(focused.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero);   // WM_KEYDOWN
+                if (!focused.PreProcessMessage(ref msg)) typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, new object[] { msg });
+            }
+            grid.CurrentCell = grid.Rows[1].Cells["Title"];
+            form.Close();
+            Assert.Equal(new[] { (int)Idea.IdeaRate.NF, (int)Idea.IdeaRate.HOT }, ideas.GetIdeaList().Select(i => i.Rate));
         }
     }
 }
