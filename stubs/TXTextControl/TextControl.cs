@@ -428,14 +428,17 @@ namespace TXTextControl
                 string tail = tailLength > 0 ? RtfIndents.Wide(SelectedRtf, SelectedText) : null;
                 Select(at, TextLength - at);
                 SelectedText = string.Empty;
+                // The RTF and the tail go in with a paragraph mark more, cut off again: RTF put in at the
+                // end with a last paragraph mark leaves that paragraph no line of its own.
+                string part = Regex.Replace(rtf, @"\}[\s\0]*$", @"\par }");
                 // Mono's RichTextBox fails to put RTF without text into an empty box as its selection.
-                if (TextLength == 0) { Rtf = rtf; } else { SelectedRtf = rtf; }
-                if (length >= 0) { CutEnd(at + length); }
+                if (TextLength == 0) { Rtf = part; } else { SelectedRtf = part; }
+                CutEnd(length >= 0 ? at + length : TextLength - 1);
                 int end = TextLength;
                 if (tail != null)
                 {
                     Select(end, 0);
-                    SelectedRtf = tail;
+                    SelectedRtf = Regex.Replace(tail, @"\}\s*$", @"\par }");
                     CutEnd(end + tailLength);
                 }
                 Select(end, 0);
@@ -564,14 +567,15 @@ namespace TXTextControl
             return pos;
         }
 
-        /// <summary>The inserted paragraphs take the indents and alignments that the RTF gives them; a
-        /// fragment that ends with its paragraph mark leaves the paragraph after it as it was.</summary>
+        /// <summary>The paragraphs that the inserted paragraph marks end take the indents and alignments
+        /// that the RTF gives them; the paragraph that the insert ends in keeps its own, unless the
+        /// insert is the whole document.</summary>
         void TakeIndents(string rtf, int at, int inserted)
         {
             var aligned = new List<HorizontalAlignment>();
             List<int> from = RtfIndents.Read(rtf, aligned);
             int p = ParagraphAt(at), added = Breaks(Text, at, inserted);
-            int count = inserted > 0 && Text[at + inserted - 1] == '\n' ? added : added + 1;
+            int count = inserted == TextLength ? added + 1 : added;
             for (int i = 0; i < count; i++)
             {
                 indents[p + i] = from[Math.Min(i, from.Count - 1)];

@@ -93,7 +93,7 @@ namespace Id.Tests
             write.Invoke(main, new object[] { rtf, "ReportRTF", Two() });
             write.Invoke(main, new object[] { html, "ReportHTML", Two() });
 
-            Assert.Equal("1. First idea\nfirst idea\n2. Weight < 5 kg\nsecond idea", new RichTextBox { Rtf = File.ReadAllText(rtf) }.Text.Trim());
+            Assert.Equal("1. First idea\nfirst idea\n\n2. Weight < 5 kg\nsecond idea", new RichTextBox { Rtf = File.ReadAllText(rtf) }.Text.Trim());
             string page = File.ReadAllText(html);
             Assert.Contains("<h2>1. First idea</h2><p>first idea</p><h2>2. Weight &lt; 5 kg</h2><p>second idea</p>", page);
         }

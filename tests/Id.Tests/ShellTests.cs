@@ -86,6 +86,12 @@ namespace Id.Tests
         // The mouse pointer over the text position, as during a drag.
         void PointAt(int pos) => Cursor.Position = tx.PointToScreen(tx.GetPositionFromCharIndex(pos) + new Size(2, 2));
 
+        void DropAt(int pos, string file)
+        {
+            PointAt(pos);
+            Raise(tx, "OnDragDrop", new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy));
+        }
+
         string Picture(int width, int height, ImageFormat format = null)
         {
             string file = Path.Combine(dir, width + "x" + height + "." + (format ?? ImageFormat.Png));
@@ -181,6 +187,36 @@ namespace Id.Tests
             Assert.Equal("Indented idea\nPlain\nmoved Target", tx.Text);
             Assert.Equal(432, IndentAt(20));
             Assert.Equal(0, IndentAt(14));
+        }
+
+        [Fact]
+        public void PictureOrPasteBeforeOtherParagraphsLeavesThemWithTheirPlacesAndFormats()
+        {
+            // a picture dropped before another gets a paragraph of its own; the others stay where they were
+            Type("Pictures");
+            DropAt(8, Picture(40, 20));
+            tx.Select(tx.TextLength, 0);
+            Type("After");
+            DropAt(8, Picture(20, 30));
+            Assert.Equal("Pictures\n\n\n\nAfter", tx.Text);
+            Assert.Equal(new[] { 11, 9 }, tx.Images.Select(i => i.TextPosition));
+
+            // a paste keeps the alignment and indent of the paragraph it goes into
+            tx.Select(0, 0);
+            Key(Keys.Control | Keys.E);
+            tx.Select(tx.TextLength, 0);
+            Key(Keys.Control | Keys.M);
+            tx.Select(0, 3);
+            Key(Keys.Control | Keys.C);
+            tx.Select(8, 0);
+            Key(Keys.Control | Keys.V);
+            tx.Select(tx.TextLength, 0);
+            Key(Keys.Control | Keys.V);
+            Assert.Equal("PicturesPic\n\n\n\nAfterPic", tx.Text);
+            Assert.Equal(new[] { 14, 12 }, tx.Images.Select(i => i.TextPosition));
+            tx.Select(0, 0);
+            Assert.Equal(TXTextControl.HorizontalAlignment.Center, tx.Selection.ParagraphFormat.Alignment);
+            Assert.Equal(216, IndentAt(tx.TextLength));
         }
 
         [Fact]
