@@ -378,7 +378,8 @@ namespace TXTextControl
                 PictureBox box;
                 if (!pictures.TryGetValue(image, out box))
                 {
-                    box = new PictureBox { SizeMode = PictureBoxSizeMode.StretchImage, Image = image.Picture(), Cursor = Cursors.Arrow };
+                    // A copy: Mono draws no JPEG read from a stream at its own size.
+                    box = new PictureBox { SizeMode = PictureBoxSizeMode.StretchImage, Image = new Bitmap(image.Picture()), Cursor = Cursors.Arrow };
                     box.DoubleClick += (s, e) => ImageDoubleClicked?.Invoke(this, new ImageEventArgs(image));
                     pictures.Add(image, box);
                     Controls.Add(box);
