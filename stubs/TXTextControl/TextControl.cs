@@ -805,12 +805,14 @@ namespace TXTextControl
             finally { Select(start, length); }
         }
 
+        Font caretFont;
+
         /// <summary>Mono's RichTextBox throws for the font at a caret on an empty line that a typed Enter
-        /// made: there it is null, as for a selection of mixed fonts.</summary>
+        /// made: there it is the font last set at the caret (which typing takes), else null.</summary>
         public new Font SelectionFont
         {
-            get { try { return base.SelectionFont; } catch (NullReferenceException) { return null; } }
-            set => base.SelectionFont = value;
+            get { try { return base.SelectionFont; } catch (NullReferenceException) { return caretFont; } }
+            set { base.SelectionFont = value; caretFont = SelectionLength == 0 ? value : null; }
         }
 
         /// <summary>Whether the paragraphs that the selection touches have the alignment; null when they differ.</summary>
@@ -828,6 +830,7 @@ namespace TXTextControl
 
         protected override void OnSelectionChanged(EventArgs e)
         {
+            caretFont = null;
             // During an edit the images and fields still stand where they were: the caret's news waits
             // until they have moved.
             if (editing || Text.Length != lastText.Length) { selectionPending = true; return; }
