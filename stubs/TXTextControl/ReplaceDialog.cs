@@ -24,10 +24,12 @@ namespace TXTextControl
             find.Text = tx.SelectedText;
             Control[] replaceRow = { new Label { Text = "Replace with:", Location = new Point(12, 45), AutoSize = true }, replace,
                 Button("Replace", 40, (s, e) => ReplaceOne()), Button("Replace All", 70, (s, e) => ReplaceAll()) };
+            Button findNext = Button("Find Next", 10, (s, e) => FindNext());
             Controls.AddRange(new Control[] {
                 new Label { Text = "Find what:", Location = new Point(12, 15), AutoSize = true }, find, status,
-                Button("Find Next", 10, (s, e) => FindNext()), Button("Close", 100, (s, e) => Close()) });
+                findNext, Button("Close", 100, (s, e) => Close()) });
             Controls.AddRange(replaceRow);
+            AcceptButton = findNext;
             foreach (Control control in replaceRow) { control.Visible = replacing; }
         }
 
