@@ -378,7 +378,8 @@ namespace TXTextControl
                 PictureBox box;
                 if (!pictures.TryGetValue(image, out box))
                 {
-                    box = new PictureBox { SizeMode = PictureBoxSizeMode.StretchImage, Image = image.Picture(), Cursor = Cursors.Arrow };
+                    // A copy: Mono draws no JPEG read from a stream at its own size.
+                    box = new PictureBox { SizeMode = PictureBoxSizeMode.StretchImage, Image = new Bitmap(image.Picture()), Cursor = Cursors.Arrow };
                     box.DoubleClick += (s, e) => ImageDoubleClicked?.Invoke(this, new ImageEventArgs(image));
                     pictures.Add(image, box);
                     Controls.Add(box);
@@ -428,14 +429,17 @@ namespace TXTextControl
                 string tail = tailLength > 0 ? RtfIndents.Wide(SelectedRtf, SelectedText) : null;
                 Select(at, TextLength - at);
                 SelectedText = string.Empty;
+                // The RTF and the tail go in with a paragraph mark more, cut off again: RTF put in at the
+                // end with a last paragraph mark leaves that paragraph no line of its own.
+                string part = Regex.Replace(rtf, @"\}[\s\0]*$", @"\par }");
                 // Mono's RichTextBox fails to put RTF without text into an empty box as its selection.
-                if (TextLength == 0) { Rtf = rtf; } else { SelectedRtf = rtf; }
-                if (length >= 0) { CutEnd(at + length); }
+                if (TextLength == 0) { Rtf = part; } else { SelectedRtf = part; }
+                CutEnd(length >= 0 ? at + length : TextLength - 1);
                 int end = TextLength;
                 if (tail != null)
                 {
                     Select(end, 0);
-                    SelectedRtf = tail;
+                    SelectedRtf = Regex.Replace(tail, @"\}\s*$", @"\par }");
                     CutEnd(end + tailLength);
                 }
                 Select(end, 0);
@@ -564,14 +568,15 @@ namespace TXTextControl
             return pos;
         }
 
-        /// <summary>The inserted paragraphs take the indents and alignments that the RTF gives them; a
-        /// fragment that ends with its paragraph mark leaves the paragraph after it as it was.</summary>
+        /// <summary>The paragraphs that the inserted paragraph marks end take the indents and alignments
+        /// that the RTF gives them; the paragraph that the insert ends in keeps its own, unless the
+        /// insert is the whole document.</summary>
         void TakeIndents(string rtf, int at, int inserted)
         {
             var aligned = new List<HorizontalAlignment>();
             List<int> from = RtfIndents.Read(rtf, aligned);
             int p = ParagraphAt(at), added = Breaks(Text, at, inserted);
-            int count = inserted > 0 && Text[at + inserted - 1] == '\n' ? added : added + 1;
+            int count = inserted == TextLength ? added + 1 : added;
             for (int i = 0; i < count; i++)
             {
                 indents[p + i] = from[Math.Min(i, from.Count - 1)];
@@ -800,12 +805,14 @@ namespace TXTextControl
             finally { Select(start, length); }
         }
 
+        Font caretFont;
+
         /// <summary>Mono's RichTextBox throws for the font at a caret on an empty line that a typed Enter
-        /// made: there it is null, as for a selection of mixed fonts.</summary>
+        /// made: there it is the font last set at the caret (which typing takes), else null.</summary>
         public new Font SelectionFont
         {
-            get { try { return base.SelectionFont; } catch (NullReferenceException) { return null; } }
-            set => base.SelectionFont = value;
+            get { try { return base.SelectionFont; } catch (NullReferenceException) { return caretFont; } }
+            set { base.SelectionFont = value; caretFont = SelectionLength == 0 ? value : null; }
         }
 
         /// <summary>Whether the paragraphs that the selection touches have the alignment; null when they differ.</summary>
@@ -823,6 +830,7 @@ namespace TXTextControl
 
         protected override void OnSelectionChanged(EventArgs e)
         {
+            caretFont = null;
             // During an edit the images and fields still stand where they were: the caret's news waits
             // until they have moved.
             if (editing || Text.Length != lastText.Length) { selectionPending = true; return; }
