@@ -431,15 +431,15 @@ namespace TXTextControl
                 SelectedText = string.Empty;
                 // The RTF and the tail go in with a paragraph mark more, cut off again: RTF put in at the
                 // end with a last paragraph mark leaves that paragraph no line of its own.
-                string part = Regex.Replace(rtf, @"\}[\s\0]*$", @"\par }");
+                Func<string, string> marked = r => Regex.Replace(r, @"\}[\s\0]*$", @"\par }");
                 // Mono's RichTextBox fails to put RTF without text into an empty box as its selection.
-                if (TextLength == 0) { Rtf = part; } else { SelectedRtf = part; }
+                if (TextLength == 0) { Rtf = marked(rtf); } else { SelectedRtf = marked(rtf); }
                 CutEnd(length >= 0 ? at + length : TextLength - 1);
                 int end = TextLength;
                 if (tail != null)
                 {
                     Select(end, 0);
-                    SelectedRtf = Regex.Replace(tail, @"\}\s*$", @"\par }");
+                    SelectedRtf = marked(tail);
                     CutEnd(end + tailLength);
                 }
                 Select(end, 0);
