@@ -48,11 +48,12 @@ namespace Id.Tests
         void Press(Keys key, char typed = '\0')
         {
             var msg = Message.Create(tx.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
-            if (!tx.PreProcessMessage(ref msg)) { typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg }); }
-            if (typed == '\0') { return; }
-            msg = Message.Create(tx.Handle, 0x102, (IntPtr)typed, IntPtr.Zero);   // WM_CHAR
-            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg });
+            if (!tx.PreProcessMessage(ref msg)) { WndProc(msg); }
+            if (typed != '\0') { WndProc(Message.Create(tx.Handle, 0x102, (IntPtr)typed, IntPtr.Zero)); }   // WM_CHAR
         }
+
+        void WndProc(Message msg) =>
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg });
 
         string Attrib(TextField field, string name) => new BaseTextField(tx).GetTextFieldAttribValue(field, name);
 
