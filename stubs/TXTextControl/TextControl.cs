@@ -834,8 +834,21 @@ namespace TXTextControl
             // During an edit the images and fields still stand where they were: the caret's news waits
             // until they have moved.
             if (editing || Text.Length != lastText.Length) { selectionPending = true; return; }
+            if (SelectionLength == 0 && CaretAfterBreak()) { Select(SelectionStart - 1, 0); return; }
             base.OnSelectionChanged(e);
             InputPositionChanged?.Invoke(this, e);
+        }
+
+        /// <summary>Whether Mono's caret stands after the line break that ends its line, where a click right
+        /// of the line or Up or Down puts it when the break has a format of its own: the caret is shown at
+        /// the line's end, but typing goes to the next line and Backspace joins them.</summary>
+        bool CaretAfterBreak()
+        {
+            object document = DocumentField?.GetValue(this);
+            if (document == null) { return false; }
+            object caret = document.GetType().GetField("caret", Inner).GetValue(document);
+            object line = caret.GetType().GetField("line", Inner).GetValue(caret);
+            return (int)caret.GetType().GetField("pos", Inner).GetValue(caret) > (int)line.GetType().GetMethod("TextLengthWithoutEnding", Inner).Invoke(line, null);
         }
 
         void RaisePendingSelection()

@@ -44,11 +44,15 @@ namespace Id.Tests
         }
 
         // A key as the window system hands it to the text control: what KeyDown lets through reaches the editor.
-        void Press(Keys key)
+        void Press(Keys key, char typed = '\0')
         {
             var msg = Message.Create(tx.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
-            if (!tx.PreProcessMessage(ref msg)) { typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg }); }
+            if (!tx.PreProcessMessage(ref msg)) { WndProc(msg); }
+            if (typed != '\0') { WndProc(Message.Create(tx.Handle, 0x102, (IntPtr)typed, IntPtr.Zero)); }   // WM_CHAR
         }
+
+        void WndProc(Message msg) =>
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg });
 
         void Command(string name) =>
             main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
@@ -136,6 +140,19 @@ namespace Id.Tests
             Assert.Equal(220, tx.Selection.FontSize);
             Assert.False(tx.Selection.Bold);
             Assert.Equal(0, Headings().Count);
+        }
+
+        [Fact]
+        public void UpOntoAHeadingPutsTheCaretAtItsEndWhereBackspaceTakesNothing()
+        {
+            tx.Selection.Text = "Cooling\r\nThe oil runs hot.";
+            tx.Select(0, 7);
+            TopicForm(f => Style(f, 0, "btnOK"));
+            Press(Keys.End);
+            Press(Keys.Up);
+            Assert.Equal(7, tx.InputPosition.TextPosition);
+            Press(Keys.Back, '\b');
+            Assert.Equal("Cooling\nThe oil runs hot.", tx.Text);
         }
 
         [Fact]
