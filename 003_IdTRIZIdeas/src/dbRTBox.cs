@@ -44,6 +44,13 @@ namespace Id.TRIZ.Ideas {
             }
         }
 
+        // A click makes Mono's RichTextBox only the active control: when the grid disposed its focused
+        // editing box on the way, no control had the keys. It takes them here.
+        protected override void OnMouseDown(MouseEventArgs e) {
+            base.OnMouseDown(e);
+            if (!Focused && System.Type.GetType("Mono.Runtime") != null) Focus();
+        }
+
         [RefreshProperties(RefreshProperties.All), DefaultValue(false), Bindable(true),
         Category("Appearance"), SettingsBindable(true)]
         public string Text1 {
