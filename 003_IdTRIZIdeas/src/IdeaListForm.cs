@@ -1705,8 +1705,10 @@ namespace Id.TRIZ.Ideas {
                 // Rows come through the table: Mono's grid shows rows added with DataView.AddNew()
                 // twice, and gives the first row of an empty grid no current row until a refresh.
                 if (dataGridView1.CurrentRow == null) { bs.CurrencyManager.Refresh(); }
-                BindingControls();
+                // The new row is made current before the controls are bound: Mono's grid begins an edit
+                // there and takes the focus, and the text's binding would write the row bound before into it.
                 SetBindingIdeasPos(idea.Id);
+                BindingControls();
                 dataGridView1.CurrentRow.Selected = true;
                 // The handler is reattached only after the new row is bound and made current.
                 listAsDataTable.ColumnChanged += new DataColumnChangeEventHandler(listAsDataTable_ColumnChanged);

@@ -418,5 +418,30 @@ namespace Id.Tests
             form.Close();
             Assert.Equal(new[] { (int)Idea.IdeaRate.NF, (int)Idea.IdeaRate.HOT }, ideas.GetIdeaList().Select(i => i.Rate));
         }
+
+        /// The shell's idea window, opened by Tools > Ideas on the given ideas.
+        static Form OpenFromTheShell(frmMain main, IdeaCollection list)
+        {
+            main.Show();
+            ((IdeaList)typeof(frmMain).GetField("ideas", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Ideas = list;
+            main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "mnuToolsIdeas").PerformClick();
+            return Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm");
+        }
+
+        [Fact]
+        public void FromTheShellANewIdeaSavedAfterATitleCellKeepsItsText()
+        {
+            using (var main = new frmMain())
+            {
+                var form = OpenFromTheShell(main, Two());
+                var grid = Grid(form);
+                grid.CurrentCell = grid.Rows[1].Cells["Title"];
+                Find<Button>(form, "btnBack").PerformClick();
+                Type(form, "a new idea typed after a title click");
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "first idea", "second idea", "a new idea typed after a title click" },
+                    grid.Rows.Cast<DataGridViewRow>().Select(r => Text((string)r.Cells["Rtf"].Value)));
+            }
+        }
     }
 }
