@@ -117,6 +117,16 @@ namespace Id.Core.GridViewFilter
 
         private void ApplyFilters()
         {
+            // Mono's grid commits a pending edit into the row that takes its place in the filtered list and
+            // begins one in the row it moves to, and its bindings drop the filtered list half-way (blank rows)
+            // while the current row lies past its end: the edit is cancelled and the first row made current,
+            // from the first column (no edit), before filtering.
+            if (System.Type.GetType("Mono.Runtime") != null)
+            {
+                grid.CancelEdit();
+                grid.CurrentCell = null;
+                ((BindingSource)grid.DataSource).Position = 0;
+            }
             ((BindingSource)grid.DataSource).Filter = string.Join(" AND ", filters.Select(f => Condition(f.Key, f.Value)));
             grid.Invalidate();
         }

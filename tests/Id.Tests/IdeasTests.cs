@@ -443,5 +443,33 @@ namespace Id.Tests
                     grid.Rows.Cast<DataGridViewRow>().Select(r => Text((string)r.Cells["Rtf"].Value)));
             }
         }
+
+        [Fact]
+        public void FromTheShellAFilterChangesNoIdeaAndShowsOnlyTheMatches()
+        {
+            using (var main = new frmMain())
+            {
+                var titles = new[] { "Paint the radiator", "Fan", "Paint the pipes white", "Heat sink" };
+                var list = new IdeaCollection();
+                foreach (var title in titles) list.Add(new Idea(title, "") { Rtf = Rtf(title), Num = list.Count + 1, Created = DateTime.Today, Modified = DateTime.Today });
+                var form = OpenFromTheShell(main, list);
+                var grid = Grid(form);
+                var popup = Find<Button>(form, "filterTitle").ContextMenuStrip;
+                // set while Fan's title is edited
+                grid.CurrentCell = grid.Rows[1].Cells["Title"];
+                Find<Button>(form, "filterTitle").PerformClick();
+                popup.Items["filterText"].Text = "paint";
+                popup.Items["filterApply"].PerformClick();
+                Assert.Equal(new[] { titles[0], titles[2] }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                // set while the last idea is the current one
+                popup.Items["filterRemove"].PerformClick();
+                grid.CurrentCell = grid.Rows[3].Cells["Num"];
+                popup.Items["filterApply"].PerformClick();
+                Assert.Equal(new[] { titles[0], titles[2] }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                popup.Items["filterRemoveAll"].PerformClick();
+                Assert.Equal(titles, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(DateTime.Today, r.Cells["Modified"].Value));
+            }
+        }
     }
 }
