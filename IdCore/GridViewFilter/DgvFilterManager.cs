@@ -37,6 +37,8 @@ namespace Id.Core.GridViewFilter
             popup.Items.Add(new ToolStripMenuItem("Remove filter", null, (s, e) => SetFilter(string.Empty)) { Name = "filterRemove" });
             popup.Items.Add(new ToolStripMenuItem("Remove all filters", null, (s, e) => RemoveAll()) { Name = "filterRemoveAll" });
             popup.Opening += Popup_Opening;
+            // The text box takes the keys as the pop-up opens, not only once it is clicked.
+            popup.Opened += (s, e) => filterText.Focus();
             grid.Disposed += (s, e) => popup.Dispose();
             filterText.KeyDown += FilterText_KeyDown;
             // Mono's pop-up sees the keys first, also those the text box passes on, and takes Enter as a
