@@ -37,6 +37,8 @@ namespace Id.Core.GridViewFilter
             popup.Items.Add(new ToolStripMenuItem("Remove filter", null, (s, e) => SetFilter(string.Empty)) { Name = "filterRemove" });
             popup.Items.Add(new ToolStripMenuItem("Remove all filters", null, (s, e) => RemoveAll()) { Name = "filterRemoveAll" });
             popup.Opening += Popup_Opening;
+            // The text box takes the keys as the pop-up opens, not only once it is clicked.
+            popup.Opened += (s, e) => filterText.Focus();
             grid.Disposed += (s, e) => popup.Dispose();
             filterText.KeyDown += FilterText_KeyDown;
             // Mono's pop-up sees the keys first, also those the text box passes on, and takes Enter as a
@@ -117,6 +119,16 @@ namespace Id.Core.GridViewFilter
 
         private void ApplyFilters()
         {
+            // Mono's grid commits a pending edit into the row that takes its place in the filtered list and
+            // begins one in the row it moves to, and its bindings drop the filtered list half-way (blank rows)
+            // while the current row lies past its end: the edit is cancelled and the first row made current,
+            // from the first column (no edit), before filtering.
+            if (System.Type.GetType("Mono.Runtime") != null)
+            {
+                grid.CancelEdit();
+                grid.CurrentCell = null;
+                ((BindingSource)grid.DataSource).Position = 0;
+            }
             ((BindingSource)grid.DataSource).Filter = string.Join(" AND ", filters.Select(f => Condition(f.Key, f.Value)));
             grid.Invalidate();
         }

@@ -418,5 +418,58 @@ namespace Id.Tests
             form.Close();
             Assert.Equal(new[] { (int)Idea.IdeaRate.NF, (int)Idea.IdeaRate.HOT }, ideas.GetIdeaList().Select(i => i.Rate));
         }
+
+        /// The shell's idea window, opened by Tools > Ideas on the given ideas.
+        static Form OpenFromTheShell(frmMain main, IdeaCollection list)
+        {
+            main.Show();
+            ((IdeaList)typeof(frmMain).GetField("ideas", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Ideas = list;
+            main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "mnuToolsIdeas").PerformClick();
+            return Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm");
+        }
+
+        [Fact]
+        public void FromTheShellANewIdeaSavedAfterATitleCellKeepsItsText()
+        {
+            using (var main = new frmMain())
+            {
+                var form = OpenFromTheShell(main, Two());
+                var grid = Grid(form);
+                grid.CurrentCell = grid.Rows[1].Cells["Title"];
+                Find<Button>(form, "btnBack").PerformClick();
+                Type(form, "a new idea typed after a title click");
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "first idea", "second idea", "a new idea typed after a title click" },
+                    grid.Rows.Cast<DataGridViewRow>().Select(r => Text((string)r.Cells["Rtf"].Value)));
+            }
+        }
+
+        [Fact]
+        public void FromTheShellAFilterChangesNoIdeaAndShowsOnlyTheMatches()
+        {
+            using (var main = new frmMain())
+            {
+                var titles = new[] { "Paint the radiator", "Fan", "Paint the pipes white", "Heat sink" };
+                var list = new IdeaCollection();
+                foreach (var title in titles) list.Add(new Idea(title, "") { Rtf = Rtf(title), Num = list.Count + 1, Created = DateTime.Today, Modified = DateTime.Today });
+                var form = OpenFromTheShell(main, list);
+                var grid = Grid(form);
+                var popup = Find<Button>(form, "filterTitle").ContextMenuStrip;
+                // set while Fan's title is edited
+                grid.CurrentCell = grid.Rows[1].Cells["Title"];
+                Find<Button>(form, "filterTitle").PerformClick();
+                popup.Items["filterText"].Text = "paint";
+                popup.Items["filterApply"].PerformClick();
+                Assert.Equal(new[] { titles[0], titles[2] }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                // set while the last idea is the current one
+                popup.Items["filterRemove"].PerformClick();
+                grid.CurrentCell = grid.Rows[3].Cells["Num"];
+                popup.Items["filterApply"].PerformClick();
+                Assert.Equal(new[] { titles[0], titles[2] }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                popup.Items["filterRemoveAll"].PerformClick();
+                Assert.Equal(titles, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(DateTime.Today, r.Cells["Modified"].Value));
+            }
+        }
     }
 }
