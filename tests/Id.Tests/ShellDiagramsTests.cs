@@ -43,17 +43,7 @@ namespace Id.Tests
         void Key(Keys keys) =>
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { new KeyEventArgs(keys) });
 
-        // A key as the window system hands it to the text control: what KeyDown lets through reaches the
-        // editor, then the character that the key types, if any.
-        void Press(Keys key, char typed = '\0')
-        {
-            var msg = Message.Create(tx.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
-            if (!tx.PreProcessMessage(ref msg)) { WndProc(msg); }
-            if (typed != '\0') { WndProc(Message.Create(tx.Handle, 0x102, (IntPtr)typed, IntPtr.Zero)); }   // WM_CHAR
-        }
-
-        void WndProc(Message msg) =>
-            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg });
+        void Press(Keys key, char typed = '\0') => Keyboard.Press(tx, key, typed);
 
         string Attrib(TextField field, string name) => new BaseTextField(tx).GetTextFieldAttribValue(field, name);
 

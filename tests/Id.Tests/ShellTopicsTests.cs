@@ -43,16 +43,7 @@ namespace Id.Tests
             return e;
         }
 
-        // A key as the window system hands it to the text control: what KeyDown lets through reaches the editor.
-        void Press(Keys key, char typed = '\0')
-        {
-            var msg = Message.Create(tx.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
-            if (!tx.PreProcessMessage(ref msg)) { WndProc(msg); }
-            if (typed != '\0') { WndProc(Message.Create(tx.Handle, 0x102, (IntPtr)typed, IntPtr.Zero)); }   // WM_CHAR
-        }
-
-        void WndProc(Message msg) =>
-            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { msg });
+        void Press(Keys key, char typed = '\0') => Keyboard.Press(tx, key, typed);
 
         void Command(string name) =>
             main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
