@@ -315,9 +315,7 @@ namespace Id.Tests
         {
             using (var main = new frmMain())
             {
-                main.Show();
-                main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "mnuToolsIdeas").PerformClick();
-                var form = Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm");
+                var form = OpenFromTheShell(main, new IdeaCollection());
                 var editor = Editor(form);
                 var own = editor.ContextMenuStrip;
                 editor.Text = "the enginee runs hot";
@@ -348,13 +346,10 @@ namespace Id.Tests
         {
             using (var main = new frmMain())
             {
-                main.Show();
+                var list = Two();
+                list.Add(new Idea("Third idea", "") { Rtf = Rtf("third idea"), Num = 3, Created = DateTime.Today, Modified = DateTime.Today });
+                var form = OpenFromTheShell(main, list);
                 var ideas = (IdeaList)typeof(frmMain).GetField("ideas", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
-                ideas.Ideas = Two();
-                ideas.Ideas.Add(new Idea("Third idea", "") { Rtf = Rtf("third idea"), Num = 3, Created = DateTime.Today, Modified = DateTime.Today });
-                ideas.ShowRate = ideas.ShowCheck = true;
-                main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == "mnuToolsIdeas").PerformClick();
-                var form = Application.OpenForms.Cast<Form>().Last(f => f.Name == "IdeaListForm");
                 var grid = Grid(form);
 
                 // the first idea marked and deleted: title and text of an update go into the highlighted idea
