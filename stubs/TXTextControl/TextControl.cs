@@ -834,7 +834,11 @@ namespace TXTextControl
             // During an edit the images and fields still stand where they were: the caret's news waits
             // until they have moved.
             if (editing || Text.Length != lastText.Length) { selectionPending = true; return; }
-            if (SelectionLength == 0 && CaretAfterBreak()) { Select(SelectionStart - 1, 0); return; }
+            if (CaretAfterBreak())
+            {
+                if (SelectionLength == 0) { Select(SelectionStart - 1, 0); return; }
+                MoveCaretOffBreak();
+            }
             base.OnSelectionChanged(e);
             InputPositionChanged?.Invoke(this, e);
         }
@@ -849,6 +853,25 @@ namespace TXTextControl
             object caret = document.GetType().GetField("caret", Inner).GetValue(document);
             object line = caret.GetType().GetField("line", Inner).GetValue(caret);
             return (int)caret.GetType().GetField("pos", Inner).GetValue(caret) > (int)line.GetType().GetMethod("TextLengthWithoutEnding", Inner).Invoke(line, null);
+        }
+
+        /// <summary>Puts Mono's caret, standing after its line's break at one end of a selection, where the
+        /// selection reads it (typing or Delete would else take the line break after the selection too): at the
+        /// next line's start when it starts the selection, else at its line's end; the other end stays.</summary>
+        void MoveCaretOffBreak()
+        {
+            object document = DocumentField.GetValue(this);
+            Type type = document.GetType();
+            object caret = type.GetField("caret", Inner).GetValue(document);
+            object line = caret.GetType().GetField("line", Inner).GetValue(caret);
+            int pos = (int)line.GetType().GetMethod("TextLengthWithoutEnding", Inner).Invoke(line, null);
+            if ((bool)caret.GetType().GetMethod("op_Equality").Invoke(null, new[] { caret, type.GetField("selection_start", Inner).GetValue(document) }))
+            {
+                line = type.GetMethod("GetLine", Inner).Invoke(document, new object[] { (int)line.GetType().GetProperty("LineNo", Inner).GetValue(line, null) + 1 });
+                pos = 0;
+            }
+            type.GetMethod("PositionCaret", Inner, null, new[] { line.GetType(), typeof(int) }, null).Invoke(document, new[] { line, pos });
+            type.GetMethod("SetSelectionToCaret", Inner).Invoke(document, new object[] { false });
         }
 
         void RaisePendingSelection()

@@ -147,6 +147,26 @@ namespace Id.Tests
         }
 
         [Fact]
+        public void ASelectionDrawnUpOntoAHeadingIsReplacedAsItReadsAndNoLineBreakMore()
+        {
+            tx.Selection.Text = "Cooling\r\nThe oil runs hot.\r\nFan is slow.";
+            tx.Select(0, 7);
+            TopicForm(f => Style(f, 0, "btnOK"));
+            // the left button pressed right of the second line, drawn up right of the heading and let go
+            int right = tx.ClientSize.Width - 10;
+            Mouse(0x201, 1, right, tx.GetPositionFromCharIndex(8).Y + 5);
+            Mouse(0x200, 1, right, tx.GetPositionFromCharIndex(0).Y + 5);
+            Mouse(0x202, 0, right, tx.GetPositionFromCharIndex(0).Y + 5);
+            Assert.Equal("The oil runs hot.", tx.Selection.Text);
+            Press(Keys.N, 'N');
+            Assert.Equal("Cooling\nN\nFan is slow.", tx.Text);
+        }
+
+        // A mouse message (WM_LBUTTONDOWN, WM_MOUSEMOVE, WM_LBUTTONUP) as the window system hands it to the control.
+        void Mouse(int message, int buttons, int x, int y) =>
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { Message.Create(tx.Handle, message, (IntPtr)buttons, (IntPtr)((y << 16) | x)) });
+
+        [Fact]
         public void ProtectedFieldHoldsBackTypedKeysAtColumn0AndFormattingButNotArrows()
         {
             tx.Selection.Text = "Cooling\r\n";
