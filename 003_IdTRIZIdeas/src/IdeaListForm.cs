@@ -1572,6 +1572,17 @@ namespace Id.TRIZ.Ideas {
             txtBrowse.KeyDown += new KeyEventHandler(txtBrowse_KeyDown);
             txtBrowse.TextChanged += new EventHandler(txtBrowse_TextChanged);
             bs = new BindingSource();
+            Title.CellTemplate = new TitleCell();
+            // Mono's binding writes the title box back on each validation, also a title not changed (and
+            // Close validates every control), so the idea was stamped Modified; .NET writes back only a
+            // changed title. Under Mono an unchanged title is not written back.
+            if (Type.GetType("Mono.Runtime") != null) {
+                txtBrowseTitle.Validating += (s, e) => {
+                    if (GetEditModeStatus()) {
+                        txtBrowseTitle.DataBindings["Text"].DataSourceUpdateMode = (bs.Current is DataRowView row && Equals(row["Title"], txtBrowseTitle.Text)) ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnValidation;
+                    }
+                };
+            }
         }
 
         /// <summary>

@@ -440,6 +440,23 @@ namespace Id.Tests
         }
 
         [Fact]
+        public void FromTheShellAnIdeaOnlyLookedAtKeepsItsModifiedDateAndTheProjectStaysSaved()
+        {
+            using (var main = new frmMain())
+            {
+                var form = OpenFromTheShell(main, Two());
+                var grid = Grid(form);
+                // the first idea's Title cell entered and left with nothing typed, then the window closed
+                grid.CurrentCell = grid.Rows[0].Cells["Title"];
+                grid.CurrentCell = grid.Rows[1].Cells["Num"];
+                form.Close();
+                var ideas = (IdeaList)typeof(frmMain).GetField("ideas", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                Assert.All(ideas.GetIdeaList(), i => Assert.Equal(DateTime.Today, i.Modified));
+                Assert.DoesNotContain("*", main.Text);
+            }
+        }
+
+        [Fact]
         public void FromTheShellAFilterChangesNoIdeaAndShowsOnlyTheMatches()
         {
             using (var main = new frmMain())
