@@ -2888,6 +2888,27 @@ namespace Id.TRIZ.Ideas {
             }
         }
 
+        /// <summary>
+        /// Mono's grid takes Return, Tab or an arrow key out of a Title cell to the cell it counted before
+        /// the title was written: a title that took its idea out of the filtered list left the grid on a
+        /// row that had gone. Under Mono the title is written first; if its idea left the list, the grid
+        /// stands on the next idea already, and the edit that Mono began there is dropped.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            IDataGridViewEditingControl box = dataGridView1.EditingControl as IDataGridViewEditingControl;
+            Keys key = keyData & Keys.KeyCode;
+            if (box != null && dataGridView1.CurrentCell is TitleCell && (key == Keys.Enter || key == Keys.Tab || !box.EditingControlWantsInputKey(keyData, false)) && Type.GetType("Mono.Runtime") != null) {
+                int rows = dataGridView1.Rows.Count;
+                dataGridView1.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (dataGridView1.Rows.Count < rows) {
+                    dataGridView1.CancelEdit();
+                    dataGridView1.Focus();
+                    return true;
+                }
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void dataGridView1_KeyUp(object sender, KeyEventArgs e) {
             shiftPressed = e.Shift;
 

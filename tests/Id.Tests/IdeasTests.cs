@@ -457,6 +457,31 @@ namespace Id.Tests
         }
 
         [Fact]
+        public void FromTheShellATitleTypedOutOfAFilteredListRenamesOnlyItsIdea()
+        {
+            using (var main = new frmMain())
+            {
+                var form = OpenFromTheShell(main, Two());
+                var grid = Grid(form);
+                var popup = Find<Button>(form, "filterTitle").ContextMenuStrip;
+                Find<Button>(form, "filterTitle").PerformClick();
+                popup.Items["filterText"].Text = "idea";
+                popup.Items["filterApply"].PerformClick();
+                // the first title typed over so that the filter leaves it out, then Return
+                grid.CurrentCell = grid.Rows[0].Cells["Title"];
+                grid.EditingControl.Text = "Lighter frame";
+                Keyboard.Press(grid.EditingControl, Keys.Enter);
+                Assert.Equal(new[] { "Second idea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                // the keys go on from the idea that the list stands on now
+                Keyboard.Press(grid, Keys.Tab);
+                Assert.Equal(new System.Drawing.Point(grid.Columns["Description"].Index, 0), grid.CurrentCellAddress);
+                popup.Items["filterRemoveAll"].PerformClick();
+                Assert.Equal(new[] { "Lighter frame", "Second idea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.Equal(DateTime.Today, grid.Rows[1].Cells["Modified"].Value);
+            }
+        }
+
+        [Fact]
         public void FromTheShellAFilterChangesNoIdeaAndShowsOnlyTheMatches()
         {
             using (var main = new frmMain())
