@@ -121,11 +121,11 @@ namespace Id.Core.GridViewFilter
         {
             // Mono's grid commits a pending edit into the row that takes its place in the filtered list and
             // begins one in the row it moves to, and its bindings drop the filtered list half-way (blank rows)
-            // while the current row lies past its end: before filtering, the edit is cancelled, no cell is left
-            // current (none begins an edit) and the first row is made current.
+            // while the current row lies past its end: before filtering, the edit is committed into its own
+            // row, no cell is left current (none begins an edit) and the first row is made current.
             if (System.Type.GetType("Mono.Runtime") != null)
             {
-                grid.CancelEdit();
+                grid.EndEdit();
                 grid.CurrentCell = null;
                 ((BindingSource)grid.DataSource).Position = 0;
             }
