@@ -39,6 +39,8 @@ namespace Id.Core.GridViewFilter
             popup.Opening += Popup_Opening;
             // The text box takes the keys as the pop-up opens, not only once it is clicked.
             popup.Opened += (s, e) => filterText.Focus();
+            // Mono gives the keys back to no control as the pop-up closes: its hidden text box kept them.
+            popup.Closed += (s, e) => { if (filterText.Focused && System.Type.GetType("Mono.Runtime") != null) grid.Focus(); };
             grid.Disposed += (s, e) => popup.Dispose();
             filterText.KeyDown += FilterText_KeyDown;
             // Mono's pop-up sees the keys first, also those the text box passes on, and takes Enter as a
@@ -89,8 +91,8 @@ namespace Id.Core.GridViewFilter
         {
             if (e.KeyCode == Keys.Enter)
             {
-                SetFilter(filterText.Text);
-                popup.Close();
+                // As a click on Filter: Mono's pop-up closed by Close() kept taking every key of the program.
+                popup.Items["filterApply"].PerformClick();
             }
             else if (e.KeyCode == Keys.F1)
             {

@@ -482,6 +482,23 @@ namespace Id.Tests
         }
 
         [Fact]
+        public void FromTheShellAFilterSetByReturnGivesTheKeysBackToTheList()
+        {
+            using (var main = new frmMain())
+            {
+                var form = OpenFromTheShell(main, Two());
+                var button = Find<Button>(form, "filterTitle");
+                button.PerformClick();
+                var text = (ToolStripTextBox)button.ContextMenuStrip.Items["filterText"];
+                text.Text = "second";
+                Keyboard.Press(text.TextBox, Keys.Enter);
+                Assert.False(button.ContextMenuStrip.Visible);
+                Assert.Equal(new[] { "Second idea" }, Grid(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.True(Grid(form).Focused);
+            }
+        }
+
+        [Fact]
         public void FromTheShellAFilterChangesNoIdeaAndShowsOnlyTheMatches()
         {
             using (var main = new frmMain())
