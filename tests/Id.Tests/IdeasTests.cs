@@ -440,6 +440,65 @@ namespace Id.Tests
         }
 
         [Fact]
+        public void FromTheShellAnIdeaOnlyLookedAtKeepsItsModifiedDateAndTheProjectStaysSaved()
+        {
+            using (var main = new frmMain())
+            {
+                var form = OpenFromTheShell(main, Two());
+                var grid = Grid(form);
+                // the first idea's Title cell entered and left with nothing typed, then the window closed
+                grid.CurrentCell = grid.Rows[0].Cells["Title"];
+                grid.CurrentCell = grid.Rows[1].Cells["Num"];
+                form.Close();
+                var ideas = (IdeaList)typeof(frmMain).GetField("ideas", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                Assert.All(ideas.GetIdeaList(), i => Assert.Equal(DateTime.Today, i.Modified));
+                Assert.DoesNotContain("*", main.Text);
+            }
+        }
+
+        [Fact]
+        public void FromTheShellATitleTypedOutOfAFilteredListRenamesOnlyItsIdea()
+        {
+            using (var main = new frmMain())
+            {
+                var form = OpenFromTheShell(main, Two());
+                var grid = Grid(form);
+                var popup = Find<Button>(form, "filterTitle").ContextMenuStrip;
+                Find<Button>(form, "filterTitle").PerformClick();
+                popup.Items["filterText"].Text = "idea";
+                popup.Items["filterApply"].PerformClick();
+                // the first title typed over so that the filter leaves it out, then Return
+                grid.CurrentCell = grid.Rows[0].Cells["Title"];
+                grid.EditingControl.Text = "Lighter frame";
+                Keyboard.Press(grid.EditingControl, Keys.Enter);
+                Assert.Equal(new[] { "Second idea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                // the keys go on from the idea that the list stands on now
+                Keyboard.Press(grid, Keys.Tab);
+                Assert.Equal(new System.Drawing.Point(grid.Columns["Description"].Index, 0), grid.CurrentCellAddress);
+                popup.Items["filterRemoveAll"].PerformClick();
+                Assert.Equal(new[] { "Lighter frame", "Second idea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.Equal(DateTime.Today, grid.Rows[1].Cells["Modified"].Value);
+            }
+        }
+
+        [Fact]
+        public void FromTheShellAFilterSetByReturnGivesTheKeysBackToTheList()
+        {
+            using (var main = new frmMain())
+            {
+                var form = OpenFromTheShell(main, Two());
+                var button = Find<Button>(form, "filterTitle");
+                button.PerformClick();
+                var text = (ToolStripTextBox)button.ContextMenuStrip.Items["filterText"];
+                text.Text = "second";
+                Keyboard.Press(text.TextBox, Keys.Enter);
+                Assert.False(button.ContextMenuStrip.Visible);
+                Assert.Equal(new[] { "Second idea" }, Grid(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.True(Grid(form).Focused);
+            }
+        }
+
+        [Fact]
         public void FromTheShellAFilterChangesNoIdeaAndShowsOnlyTheMatches()
         {
             using (var main = new frmMain())
