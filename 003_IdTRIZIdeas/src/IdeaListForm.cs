@@ -1576,10 +1576,22 @@ namespace Id.TRIZ.Ideas {
             // Mono's binding writes the title box back on each validation, also a title not changed (and
             // Close validates every control), so the idea was stamped Modified; .NET writes back only a
             // changed title. Under Mono an unchanged title is not written back.
+            // A title written back that takes its idea out of the filtered list left the list only as Mono's
+            // grid moved on to a clicked row, which then failed on its place (the program ended), and Mono's
+            // grid moved the current Title cell on into the next row and began an edit there with the title
+            // of the row after it, which the next click wrote into that idea. Under Mono the idea leaves at
+            // once, from its No. cell, where no edit begins, and the grid's place is taken again.
             if (Type.GetType("Mono.Runtime") != null) {
                 txtBrowseTitle.Validating += (s, e) => {
                     if (GetEditModeStatus()) {
                         txtBrowseTitle.DataBindings["Text"].DataSourceUpdateMode = (bs.Current is DataRowView row && Equals(row["Title"], txtBrowseTitle.Text)) ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnValidation;
+                    }
+                };
+                txtBrowseTitle.Validated += (s, e) => {
+                    if (GetEditModeStatus() && bs.Current is DataRowView row && row.IsEdit) {
+                        dataGridView1.CurrentCell = dataGridView1.CurrentRow?.Cells["Num"];
+                        bs.EndEdit();
+                        dataGridView1.CurrentCell = dataGridView1.CurrentCell;
                     }
                 };
             }

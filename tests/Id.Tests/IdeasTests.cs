@@ -481,6 +481,39 @@ namespace Id.Tests
             }
         }
 
+        // A left click (WM_MOUSEMOVE, WM_LBUTTONDOWN, WM_LBUTTONUP) as the window system hands it to the control.
+        static void Click(Control control, System.Drawing.Rectangle where)
+        {
+            foreach (var message in new[] { 0x200, 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(((where.Y + where.Height / 2) << 16) | (where.X + where.Width / 2))) });
+        }
+
+        [Fact]
+        public void FromTheShellATitleTypedInTheTitleBoxOutOfAFilteredListRenamesOnlyItsIdea()
+        {
+            using (var main = new frmMain())
+            {
+                var form = OpenFromTheShell(main, Two());
+                var grid = Grid(form);
+                var popup = Find<Button>(form, "filterTitle").ContextMenuStrip;
+                Find<Button>(form, "filterTitle").PerformClick();
+                popup.Items["filterText"].Text = "idea";
+                popup.Items["filterApply"].PerformClick();
+                // the first idea picked by its Title cell, its title typed over in the title box so that the
+                // filter leaves it out, then the second row clicked
+                grid.CurrentCell = grid.Rows[0].Cells["Title"];
+                var title = Find<TextBox>(form, "txtBrowseTitle");
+                title.Focus();
+                title.Text = "Lighter frame";
+                Click(grid, grid.GetCellDisplayRectangle(0, 1, false));
+                Assert.Equal(new[] { "Second idea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.False(grid.IsCurrentCellInEditMode);
+                popup.Items["filterRemoveAll"].PerformClick();
+                Assert.Equal(new[] { "Lighter frame", "Second idea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.Equal(DateTime.Today, grid.Rows[1].Cells["Modified"].Value);
+            }
+        }
+
         [Fact]
         public void FromTheShellAFilterSetByReturnGivesTheKeysBackToTheList()
         {
