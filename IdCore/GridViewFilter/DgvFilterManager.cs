@@ -39,8 +39,9 @@ namespace Id.Core.GridViewFilter
             popup.Opening += Popup_Opening;
             // The text box takes the keys as the pop-up opens, not only once it is clicked.
             popup.Opened += (s, e) => filterText.Focus();
-            // Mono gives the keys back to no control as the pop-up closes: its hidden text box kept them.
-            popup.Closed += (s, e) => { if (filterText.Focused && System.Type.GetType("Mono.Runtime") != null) grid.Focus(); };
+            // Mono gives the keys back to no control as the pop-up closes: its hidden text box kept them, or,
+            // after an item clicked with the mouse, the filter button.
+            popup.Closed += (s, e) => { if ((filterText.Focused || e.CloseReason == ToolStripDropDownCloseReason.ItemClicked) && System.Type.GetType("Mono.Runtime") != null) grid.Focus(); };
             grid.Disposed += (s, e) => popup.Dispose();
             filterText.KeyDown += FilterText_KeyDown;
             // Mono's pop-up sees the keys first, also those the text box passes on, and takes Enter as a

@@ -515,7 +515,7 @@ namespace Id.Tests
         }
 
         [Fact]
-        public void FromTheShellAFilterSetByReturnGivesTheKeysBackToTheList()
+        public void FromTheShellAFilterSetByReturnOrByAClickGivesTheKeysBackToTheList()
         {
             using (var main = new frmMain())
             {
@@ -527,6 +527,12 @@ namespace Id.Tests
                 Keyboard.Press(text.TextBox, Keys.Enter);
                 Assert.False(button.ContextMenuStrip.Visible);
                 Assert.Equal(new[] { "Second idea" }, Grid(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.True(Grid(form).Focused);
+                // the filter removed by a click on the button and then on the item
+                Click(button, button.ClientRectangle);
+                Click(button.ContextMenuStrip, button.ContextMenuStrip.Items["filterRemove"].Bounds);
+                Assert.False(button.ContextMenuStrip.Visible);
+                Assert.Equal(2, Grid(form).Rows.Count);
                 Assert.True(Grid(form).Focused);
             }
         }
