@@ -456,6 +456,16 @@ namespace Id.Tests
             }
         }
 
+        /// The titles filtered by the given text through the Title column's pop-up, which is returned.
+        static ContextMenuStrip FilterTitles(Form form, string text)
+        {
+            var popup = Find<Button>(form, "filterTitle").ContextMenuStrip;
+            Find<Button>(form, "filterTitle").PerformClick();
+            popup.Items["filterText"].Text = text;
+            popup.Items["filterApply"].PerformClick();
+            return popup;
+        }
+
         [Fact]
         public void FromTheShellATitleTypedOutOfAFilteredListRenamesOnlyItsIdea()
         {
@@ -463,10 +473,7 @@ namespace Id.Tests
             {
                 var form = OpenFromTheShell(main, Two());
                 var grid = Grid(form);
-                var popup = Find<Button>(form, "filterTitle").ContextMenuStrip;
-                Find<Button>(form, "filterTitle").PerformClick();
-                popup.Items["filterText"].Text = "idea";
-                popup.Items["filterApply"].PerformClick();
+                var popup = FilterTitles(form, "idea");
                 // the first title typed over so that the filter leaves it out, then Return
                 grid.CurrentCell = grid.Rows[0].Cells["Title"];
                 grid.EditingControl.Text = "Lighter frame";
@@ -495,10 +502,7 @@ namespace Id.Tests
             {
                 var form = OpenFromTheShell(main, Two());
                 var grid = Grid(form);
-                var popup = Find<Button>(form, "filterTitle").ContextMenuStrip;
-                Find<Button>(form, "filterTitle").PerformClick();
-                popup.Items["filterText"].Text = "idea";
-                popup.Items["filterApply"].PerformClick();
+                var popup = FilterTitles(form, "idea");
                 // the first idea picked by its Title cell, its title typed over in the title box so that the
                 // filter leaves it out, then the second row clicked
                 grid.CurrentCell = grid.Rows[0].Cells["Title"];
