@@ -405,9 +405,7 @@ namespace Id.Tests
             Control Focused(Control c) => c.Focused ? c : c.Controls.Cast<Control>().Select(Focused).FirstOrDefault(f => f != null);
             for (int i = 0; i < 3; i++)
             {
-                Control focused = Focused(form);
-                var msg = Message.Create(focused.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero);   // WM_KEYDOWN
-                if (!focused.PreProcessMessage(ref msg)) typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, new object[] { msg });
+                Keyboard.Press(Focused(form), Keys.Down);
             }
             grid.CurrentCell = grid.Rows[1].Cells["Title"];
             form.Close();
@@ -492,7 +490,7 @@ namespace Id.Tests
         static void Click(Control control, System.Drawing.Rectangle where)
         {
             foreach (var message in new[] { 0x200, 0x201, 0x202 })
-                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(((where.Y + where.Height / 2) << 16) | (where.X + where.Width / 2))) });
+                Keyboard.WndProc(control, Message.Create(control.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(((where.Y + where.Height / 2) << 16) | (where.X + where.Width / 2))));
         }
 
         [Fact]

@@ -15,7 +15,8 @@ namespace Id.Tests
             if (typed != '\0') { WndProc(control, Message.Create(control.Handle, 0x102, (IntPtr)typed, IntPtr.Zero)); }   // WM_CHAR
         }
 
-        static void WndProc(Control control, Message msg) =>
+        // A message as the window system hands it to the control.
+        internal static void WndProc(Control control, Message msg) =>
             typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { msg });
     }
 }

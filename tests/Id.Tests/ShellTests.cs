@@ -49,7 +49,7 @@ namespace Id.Tests
         void Type(string text) { foreach (char c in text) { Send(0x0102, c); } }
 
         void Send(int msg, int wParam) =>
-            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { Message.Create(tx.Handle, msg, (IntPtr)wParam, IntPtr.Zero) });
+            Keyboard.WndProc(tx, Message.Create(tx.Handle, msg, (IntPtr)wParam, IntPtr.Zero));
 
         // Runs open while a timer works the dialog of that title with act, then closes it.
         static void Dialog(string title, Action open, Action<Form> act)

@@ -164,7 +164,7 @@ namespace Id.Tests
 
         // A mouse message (WM_LBUTTONDOWN, WM_MOUSEMOVE, WM_LBUTTONUP) as the window system hands it to the control.
         void Mouse(int message, int buttons, int x, int y) =>
-            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tx, new object[] { Message.Create(tx.Handle, message, (IntPtr)buttons, (IntPtr)((y << 16) | x)) });
+            Keyboard.WndProc(tx, Message.Create(tx.Handle, message, (IntPtr)buttons, (IntPtr)((y << 16) | x)));
 
         [Fact]
         public void ProtectedFieldHoldsBackTypedKeysAtColumn0AndFormattingButNotArrows()
