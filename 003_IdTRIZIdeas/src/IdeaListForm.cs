@@ -1576,22 +1576,25 @@ namespace Id.TRIZ.Ideas {
             // Mono's binding writes the title box back on each validation, also a title not changed (and
             // Close validates every control), so the idea was stamped Modified; .NET writes back only a
             // changed title. Under Mono an unchanged title is not written back.
-            // A title written back that takes its idea out of the filtered list left the list only as Mono's
-            // grid moved on to a clicked row, which then failed on its place (the program ended), and Mono's
-            // grid moved the current Title cell on into the next row and began an edit there with the title
-            // of the row after it, which the next click wrote into that idea. Under Mono the idea leaves at
-            // once, from its No. cell, where no edit begins, and the grid's place is taken again.
+            // A title written back that takes its idea out of the filtered list made Mono's grid move the
+            // current Title cell on into the row that took its place and begin an edit there with the title
+            // of the row after it, which the next click wrote into that idea; an idea still in edit left the
+            // list only as the grid moved on to a clicked row, which then failed on its place (the program
+            // ended). Under Mono the grid goes to the idea's No. cell, where no edit begins, before the title
+            // is written, the idea leaves at once, and the binding takes the row that the grid stands on
+            // (Mono's grid moves the binding one row too far when a row leaves).
             if (Type.GetType("Mono.Runtime") != null) {
                 txtBrowseTitle.Validating += (s, e) => {
                     if (GetEditModeStatus()) {
-                        txtBrowseTitle.DataBindings["Text"].DataSourceUpdateMode = (bs.Current is DataRowView row && Equals(row["Title"], txtBrowseTitle.Text)) ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnValidation;
+                        bool same = bs.Current is DataRowView row && Equals(row["Title"], txtBrowseTitle.Text);
+                        txtBrowseTitle.DataBindings["Text"].DataSourceUpdateMode = same ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnValidation;
+                        if (!same) dataGridView1.CurrentCell = dataGridView1.CurrentRow?.Cells["Num"];
                     }
                 };
                 txtBrowseTitle.Validated += (s, e) => {
-                    if (GetEditModeStatus() && bs.Current is DataRowView row && row.IsEdit) {
-                        dataGridView1.CurrentCell = dataGridView1.CurrentRow?.Cells["Num"];
+                    if (GetEditModeStatus() && txtBrowseTitle.DataBindings["Text"].DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) {
                         bs.EndEdit();
-                        dataGridView1.CurrentCell = dataGridView1.CurrentCell;
+                        if (dataGridView1.CurrentRow != null) bs.Position = dataGridView1.CurrentRow.Index;
                     }
                 };
             }

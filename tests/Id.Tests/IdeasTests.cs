@@ -501,8 +501,9 @@ namespace Id.Tests
                 var form = OpenFromTheShell(main, Two());
                 var grid = Grid(form);
                 var popup = FilterTitles(form, "idea");
-                // the first idea picked by its Title cell, its title typed over in the title box so that the
-                // filter leaves it out, then the second row clicked
+                // the first idea picked by its Title cell after the second row, its title typed over in the
+                // title box so that the filter leaves it out, then the second row clicked
+                grid.CurrentCell = grid.Rows[1].Cells["Title"];
                 grid.CurrentCell = grid.Rows[0].Cells["Title"];
                 var title = Find<TextBox>(form, "txtBrowseTitle");
                 title.Focus();
