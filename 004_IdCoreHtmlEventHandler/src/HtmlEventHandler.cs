@@ -192,18 +192,18 @@ namespace Id.Core.HtmlEventHandler
                     {
                         if (Submited != null)
                         {
-                            // Overwrites the stored text, so placeholders already filled are no
-                            // longer present on a later submit.
-                            element.Text = GetUpdatedtext(element.Text);
+                            // Fills placeholders into a copy, so the stored text keeps them for a
+                            // later submit.
+                            string updatedText = GetUpdatedtext(element.Text);
                             // RefId defaults to "" in SubmitElement, so this picks the overload
                             // only for items that carried a refid attribute.
                             if (element.RefId != "")
                             {
-                                Submited(this, new SubmitedElementArg(element.Text, element.Url, GetTopicType(),"",element.RefId));
+                                Submited(this, new SubmitedElementArg(updatedText, element.Url, GetTopicType(),"",element.RefId));
                             }
                             else 
                             {
-                                Submited(this, new SubmitedElementArg(element.Text, element.Url, GetTopicType()));
+                                Submited(this, new SubmitedElementArg(updatedText, element.Url, GetTopicType()));
                             }
                         }
                     }
@@ -553,9 +553,7 @@ namespace Id.Core.HtmlEventHandler
                 HTMLInputElement element;
                 foreach (SubmitElement el in submitedElements)
                 {
-                    // GetElementById returns null for a missing id and DomElement then throws; the
-                    // empty catch stops the loop at that item.
-                    element = doc.GetElementById(el.Id).DomElement as HTMLInputElement;
+                    element = doc.GetElementById(el.Id)?.DomElement as HTMLInputElement;
                     if (element != null)
                     {
                         if (int.TryParse(el.Id, out result))
@@ -595,7 +593,7 @@ namespace Id.Core.HtmlEventHandler
                 foreach (SubmitElement el in submitedElements)
                 {
 
-                    element = doc.GetElementById(el.Id).DomElement as HTMLInputElement;
+                    element = doc.GetElementById(el.Id)?.DomElement as HTMLInputElement;
                     if (element != null)
                     {
                         if (int.TryParse(el.Id, out result))
@@ -634,7 +632,7 @@ namespace Id.Core.HtmlEventHandler
                 HTMLInputElement element;
                 foreach (SubmitElement el in submitedElements)
                 {
-                    element = doc.GetElementById(el.Id).DomElement as HTMLInputElement;
+                    element = doc.GetElementById(el.Id)?.DomElement as HTMLInputElement;
                     if (element != null)
                     {
                         if (int.TryParse(el.Id, out result))
@@ -669,7 +667,7 @@ namespace Id.Core.HtmlEventHandler
             foreach (SubmitElement el in submitedElements)
             {
 
-                element = doc.GetElementById(el.Id).DomElement as HTMLInputElement;
+                element = doc.GetElementById(el.Id)?.DomElement as HTMLInputElement;
                 if (element != null)
                 {
                     // Ids of fewer than two characters cannot hold the prefix and are skipped.
