@@ -50,7 +50,7 @@ case "${1:-}" in
   start)
     install_missing
     build
-    exe=010_IdTRIZShell/bin/Debug/Id.TRIZ.Shell.exe
+    exe=Id.TRIZ.Shell/bin/Debug/Id.TRIZ.Shell.exe
     if [ ! -f "$exe" ]; then echo "The shell (010) does not build yet." >&2; exit 1; fi
     if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi
     ;;
