@@ -176,12 +176,12 @@ namespace Id.Core.UpdateManager
             {
                 frm = new frmUpdate(xmlUrl, version);
                 frm.HelpContextRequested += new HelpContextHandler(frm_HelpContextRequested);
-                ((Form)frm).FormClosed += new FormClosedEventHandler(f_FormClosed);
-                ((Form)frm).Shown += new EventHandler(frm_Shown);
+                frm.FormClosed += new FormClosedEventHandler(frm_FormClosed);
+                frm.Shown += new EventHandler(frm_Shown);
                 frm.lnkLblDeleteFile.Click += new EventHandler(lnkLblDeleteFile_Click);
                 frm.Auto = auto;
                 frm.lnkLblDeleteFile.Enabled = CheckDownloads();
-                ((Form)frm).Show();
+                frm.Show();
             }
             else
             {
@@ -205,12 +205,12 @@ namespace Id.Core.UpdateManager
             {
                 frm = new frmUpdate(xmlUrl, version, info);
                 frm.HelpContextRequested += new HelpContextHandler(frm_HelpContextRequested);
-                ((Form)frm).FormClosed += new FormClosedEventHandler(f_FormClosed);
+                frm.FormClosed += new FormClosedEventHandler(frm_FormClosed);
                 frm.lnkLblDeleteFile.Click += new EventHandler(lnkLblDeleteFile_Click);
                 frm.Auto = auto;
                 frm.lnkLblDeleteFile.Enabled = CheckDownloads();
-                ((Form)frm).Shown += new EventHandler(frm_Shown);                
-                ((Form)frm).Focus();
+                frm.Shown += new EventHandler(frm_Shown);                
+                frm.Focus();
 
                 if (backForms != null)
                 {
@@ -224,9 +224,9 @@ namespace Id.Core.UpdateManager
                             // Invoke runs on the thread that owns the back form. TopMost is
                             // cleared so the modal update window can sit above it.
                             fBack.Invoke(new MethodInvoker(delegate() { fBack.TopMost = false;    }));
-                            ((Form)frm).StartPosition = FormStartPosition.Manual;
-                            ((Form)frm).Location = new Point(50, 50);
-                            ((Form)frm).ShowDialog();
+                            frm.StartPosition = FormStartPosition.Manual;
+                            frm.Location = new Point(50, 50);
+                            frm.ShowDialog();
 
                             // This runs after the modal window has closed. TopMost comes back only
                             // when no installer is being started. Invoke throws
@@ -250,7 +250,7 @@ namespace Id.Core.UpdateManager
             {
                 frm.ShowForm();
             }
-            ((Form)frm).StartPosition = FormStartPosition.CenterScreen;
+            frm.StartPosition = FormStartPosition.CenterScreen;
         }
 
         private void frm_HelpContextRequested(object sender, HelpContextEventArgs e)
@@ -262,7 +262,7 @@ namespace Id.Core.UpdateManager
             }
         }
 
-        private void f_FormClosed(object sender, FormClosedEventArgs e)
+        private void frm_FormClosed(object sender, FormClosedEventArgs e)
         {
             
             frmUpdate frm = (frmUpdate)sender;
