@@ -73,7 +73,7 @@ namespace Id.TRIZ.Shell
                     {
                         string find = "\\par }";
                         string content = string.Empty;
-                        string rtfContent = e.Data.GetData("Rich Text Format").ToString();
+                        string rtfContent = e.Data.GetData(DataFormats.Rtf).ToString();
 
                         // Dropped RTF can end with a paragraph mark before the closing brace.
                         // Removing it keeps the drop from adding an empty paragraph at the target.
@@ -304,7 +304,7 @@ namespace Id.TRIZ.Shell
 
         private bool EnableKeys(KeyEventArgs dataKey)
         {
-            bool allow = true;
+            bool suppress = true;
             switch (dataKey.KeyCode)
             {
                 case Keys.PageDown:
@@ -315,50 +315,49 @@ namespace Id.TRIZ.Shell
                 case Keys.Up:
                 case Keys.Right:
                 case Keys.Down:
-                    allow = false;
+                    suppress = false;
                     break;
 
                 default:
                     break;
             }
-            return allow;
+            return suppress;
         }
 
         private bool HandleKeys(KeyEventArgs e)
         {
-            bool chk = false;
-            string tft;
+            bool handled = false;
             if (e.Control)
             {
                 switch (e.KeyCode)
                 {
                     case Keys.P:
                         Print();
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.O:
                         FileOpen();
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.F:
                         Find();
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.R:
                         GetActiveTextControl().Replace();
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.A:
                         GetActiveTextControl().SelectAll();
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.Z:
                         Undo();
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.Y:
                         Redo();
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.V:
                     case Keys.C:
@@ -366,18 +365,18 @@ namespace Id.TRIZ.Shell
                         // SupressKey pastes, copies or cuts unless a guard beside a non-editable
                         // field holds the key back.
                         SupressKey(e);
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.S:
                         FileSave();
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.Q:
                         CopyTextToDiagram();
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.B:
-                        // Bold leaves chk false, unlike Italic and Underline. A null (mixed) state
+                        // Bold leaves handled false, unlike Italic and Underline. A null (mixed) state
                         // stays null rather than being toggled.
                         if (!FieldProtected)
                         {
@@ -390,28 +389,27 @@ namespace Id.TRIZ.Shell
                         {
                             GetActiveTextControl().InputFormat.Italic = GetActiveTextControl().InputFormat.Italic == null ? (bool?)null : !GetActiveTextControl().InputFormat.Italic.Value;
                         }
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.U:
                         if (!FieldProtected)
                         {
                             GetActiveTextControl().InputFormat.Underline = GetActiveTextControl().InputFormat.Underline == null ? (bool?)null : !GetActiveTextControl().InputFormat.Underline.Value;
                         }
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.D:
                         OpenPF();
-                        chk = true;
+                        handled = true;
                         break;
                     case Keys.L:
                         if (e.Shift) { SetBullet(); }
                         else
                         {
                             // A mixed alignment selection (null) counts as not aligned left.
-                            bool bAlignLeft = GetActiveTextControl().InputFormat.LeftAligned ?? false;
-                            AlignTextLeft(bAlignLeft);
+                            AlignTextLeft(GetActiveTextControl().InputFormat.LeftAligned ?? false);
                         }
-                        chk = true;
+                        handled = true;
                         break;
 
                     case Keys.T:
@@ -419,7 +417,7 @@ namespace Id.TRIZ.Shell
                         {
                             SetStructuredList();
                         }
-                        chk = true;
+                        handled = true;
                         break;
 
                     case Keys.E:
@@ -435,7 +433,7 @@ namespace Id.TRIZ.Shell
                         // Ctrl+Shift+M returns to the starting indent.
                         if (e.Shift) { FormatOutdent(216); }
                         else { FormatIndent(216); }
-                        chk = true;
+                        handled = true;
                         break;
                         
                     default:
@@ -450,8 +448,7 @@ namespace Id.TRIZ.Shell
                 SupressKey(e);
                 if (e.KeyCode == Keys.Delete)
                 {
-                    tft = GetTextFieldType();
-                    switch (tft)
+                    switch (GetTextFieldType())
                     {
                         case "diagram":
                             DeleteDiagram(false);
@@ -474,7 +471,7 @@ namespace Id.TRIZ.Shell
                 }
             }
 
-            return chk;
+            return handled;
         }
 
         private void CopyTextToDiagram()
@@ -506,7 +503,7 @@ namespace Id.TRIZ.Shell
 
         private bool EnableKeys1(KeyEventArgs dataKey)
         {
-            bool allow = true;
+            bool suppress = true;
             switch (dataKey.KeyCode)
             {
                 case Keys.Enter:
@@ -519,14 +516,14 @@ namespace Id.TRIZ.Shell
                 case Keys.Right:
                 case Keys.Down:
                 case Keys.Delete:
-                    allow = false;
+                    suppress = false;
                     break;
 
                 default:
                     break;
             }
 
-            return allow;
+            return suppress;
         }
 
         private bool DisableKey2(Keys dataKey)
@@ -617,7 +614,7 @@ namespace Id.TRIZ.Shell
 
         private void textControl1_ImageCreated(object sender, ImageEventArgs e)
         {
-            Image img = (Image)e.Image;
+            Image img = e.Image;
             // Images created while a project is loading are left at their stored scale. Resizing
             // only applies to images added during editing.
             if (!projectLoaded) { return; }
@@ -854,13 +851,13 @@ namespace Id.TRIZ.Shell
                 // would resize it a second time.
                 GetActiveTextControl().ImageCreated -= textControl1_ImageCreated;
                 GetActiveTextControl().Selection.Load(data, BinaryStreamType.InternalUnicodeFormat);
-                int indent = 0;
+                int imageNumber = 0;
                 // Only the last image in the collection is rescaled. This assumes the image just
                 // loaded becomes the last one, and earlier images keep their scaling.
                 foreach (Image im in GetActiveTextControl().Images)
                 {
-                    indent++;
-                    if (indent == GetActiveTextControl().Images.Count)
+                    imageNumber++;
+                    if (imageNumber == GetActiveTextControl().Images.Count)
                     {
                         if (im.VerticalScaling != scale)
                         {
@@ -920,11 +917,11 @@ namespace Id.TRIZ.Shell
                 }
 
                 target.Selection.Load(data, BinaryStreamType.InternalUnicodeFormat);
-                int indent = 0;
+                int imageNumber = 0;
                 foreach (Image im in target.Images)
                 {
-                    indent++;
-                    if (indent == target.Images.Count)
+                    imageNumber++;
+                    if (imageNumber == target.Images.Count)
                     {
                         if (im.VerticalScaling != scale)
                         {
@@ -957,12 +954,12 @@ namespace Id.TRIZ.Shell
         {
             // This is twips per pixel; 1440 twips make an inch. At 96 DPI it is 15, so top margins
             // in twips become pixels.
-            int dpix;
-            using (Graphics g = this.GetActiveTextControl().CreateGraphics()) { dpix = (int)(1440f / g.DpiX); }
+            int twipsPerPixel;
+            using (Graphics g = this.GetActiveTextControl().CreateGraphics()) { twipsPerPixel = (int)(1440f / g.DpiX); }
 
             // Character 12 is a form feed, which the editor treats as a page break.
             GetActiveTextControl().Selection.Text = ((Char)12).ToString();
-            GetActiveTextControl().ScrollLocation = new Point(GetActiveTextControl().ScrollLocation.X, (int)(GetActiveTextControl().InputPosition.Location.Y - (GetActiveTextControl().Selection.SectionFormat.PageMargins.Top * dpix)));
+            GetActiveTextControl().ScrollLocation = new Point(GetActiveTextControl().ScrollLocation.X, (int)(GetActiveTextControl().InputPosition.Location.Y - (GetActiveTextControl().Selection.SectionFormat.PageMargins.Top * twipsPerPixel)));
         }
 
         private void InsertPageBlank()
@@ -1020,8 +1017,7 @@ namespace Id.TRIZ.Shell
 
             // The new project always comes from the currently selected template, whether or not
             // the old document was saved.
-            Id.TRIZ.IspProject.Project myProject = fileHandler1.FileNew(currentTemplate);
-            LoadProject(myProject);
+            LoadProject(fileHandler1.FileNew(currentTemplate));
         }
     }
 }
