@@ -1443,7 +1443,7 @@ namespace Id.TRIZ.Ideas {
             // when check boxes are turned back on.
             foreach (DataGridViewRow row in dataGridView1.Rows) {
                 if (!ideaShowCheck) {
-                    row.Cells["Check"].Value = System.Convert.ToBoolean(false);
+                    row.Cells["Check"].Value = false;
                 }
             }
             //the following code is used to ensure that the check box header is hidden
@@ -1453,7 +1453,7 @@ namespace Id.TRIZ.Ideas {
 
             if (ideaShowCheck) {
                 // The header box is shown only while the grid has rows.
-                checkboxHeader.Visible = (dataGridView1.Rows.Count > 0) ? true : false;
+                checkboxHeader.Visible = dataGridView1.Rows.Count > 0;
             }
         }
 
@@ -1568,7 +1568,7 @@ namespace Id.TRIZ.Ideas {
             txtBrowse.Anchor = rtb.Anchor;
             txtBrowse.Font = rtb.Font;
             txtBrowse.ScrollBars = RichTextBoxScrollBars.Both;
-            txtBrowse.SelectionChanged += new EventHandler(textBox1_SelectionChanged);
+            txtBrowse.SelectionChanged += new EventHandler(txtBrowse_SelectionChanged);
             txtBrowse.KeyDown += new KeyEventHandler(txtBrowse_KeyDown);
             txtBrowse.TextChanged += new EventHandler(txtBrowse_TextChanged);
             bs = new BindingSource();
@@ -1946,9 +1946,7 @@ namespace Id.TRIZ.Ideas {
         }
 
         private IdeaStatus GetIdeaStatus() {
-            IdeaStatus status = new IdeaStatus();
-            status = IdeaStatus.New;
-            return status;
+            return IdeaStatus.New;
         }
 
         internal IdeaCollection GetIdeas() {
@@ -2184,8 +2182,7 @@ namespace Id.TRIZ.Ideas {
         /// An empty selection opens no save dialog.
         /// </summary>
         private void ExportIdeas(bool selected) {
-            IdeaCollection collection = new IdeaCollection();
-            collection = GetSelIdeas(selected);
+            IdeaCollection collection = GetSelIdeas(selected);
             if (collection.Count > 0) {
                 SaveAs(collection);
             }
@@ -2377,7 +2374,7 @@ namespace Id.TRIZ.Ideas {
             catch (Exception ex) {
                 Form form = new Form();
                 form.TopMost = true;
-                MessageBox.Show(form,ex.Message.ToString(), "Error");
+                MessageBox.Show(form,ex.Message, "Error");
             }
         }
 
@@ -2393,7 +2390,7 @@ namespace Id.TRIZ.Ideas {
             catch (Exception ex) {
                 Form form = new Form();  
       		  form.TopMost = true;  
-      		  MessageBox.Show(form,ex.Message.ToString(), "Error");
+      		  MessageBox.Show(form,ex.Message, "Error");
             }
         }
 
@@ -2407,7 +2404,7 @@ namespace Id.TRIZ.Ideas {
             catch (Exception ex) {
                 Form form = new Form();  
       		  form.TopMost = true;  
-      		  MessageBox.Show(form,ex.Message.ToString(), "Error");
+      		  MessageBox.Show(form,ex.Message, "Error");
             }
         }
 
@@ -2418,7 +2415,7 @@ namespace Id.TRIZ.Ideas {
             catch (Exception ex) {
                 Form form = new Form();  
       		  form.TopMost = true;  
-      		  MessageBox.Show(form,ex.Message.ToString(), "Error");
+      		  MessageBox.Show(form,ex.Message, "Error");
             }
         }
 
@@ -2438,7 +2435,7 @@ namespace Id.TRIZ.Ideas {
             catch (Exception ex) {
                 Form form = new Form();  
       		  form.TopMost = true;  
-      		  MessageBox.Show(form,ex.Message.ToString(), "Error");
+      		  MessageBox.Show(form,ex.Message, "Error");
             }
         }
 
@@ -2452,7 +2449,7 @@ namespace Id.TRIZ.Ideas {
             catch (Exception ex) {
                 Form form = new Form();  
       		  form.TopMost = true;  
-      		  MessageBox.Show(form,ex.Message.ToString(), "Error");
+      		  MessageBox.Show(form,ex.Message, "Error");
             }
         }
 
@@ -2589,8 +2586,7 @@ namespace Id.TRIZ.Ideas {
 
         private void fontStyleToolStripMenuItem_Click(object sender, EventArgs e) {
             ToolStripMenuItem item = sender as ToolStripMenuItem;
-            FontStyle newFontStyle = GetFontStyle(item.Tag.ToString());
-            ChangeSelectionFontStyle(newFontStyle);
+            ChangeSelectionFontStyle(GetFontStyle(item.Tag.ToString()));
         }
 
         private void undoToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -2601,7 +2597,7 @@ namespace Id.TRIZ.Ideas {
             txtBrowse.Redo();
         }
 
-        private void textBox1_SelectionChanged(object sender, EventArgs e) {
+        private void txtBrowse_SelectionChanged(object sender, EventArgs e) {
             try {
                 UpdateFontStyleButtons();
             }
@@ -2782,11 +2778,9 @@ namespace Id.TRIZ.Ideas {
         }
 
         private string RtfToText(string rtf) {
-            string text = string.Empty;
             System.Windows.Forms.RichTextBox tx = new RichTextBox();
             tx.Rtf = rtf;
-            text = GetIdeaTitle(tx.Text, MAX_IDEA_TITLE);
-            return text;
+            return GetIdeaTitle(tx.Text, MAX_IDEA_TITLE);
         }
 
         /// <summary>
@@ -2944,7 +2938,7 @@ namespace Id.TRIZ.Ideas {
         private void dataGridView1_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e) {
             // Hide the checkbox header when no rows are left.
             if (ideaShowCheck && checkboxHeader != null) {
-                checkboxHeader.Visible = (dataGridView1.Rows.Count > 0) ? true : false;
+                checkboxHeader.Visible = dataGridView1.Rows.Count > 0;
                 checkboxHeader.Checked = CheckedIdeas(true);
             }
         }
@@ -3000,8 +2994,8 @@ namespace Id.TRIZ.Ideas {
         }
 
         private void UpdateButtonStatus() {
-            btnSaveIdeas.Enabled = (dataGridView1.Rows.Count > 0) ? true : false;
-            btnSubmit.Enabled = (dataGridView1.SelectedRows.Count > 0) ? true : false;
+            btnSaveIdeas.Enabled = dataGridView1.Rows.Count > 0;
+            btnSubmit.Enabled = dataGridView1.SelectedRows.Count > 0;
             btnDel.Enabled = btnSubmit.Enabled;
             // Mono raises no RowsAdded for bound rows, so the header box follows the rows here too.
             if (ideaShowCheck && checkboxHeader != null) { checkboxHeader.Visible = dataGridView1.Rows.Count > 0; }
@@ -3088,29 +3082,29 @@ namespace Id.TRIZ.Ideas {
             string txt = fh.Tag.ToString();
             string[] split;
             Font f;
-            int rowCount = 0;
+            int itemIndex = 0;
             // The left margin reuses MAX_IDEA_TITLE, which is 55 pixels. Comma-separated items
             // alternate. Even items start a new line 20 pixels lower at x = 55. Odd items are
             // drawn 75 pixels to the right. "Ctrl+C,Copy,Ctrl+V,Paste" draws lines at y = 20 and y
             // = 40, with descriptions at x = 130.
-            int drawY = MAX_IDEA_TITLE;
-            int drawX = 0;
-            int xPixel = drawY; ;
-            int yPixel = drawX; ;
+            int left = MAX_IDEA_TITLE;
+            int top = 0;
+            int xPixel = left;
+            int yPixel = top;
 
             split = txt.Split(',');
             foreach (string s in split) {
-                if (rowCount % 2 == 0) {
+                if (itemIndex % 2 == 0) {
                     f = new Font("Segoe UI Semibold", 11, FontStyle.Regular);
                     yPixel = yPixel + 20;
-                    xPixel = drawY;
+                    xPixel = left;
                 }
                 else {
                     f = new Font("Segoe UI", 10, FontStyle.Regular);
                     xPixel = xPixel + 75;
                 }
                 e.Graphics.DrawString(s, f, Brushes.Black, xPixel, yPixel);
-                rowCount++;
+                itemIndex++;
             }
         }
         #endregion // Help Form
