@@ -253,8 +253,8 @@ namespace Id.Core.HtmlEventHandler
             if (RedirectedHtmlPage != null )
             {
                 HTMLSelectElementClass selElement;
-                RedirectHtmlArg redirectElement = new RedirectHtmlArg(doc.ActiveElement);
-                redirectElement.FromUrl = doc.Url.ToString();
+                RedirectHtmlArg redirectArgs = new RedirectHtmlArg(doc.ActiveElement);
+                redirectArgs.FromUrl = doc.Url.ToString();
                 if (doc.ActiveElement.DomElement is HTMLSelectElementClass)
                 {
                     selElement =  doc.ActiveElement.DomElement as HTMLSelectElementClass;
@@ -268,7 +268,7 @@ namespace Id.Core.HtmlEventHandler
                             {
                                 // Every ".." in the option value becomes "IPS", so "../a.htm"
                                 // becomes "IPS/a.htm".
-                                redirectElement.ToUrl = selElement.value.Replace("..", "IPS");
+                                redirectArgs.ToUrl = selElement.value.Replace("..", "IPS");
                                 // Keeps all tracked drop-downs showing the same selection as the
                                 // one just used.
                                 UpdateSelectElement(selElement.selectedIndex);
@@ -282,11 +282,11 @@ namespace Id.Core.HtmlEventHandler
                     {
                         // Uses the first list's current value; if there are no lists, ToUrl stays
                         // null and the event is still raised.
-                        redirectElement.ToUrl = selElements[0].value.Replace("..", "IPS"); 
+                        redirectArgs.ToUrl = selElements[0].value.Replace("..", "IPS"); 
                     }
                 }
-                redirectElement.NewWindow = true;
-                RedirectedHtmlPage(this, redirectElement);
+                redirectArgs.NewWindow = true;
+                RedirectedHtmlPage(this, redirectArgs);
             }
         }
 
@@ -294,11 +294,11 @@ namespace Id.Core.HtmlEventHandler
         {
             if (RedirectedHtmlPage != null)
             {
-                RedirectHtmlArg redirectElement = new RedirectHtmlArg(doc.ActiveElement);
-                redirectElement.FromUrl = doc.Url.ToString();
-                redirectElement.ToUrl = url; 
-                redirectElement.NewWindow = true;
-                RedirectedHtmlPage(this, redirectElement);
+                RedirectHtmlArg redirectArgs = new RedirectHtmlArg(doc.ActiveElement);
+                redirectArgs.FromUrl = doc.Url.ToString();
+                redirectArgs.ToUrl = url; 
+                redirectArgs.NewWindow = true;
+                RedirectedHtmlPage(this, redirectArgs);
             }
         }
 
@@ -478,14 +478,13 @@ namespace Id.Core.HtmlEventHandler
                 frames = domDoc.frames;
                 for (int i = 0; i < frames.length; i++)
                 {
-                    object j = i as object;
 
                     try
                     {
                         HTMLWindow2 frame;
                         IHTMLDocument2 doc1;
-                        object j1 = j as object;
-                        frame = (HTMLWindow2)frames.item(ref j1);
+                        object frameIndex = i;
+                        frame = (HTMLWindow2)frames.item(ref frameIndex);
                         doc1 = frame.document;
                         if (doc1 != null)
                         {
@@ -772,19 +771,18 @@ namespace Id.Core.HtmlEventHandler
         private string GetUpdatedtext(string text)
         {
             Dictionary<string, string> lst = new Dictionary<string, string>();
-            bool skip = false;
-            string result = string.Empty;
+            bool afterTilde = false;
             string s = string.Empty;
 
             for (int i = 0; i < text.Length; i++)
             {
                 s = text.Substring(i, 1);
 
-                // A "~" right after "~" is recorded as the key "~", and skip is then cleared
+                // A "~" right after "~" is recorded as the key "~", and afterTilde is then cleared
                 // below, so "~~~" yields only one token.
-                if (skip)
+                if (afterTilde)
                 {
-                    skip = false;
+                    afterTilde = false;
                     if (!lst.ContainsKey(s))
                     {
                         lst.Add(s, "~" + s);
@@ -793,17 +791,16 @@ namespace Id.Core.HtmlEventHandler
 
                 if (s == @"~")
                 {
-                    skip = true;
+                    afterTilde = true;
                 }
                 else
                 {
-                    skip = false;
+                    afterTilde = false;
                 }
 
             }
 
-            result = ReplaceText(text, lst);
-            return result;
+            return ReplaceText(text, lst);
         }
 
         /// <summary>
@@ -814,9 +811,7 @@ namespace Id.Core.HtmlEventHandler
         private string ReplaceText(string text, Dictionary<string, string> lst)
         {
             HtmlElement el;
-            string result=string.Empty;
-            string txt = string.Empty;
-            txt = text;
+            string originalText = text;
             try
             {
                 foreach (KeyValuePair<string, string> item in lst)
@@ -853,10 +848,9 @@ namespace Id.Core.HtmlEventHandler
             }
             catch (Exception)
             {
-                text = txt;
+                text = originalText;
             }
-            result = text;
-            return result;
+            return text;
         }
 
         /// <summary>
