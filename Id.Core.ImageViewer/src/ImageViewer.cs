@@ -108,7 +108,7 @@ namespace Id.Core.ImageViewer
 
         private void InitEvents()
         {
-            f.ImageViewerSelected += new ImageViewerEventHandler(formViwer_ImageViewerSelected);
+            f.ImageViewerSelected += new ImageViewerEventHandler(f_ImageViewerSelected);
             f.HelpContextRequested += new HelpContextHandler(f_HelpContextRequested);
             f.FormClosed += new FormClosedEventHandler(f_FormClosed);
         }
@@ -312,7 +312,7 @@ namespace Id.Core.ImageViewer
             }
         }
 
-        private void formViwer_ImageViewerSelected(object sender, ImageViewerEventArgs e)
+        private void f_ImageViewerSelected(object sender, ImageViewerEventArgs e)
         {
             OnImageViewerSelected(e.ImageId);
         }

@@ -148,7 +148,7 @@ namespace Id.TRIZ.Matrix40
             this.ShowInTaskbar = false;
             this.Tag = "matrix";
             this.TopMost = true;
-            this.Load += new EventHandler(this.ContradictionForm_Load);
+            this.Load += new EventHandler(this.MatrixForm_Load);
             this.Shown += new EventHandler(this.MatrixForm_Shown);
             this.Paint += new PaintEventHandler(this.MatrixForm_Paint);
             this.panel1.ResumeLayout(false);
@@ -197,14 +197,14 @@ namespace Id.TRIZ.Matrix40
         /// Lays a label over a combo to act as its clickable face. Clicking it opens that combo's
         /// list through lbl_MouseDown.
         /// </summary>
-        void LayoutControls(Label tx, ComboBox cb)
+        void LayoutControls(Label lbl, ComboBox cb)
         {
-            tx.Top = cb.Top;
-            tx.Left = cb.Left;
+            lbl.Top = cb.Top;
+            lbl.Left = cb.Left;
             // The label covers the combo but is 20 pixels narrower, so the combo's right-hand 20
             // pixels stay exposed.
-            tx.Width = (cb.Width - 20);
-            tx.Visible = true;
+            lbl.Width = (cb.Width - 20);
+            lbl.Visible = true;
         }
 
         void InitImproveCombo()
@@ -229,27 +229,27 @@ namespace Id.TRIZ.Matrix40
             int index;
 
             Matrix.ContradictionFeatureToImproveUndesired previuos = new Matrix.ContradictionFeatureToImproveUndesired();
-            Matrix.ContradictionFeatureToImproveUndesired arr = new Matrix.ContradictionFeatureToImproveUndesired();
+            Matrix.ContradictionFeatureToImproveUndesired feature = new Matrix.ContradictionFeatureToImproveUndesired();
 
             foreach (Matrix.ContradictionTable table in ArrContradictionTable)
             {
                 // The feature combo lists features in the order they were supplied, so index 0 is
                 // taken to mean row 1 of the table. This only holds while that list is ordered by
                 // ID starting at 1.
-                if (Convert.ToInt32(table.CellPointerV) == (cmbToImprove.SelectedIndex + 1))
+                if (table.CellPointerV == (cmbToImprove.SelectedIndex + 1))
                 {
-                    index = Convert.ToInt32(table.CellPointerG);
+                    index = table.CellPointerG;
                     // CellPointerG is 1-based, so column 5 reads the list at index 4. A pointer of
                     // 0 or one past the list's end throws.
-                    arr = ArrContradictionFeatureToImproveUndesired[index - 1];
+                    feature = ArrContradictionFeatureToImproveUndesired[index - 1];
 
                     // Empty names are skipped. A name is dropped only when it equals the last one
                     // added, so repeats further apart are listed again.
-                    if (arr.Name != "" && previuos.Name != arr.Name)
+                    if (feature.Name != "" && previuos.Name != feature.Name)
                     {
-                        label = (arr.ID >= 10) ? arr.ID + ". " + arr.Name : "  " + arr.ID + ". " + arr.Name;
-                        cmbUndesiredResult.Items.Add(new ComboBoxItem(label, arr.ID));
-                        previuos = arr;
+                        label = (feature.ID >= 10) ? feature.ID + ". " + feature.Name : "  " + feature.ID + ". " + feature.Name;
+                        cmbUndesiredResult.Items.Add(new ComboBoxItem(label, feature.ID));
+                        previuos = feature;
                     }
                 }
             }
@@ -317,7 +317,7 @@ namespace Id.TRIZ.Matrix40
             this.Close();
         }
 
-        void ContradictionForm_Load(object sender, EventArgs e)
+        void MatrixForm_Load(object sender, EventArgs e)
         {
             ControlBox = false;
 
@@ -372,11 +372,11 @@ namespace Id.TRIZ.Matrix40
                 
                 ComboBoxItem undesiredItem = (ComboBoxItem)cmbUndesiredResult.SelectedItem;
 
-                ComboBoxItem itemo1 = (ComboBoxItem)cmbToImprove.SelectedItem;
+                ComboBoxItem improveItem = (ComboBoxItem)cmbToImprove.SelectedItem;
 
-                itemo1 = (ComboBoxItem)cmbToImprove.SelectedItem;
+                improveItem = (ComboBoxItem)cmbToImprove.SelectedItem;
 
-                InitOperatorsList(itemo1.HiddenId, undesiredItem.HiddenId);
+                InitOperatorsList(improveItem.HiddenId, undesiredItem.HiddenId);
 
                 UpdateControls(2);
             }
@@ -389,15 +389,15 @@ namespace Id.TRIZ.Matrix40
 
         private void SelectOperators()
         {
-            ComboBoxItem itemo1, itemo2;
+            ComboBoxItem improveItem, undesiredItem;
 
             ComboBoxItem operatorsItem = (ComboBoxItem)listBox1.SelectedItem;
 
-            itemo1 = (ComboBoxItem)cmbToImprove.SelectedItem;
-            itemo2 = (ComboBoxItem)cmbUndesiredResult.SelectedItem;
+            improveItem = (ComboBoxItem)cmbToImprove.SelectedItem;
+            undesiredItem = (ComboBoxItem)cmbUndesiredResult.SelectedItem;
 
             // Passes the principle ID and document, then the feature and side-effect IDs.
-            OperatorEventArgs args = new OperatorEventArgs(operatorsItem.HiddenId, operatorsItem.Tag, itemo1.HiddenId, itemo2.HiddenId);
+            OperatorEventArgs args = new OperatorEventArgs(operatorsItem.HiddenId, operatorsItem.Tag, improveItem.HiddenId, undesiredItem.HiddenId);
             OnSelectedListItem(args);
         }
 
@@ -423,7 +423,7 @@ namespace Id.TRIZ.Matrix40
 
         void ComboBoxDrawBorder(ComboBox cmb, PaintEventArgs e)
         {
-            Pen borderColor = new Pen(cmb.ForeColor);
+            Pen borderPen = new Pen(cmb.ForeColor);
             Graphics g = e.Graphics;
             int margin = 3;
 
@@ -431,7 +431,7 @@ namespace Id.TRIZ.Matrix40
             // and top edges lie 3 pixels outside the combo.
             Rectangle rc = new Rectangle(cmb.Location.X - margin, cmb.Location.Y - margin, cmb.Width + margin, cmb.Height + margin);
 
-            g.DrawRectangle(borderColor, rc);
+            g.DrawRectangle(borderPen, rc);
         }
 
         private void MatrixForm_Shown(object sender, EventArgs e)

@@ -314,7 +314,7 @@ namespace Id.TRIZ.PFLauncher
         private string id = string.Empty;
         private string nodeIndex = string.Empty;
         private string nodeList = string.Empty;
-        private string dgr = string.Empty;
+        private string diagramCode = string.Empty;
 
         /// <summary>
         /// DiagramCode stays empty with this overload.
@@ -338,7 +338,7 @@ namespace Id.TRIZ.PFLauncher
             this.nodeIndex = nodeIndex;
             this.id = id;
             this.nodeList = nodeList;
-            this.dgr = diagramCode;
+            this.diagramCode = diagramCode;
             this.formulateType = formulateType;
         }
         public string DirText
@@ -392,7 +392,7 @@ namespace Id.TRIZ.PFLauncher
         {
             get
             {
-                return dgr;
+                return diagramCode;
             }
         }
         public string FormulateType

@@ -59,11 +59,11 @@ namespace Id.TRIZ.PFLauncher
         public void SetWindowState(string id,FormWindowState state)
         {
             
-            (pfs[id] as Form).WindowState=state;
+            pfs[id].WindowState=state;
         }
         public FormWindowState GetWindowState(string id)
         {
-            return (pfs[id]as Form).WindowState;
+            return pfs[id].WindowState;
         }
         public string GetMainFunctionText(string id)
         {
@@ -118,7 +118,7 @@ namespace Id.TRIZ.PFLauncher
                     fPf.AutoCheckAll = this.autoCheckDirections;
                     fPf.PF.OnTop = true;
                     fPf.PF.ClickedButton += new __galterenPF_ClickedButtonEventHandler(PF_ClickedButton);
-                    (fPf as Form).TopMost = fPf.PF.OnTop;
+                    fPf.TopMost = fPf.PF.OnTop;
                     fPf.PfName = caption;
                     fPf.SetLanguage(language);
                     
@@ -184,7 +184,7 @@ namespace Id.TRIZ.PFLauncher
                     fPf.ShowDirNum = showDirNum;
                     fPf.AutoCheckAll = this.autoCheckDirections;
                     fPf.PF.OnTop = true;
-                    (fPf as Form).TopMost = fPf.PF.OnTop;
+                    fPf.TopMost = fPf.PF.OnTop;
                     fPf.PfName = caption;
                     fPf.SetLanguage(language);
                     pfs.Add(id, fPf);
@@ -552,18 +552,18 @@ namespace Id.TRIZ.PFLauncher
         /// </summary>
         public bool IsPfVisible()
         {
-            bool b = false;
+            bool anyVisible = false;
             Dictionary<string, frmPf>.Enumerator enu = pfs.GetEnumerator();
             while(enu.MoveNext())
             {
                 
                 if (enu.Current.Value.Visible)
                 {
-                    b = true;
+                    anyVisible = true;
                     break;
                 }
             }
-            return b;
+            return anyVisible;
         }
 
         public string GetLastActiveId()
@@ -650,12 +650,10 @@ namespace Id.TRIZ.PFLauncher
         {
             AxtrzPF axpf = (AxtrzPF)sender;
             
-            string buttonType = e.button;
-            switch (buttonType)
+            switch (e.button)
             {
                 case "OnTop":
-                    frmPf frmPf = pfs[axpf.ID];
-                    (frmPf as Form).TopMost = axpf.OnTop;
+                    pfs[axpf.ID].TopMost = axpf.OnTop;
                     break;
                 case "Submit":
                     string formulateType = axpf.FomulateType;
