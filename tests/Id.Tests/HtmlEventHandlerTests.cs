@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Id.Tests
 {
-    // The page jobs (H1-H6) need a WebBrowser document, which Mono cannot give (README.md).
+    // What the handler does on a page needs a WebBrowser document, which Mono cannot give (README.md).
     public class HtmlEventHandlerTests
     {
         static bool IsValidUri(string uri, out string localurl)

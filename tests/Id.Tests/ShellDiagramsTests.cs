@@ -14,7 +14,7 @@ using Xunit;
 namespace Id.Tests
 {
     /// <summary>
-    /// The diagrams of the main window's document (job S8), built directly behind the licence check.
+    /// The diagrams of the main window's document, built directly behind the licence check.
     /// </summary>
     public class ShellDiagramsTests : IDisposable
     {
