@@ -14,7 +14,7 @@ namespace galterenPFEdit
     /// </summary>
     [Guid("29410BB1-2CF5-4E45-8607-906AB8117E4B")]
     [ComImport, ComConversionLoss]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDiagramEditor
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace galterenPFEdit
     /// order.
     /// </summary>
     [Guid("E16D4921-5685-46EB-82ED-6F0426EE7B27")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport()]
     [ComConversionLoss()]
     public interface IDiagramEditor10

@@ -750,7 +750,7 @@ namespace galterenPFEdit
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610810390)]
-		void CreateFunctionEx([In][Out][MarshalAs(UnmanagedType.BStr)] ref string sText, [In][Out][Optional][DefaultParameterValue(((short)(1)))] ref short itype, [In][Out][Optional][DefaultParameterValue(((int)(0)))] ref int lLeft, [In][Out][Optional][DefaultParameterValue(((int)(0)))] ref int lTop);
+		void CreateFunctionEx([In][Out][MarshalAs(UnmanagedType.BStr)] ref string sText, [In][Out][Optional][DefaultParameterValue(((short)(1)))] ref short itype, [In][Out][Optional][DefaultParameterValue(0)] ref int lLeft, [In][Out][Optional][DefaultParameterValue(0)] ref int lTop);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610810471)]

@@ -7,7 +7,7 @@ namespace galterenPFEdit
     /// layout, so members must not be reordered, inserted or removed, because early-bound calls go
     /// by slot position and a shift would call the wrong method.
     /// </summary>
-    [ComImport, ComConversionLoss, Guid("0737907C-9CC6-456E-9397-F24CDDA65361"), TypeLibType((short) 0x10)]
+    [ComImport, ComConversionLoss, Guid("0737907C-9CC6-456E-9397-F24CDDA65361"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IDiagramEditor17
     {
         /// <summary>

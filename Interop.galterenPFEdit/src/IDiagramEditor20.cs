@@ -8,11 +8,11 @@ namespace galterenPFEdit
     /// <summary>
     /// COM import of the editor's dual interface. Calls go through vtable slots in declaration
     /// order, so members must stay in exactly this order and none may be inserted or removed, or
-    /// every later call lands on the wrong native method. TypeLibType 0x10 marks the interface
+    /// every later call lands on the wrong native method. TypeLibTypeFlags.FHidden marks the interface
     /// hidden in the type library. ComConversionLoss records that some type information could not
     /// be expressed in managed form during import.
     /// </summary>
-    [ComImport, Guid("356740E9-CE3B-42B1-A2AF-0B11D2598749"), TypeLibType((short) 0x10), ComConversionLoss]
+    [ComImport, Guid("356740E9-CE3B-42B1-A2AF-0B11D2598749"), TypeLibType(TypeLibTypeFlags.FHidden), ComConversionLoss]
     public interface IDiagramEditor20
     {
         /// <summary>

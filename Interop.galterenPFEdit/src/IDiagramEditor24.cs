@@ -20,7 +20,7 @@ namespace galterenPFEdit
     /// </summary>
     [ComImport,
      Guid("57F85DF4-CB03-4E48-BF16-05159B05ABB8"),
-     TypeLibType((short)16),
+     TypeLibType(TypeLibTypeFlags.FHidden),
      ComConversionLoss()]
     public interface IDiagramEditor24
     {

@@ -13,7 +13,7 @@ namespace galterenPFEdit
     [ComImport()]
     [Guid("307BDE6F-2F8B-481E-976B-0D6EBDD0F5CD")]
     [ComConversionLoss()]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IDiagramEditor26
     {
         /// <summary>

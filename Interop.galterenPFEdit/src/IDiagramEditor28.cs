@@ -7,11 +7,11 @@ namespace galterenPFEdit
     /// <summary>
     /// Because the interface has no InterfaceType attribute, the runtime treats it as dual, so the
     /// order of members sets the vtable slots. Reordering, inserting or removing a member shifts
-    /// every later slot and calls the wrong native method. TypeLibType 0x10 is
-    /// TypeLibTypeFlags.FHidden. ComConversionLoss marks that some type information could not be
+    /// every later slot and calls the wrong native method. TypeLibTypeFlags.FHidden
+    /// hides it in the type library. ComConversionLoss marks that some type information could not be
     /// expressed in this declaration.
     /// </summary>
-    [ComImport, Guid("0D023C41-F81A-4F44-9F59-3C4598F585B0"), TypeLibType((short) 0x10), ComConversionLoss]
+    [ComImport, Guid("0D023C41-F81A-4F44-9F59-3C4598F585B0"), TypeLibType(TypeLibTypeFlags.FHidden), ComConversionLoss]
     public interface IDiagramEditor28
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace galterenPFEdit {
 	/// marks the type as hidden in that library, and ComConversionLoss records that some type
 	/// information could not be expressed in C#.
 	/// </summary>
-	[TypeLibType(((short) 16))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComImport]
 	[ComConversionLoss]
 	[Guid("21BD43E8-9097-4743-89CD-C40481BED4F2")]

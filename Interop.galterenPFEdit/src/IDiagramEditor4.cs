@@ -816,8 +816,8 @@ namespace galterenPFEdit
         void CreateFunctionEx(
                     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref string sText, 
                     [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(((short)(1)))] [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out()] ref short itype, 
-                    [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(((int)(0)))] [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out()] ref int lLeft, 
-                    [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(((int)(0)))] [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out()] ref int lTop);
+                    [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out()] ref int lLeft, 
+                    [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out()] ref int lTop);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610810471)]

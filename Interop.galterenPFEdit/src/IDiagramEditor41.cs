@@ -15,7 +15,7 @@ namespace galterenPFEdit
     /// </summary>
     [ComImport()]
     [Guid("D49A5C1D-FA99-4A5C-AE6D-F8F8F99FECD6")]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComConversionLoss()]
     public interface IDiagramEditor41
     {

@@ -14,7 +14,7 @@ namespace galterenPFEdit
     /// DispId values matter only for late-bound IDispatch calls. ComConversionLoss marks that part
     /// of the type library could not be fully expressed in these signatures.
     /// </summary>
-    [ComImport, ComConversionLoss, TypeLibType((short) 0x10), Guid("2BB0F4FF-ACF9-445B-81C6-C903CF5F0268")]
+    [ComImport, ComConversionLoss, TypeLibType(TypeLibTypeFlags.FHidden), Guid("2BB0F4FF-ACF9-445B-81C6-C903CF5F0268")]
     public interface IDiagramEditor43
     {
         /// <summary>

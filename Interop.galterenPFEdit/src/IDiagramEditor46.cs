@@ -14,7 +14,7 @@ namespace galterenPFEdit
     [ComImport]
     [Guid("A0EFB5C5-2F2B-4977-84B7-92BB75345691")]
     [ComConversionLoss]
-    [TypeLibType((short) 0x10)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IDiagramEditor46
     {
         /// <summary>

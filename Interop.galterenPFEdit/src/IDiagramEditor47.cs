@@ -6,7 +6,7 @@ namespace galterenPFEdit
     [System.Runtime.InteropServices.ComImport()]                          // Класс объявлен как внешний интерфейс
     [System.Runtime.InteropServices.Guid("04C1AEAA-22AF-49CE-896A-84D95082B867")]
     [System.Runtime.InteropServices.ComConversionLoss()]                   // Состояние преобразования ComConversionLossAttribute
-    [System.Runtime.InteropServices.TypeLibType((short)0x0010)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface IDiagramEditor47
     {
         /// <summary>

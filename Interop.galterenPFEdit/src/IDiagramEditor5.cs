@@ -7,9 +7,9 @@ namespace galterenPFEdit
     /// <summary>
     /// COM import of the editor's dispatch-capable interface; member order must match the type
     /// library vtable, so never reorder, insert or remove members, only append at the end.
-    /// TypeLibType 16 marks it dual, so late-bound callers rely on the DispId values instead.
+    /// TypeLibTypeFlags.FHidden hides it in the type library; late-bound callers rely on the DispId values.
     /// </summary>
-    [ComImport, TypeLibType((short) 16), ComConversionLoss, Guid("C8D54D08-EBF1-4B7F-8686-DD802225E1DF")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), ComConversionLoss, Guid("C8D54D08-EBF1-4B7F-8686-DD802225E1DF")]
     public interface IDiagramEditor5
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace galterenPFEdit
     /// type library, because callers bind by vtable slot and by DispId, so reordering or dropping a
     /// member shifts every later slot.
     /// </summary>
-    [TypeLibType((short) 0x10), Guid("F14F3A42-7C94-4F65-97B8-A9AEC928D088"), ComImport, ComConversionLoss]
+    [TypeLibType(TypeLibTypeFlags.FHidden), Guid("F14F3A42-7C94-4F65-97B8-A9AEC928D088"), ComImport, ComConversionLoss]
     public interface IDiagramEditor9
     {
         /// <summary>

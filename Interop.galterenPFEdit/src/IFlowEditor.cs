@@ -446,7 +446,7 @@ namespace galterenPFEdit {
         /// Same defaults as CreateFunction for itype (1). lLeft and lTop default to 0.
         /// </summary>
         [DispId(1610810390)]
-        void CreateFunctionEx([MarshalAs(UnmanagedType.BStr)] ref string sText, [Optional()] [DefaultParameterValue(((short)(1)))] ref short itype, [Optional()] [DefaultParameterValue(((int)(0)))] ref int lLeft, [Optional()] [DefaultParameterValue(((int)(0)))] ref int lTop);
+        void CreateFunctionEx([MarshalAs(UnmanagedType.BStr)] ref string sText, [Optional()] [DefaultParameterValue(((short)(1)))] ref short itype, [Optional()] [DefaultParameterValue(0)] ref int lLeft, [Optional()] [DefaultParameterValue(0)] ref int lTop);
         
         [DispId(1610810471)]
         void ClearPreview();

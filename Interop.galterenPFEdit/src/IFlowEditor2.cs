@@ -11,7 +11,7 @@ namespace galterenPFEdit {
     /// the interface id registered by the editor component, or the cast from the control object
     /// fails with an InvalidCastException.
     /// </summary>
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport()]
     [Guid("5A342A8A-5D98-4B43-8335-D3EE8716EDEE")]
     [ComConversionLoss()]

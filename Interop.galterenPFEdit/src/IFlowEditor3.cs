@@ -5,12 +5,12 @@ namespace galterenPFEdit
   using System.Runtime.InteropServices;
 
   /// <summary>
-  /// COM interop view of the editor's dispatch interface. TypeLibType 16 marks it dual, so calls go
-  /// through the vtable; the order of members must match the type library exactly, and reordering,
+  /// COM interop view of the editor's dispatch interface. TypeLibTypeFlags.FHidden hides it in the
+  /// type library; calls go through the vtable; the order of members must match the type library exactly, and reordering,
   /// inserting or removing any member shifts every later slot and calls the wrong method at run
   /// time. DispIds matter only for late-bound callers.
   /// </summary>
-  [ComImport, TypeLibType((short) 16), ComConversionLoss, Guid("B19F0B61-CA21-4E94-888D-44BD42A8BA55")]
+  [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), ComConversionLoss, Guid("B19F0B61-CA21-4E94-888D-44BD42A8BA55")]
   public interface IFlowEditor3
   {
     /// <summary>

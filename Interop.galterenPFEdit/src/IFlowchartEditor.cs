@@ -11,10 +11,10 @@ namespace galterenPFEdit
     /// treated as dual, and early-bound calls use the vtable slot set by declaration order. Keep
     /// every member in exactly this order. Reordering, inserting or removing one shifts all later
     /// slots, and calls reach the wrong native method even though the DispIds still match.
-    /// TypeLibType 0x10 is TypeLibTypeFlags.FHidden. ComConversionLoss marks that some type
+    /// TypeLibTypeFlags.FHidden hides it in the type library. ComConversionLoss marks that some type
     /// information here has no exact managed equivalent.
     /// </summary>
-    [ComImport, Guid("CC05A2D3-8838-4AAE-B789-1E99DD64D0A3"), TypeLibType((short) 0x10), ComConversionLoss]
+    [ComImport, Guid("CC05A2D3-8838-4AAE-B789-1E99DD64D0A3"), TypeLibType(TypeLibTypeFlags.FHidden), ComConversionLoss]
     public interface IFlowchartEditor
     {
         /// <summary>

@@ -8,11 +8,11 @@ namespace galterenPFEdit
     /// <summary>
     /// The slot order of the members below must match the COM type's vtable exactly. The runtime
     /// binds each call by its position in this list, not by its name or DispId. Moving, inserting
-    /// or removing a member makes every later call land on the wrong native method. TypeLibType
-    /// 0x10 is the hidden flag, and ComConversionLoss marks that some type information was lost
+    /// or removing a member makes every later call land on the wrong native method. TypeLibTypeFlags.FHidden
+    /// is the hidden flag, and ComConversionLoss marks that some type information was lost
     /// when this declaration was generated.
     /// </summary>
-    [ComImport, Guid("0F0799EB-D82C-498B-813B-7722494392F8"), ComConversionLoss, TypeLibType((short) 0x10)]
+    [ComImport, Guid("0F0799EB-D82C-498B-813B-7722494392F8"), ComConversionLoss, TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IFlowchartEditor2
     {
         /// <summary>

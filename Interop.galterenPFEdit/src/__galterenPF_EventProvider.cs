@@ -31,7 +31,7 @@ namespace galterenPFEdit {
         /// </summary>
         private void Init() {
             IConnectionPoint tempConnectionPoint = null;
-            Guid aBetweenUGuid = new Guid(new byte[]
+            Guid eventInterfaceGuid = new Guid(new byte[]
                 {
                     0x12,
                     0x83,
@@ -52,8 +52,8 @@ namespace galterenPFEdit {
                 });
             // This asks the editor's container for the connection point that raises this event
             // interface.
-            m_ConnectionPointContainer.FindConnectionPoint(ref aBetweenUGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceGuid, out tempConnectionPoint);
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -6,11 +6,11 @@ namespace galterenPFEdit
 {
 	/// <summary>
 	/// COM view of one drawn item. The Guid must match the component's registered interface;
-	/// changing it breaks the cast from the object the editor hands back. TypeLibType(16) marks the
+	/// changing it breaks the cast from the object the editor hands back. TypeLibTypeFlags.FHidden marks the
 	/// interface as hidden in the type library.
 	/// </summary>
 	[Guid("56E841BE-CB11-462C-BBFE-968278B76B67")]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComImport]
 	public interface clsItem___v0
 	{

@@ -10,7 +10,7 @@ namespace galterenPFEdit
 	/// interchangeable.
 	/// </summary>
 	[Guid("A9FA0C88-C5F1-47AF-BC18-E61822C3F88D")]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComImport]
 	public interface clsItem___v1
 	{

@@ -17,7 +17,7 @@ namespace melriTo
     /// </summary>
     [ComImport]
     [Guid("2D17137C-B22C-4A1B-B39A-40970C8C8629")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _clsTableCells
     {
         [DispId(1610809345)]

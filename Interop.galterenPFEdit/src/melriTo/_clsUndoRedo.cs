@@ -15,7 +15,7 @@ namespace melriTo
     /// </summary>
     [ComImport]
     [Guid("5A9098E0-82B7-44BA-BB6A-290BCDAF9BC6")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _clsUndoRedo
     {
         /// <summary>
