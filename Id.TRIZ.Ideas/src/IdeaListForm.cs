@@ -2106,8 +2106,9 @@ namespace Id.TRIZ.Ideas {
                 pxs.Save(filename, true);
                 saved = true;
             }
-            catch (Exception) {
+            catch (Exception ex) {
                 saved = false;
+                global::Id.Core.IdObjects.TopMostMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return saved;
         }

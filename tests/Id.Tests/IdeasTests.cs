@@ -218,6 +218,11 @@ namespace Id.Tests
             var form = Open(ideas);
             Type(form, "third idea");
             Click(form, "btnSave");
+            // a file that cannot be written is reported, not taken as saved
+            string reported = null;
+            OnDialog(d => { ChooseFile(d, Path.Combine(Path.GetTempPath(), "no-such-folder", "ideas.idsx")); OnDialog(box => { Press(box, "OK"); reported = box.Text; }); });
+            ((ToolStripSplitButton)Item(form, "btnSaveIdeas")).PerformButtonClick();
+            Assert.Equal(form.Text, reported);
             OnDialog(d => ChooseFile(d, file));
             ((ToolStripSplitButton)Item(form, "btnSaveIdeas")).PerformButtonClick();
             Assert.True(File.Exists(file));
